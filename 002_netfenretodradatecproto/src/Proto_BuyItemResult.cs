@@ -1,0 +1,66 @@
+#pragma warning disable 1591, 0612
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace net.fenreto.dradatec.proto
+{
+
+    /// <summary>
+    /// Reply to a buy request, with one separate failure code for each currency checked: heart,
+    /// gold and gem.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Proto_BuyItemResult")]
+    public class Proto_BuyItemResult : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoContract(Name = @"ResultCode")]
+        public enum ResultCode {
+			[global::ProtoBuf.ProtoEnum(Name = @"SUCCESS", Value = 0)]
+			SUCCESS = 0,
+			[global::ProtoBuf.ProtoEnum(Name = @"FAILURE_INVALID_ITEM_INDEX", Value = 1)]
+			FAILURE_INVALID_ITEM_INDEX = 1,
+			[global::ProtoBuf.ProtoEnum(Name = @"FAILURE_NOT_ENOUGH_HEART", Value = 2)]
+			FAILURE_NOT_ENOUGH_HEART = 2,
+			[global::ProtoBuf.ProtoEnum(Name = @"FAILURE_NOT_ENOUGH_GOLD", Value = 3)]
+			FAILURE_NOT_ENOUGH_GOLD = 3,
+			[global::ProtoBuf.ProtoEnum(Name = @"FAILURE_NOT_ENOUGH_GEM", Value = 4)]
+			FAILURE_NOT_ENOUGH_GEM = 4,
+			[global::ProtoBuf.ProtoEnum(Name = @"FAILURE_NOT_ENOUGH_INVENTORY", Value = 5)]
+			FAILURE_NOT_ENOUGH_INVENTORY = 5,
+			[global::ProtoBuf.ProtoEnum(Name = @"FAILURE_UNKNOWN", Value = 6)]
+			FAILURE_UNKNOWN = 6
+		}
+
+		private int _resultCode;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"resultCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int resultCode
+		{
+			get { return _resultCode; }
+			set { _resultCode = value; }
+		}
+		private readonly global::System.Collections.Generic.List<NotifyInfo> _notifyList = new global::System.Collections.Generic.List<NotifyInfo>();
+		[global::ProtoBuf.ProtoMember(2, Name = @"notifyList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<NotifyInfo> notifyList
+		{
+			get { return _notifyList; }
+		}
+		/// <summary>
+		/// Optional field. Together with DefaultValue(0), a value of 0 is not written, so a reader
+		/// cannot tell 0 from an absent index.
+		/// </summary>
+		private int _index = default(int);
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int index
+		{
+			get { return _index; }
+			set { _index = value; }
+		}
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+	}
+}
+
+#pragma warning restore 1591, 0612

@@ -1,0 +1,37 @@
+namespace net.fenreto.dradatec.proto {
+  
+  /// <summary>
+  /// Request to enchant a character's equipped item. The uid and equipSlot select the target, and
+  /// materialItemUid lists what is consumed.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Proto_EnchantCharacterItem")]
+  public class Proto_EnchantCharacterItem : global::ProtoBuf.IExtensible {
+    
+    private long _uid;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public long uid {
+      get { return _uid; }
+      set { _uid = value; }
+    }
+    
+    private int _equipSlot;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"equipSlot", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int equipSlot {
+      get { return _equipSlot; }
+      set { _equipSlot = value; }
+    }
+    
+    /// <summary>
+    /// Appending setter, as in Proto_EnchantItem. Assigning twice concatenates the lists.
+    /// </summary>
+    private readonly global::System.Collections.Generic.List<long> _materialItemUid = new global::System.Collections.Generic.List<long>();
+    [global::ProtoBuf.ProtoMember(3, Name=@"materialItemUid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<long> materialItemUid {
+      get { return _materialItemUid; }
+      set { _materialItemUid.AddRange(value); }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

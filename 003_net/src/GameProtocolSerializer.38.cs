@@ -1,0 +1,754 @@
+public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
+{
+	/// <summary>
+	/// Maps wire numbers 0–13 to summon result codes. Any other number throws rather than decoding
+	/// to a default, so a new code must be added on both ends before it is sent.
+	/// </summary>
+	private static net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode @value, ProtoBuf.ProtoReader source)
+	{
+		int num = source.ReadInt32();
+		switch (num)
+		{
+		case 0:
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.SUCCESS;
+			break;
+		case 1:
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.UNDEFINED_ERROR;
+			break;
+		case 2:
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.NOT_ENOUGH_GEM;
+			break;
+		case 3:
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.ALREADY_HAS_ONE;
+			break;
+		case 4:
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.OVER_MAX_HAVING_COUNT;
+			break;
+		case 5:
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.INVALID_DATA;
+			break;
+		case 6:
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.PET_INVENTORY_FULL;
+			break;
+		case 7:
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.DISAGREE_USE_TICKET;
+			break;
+		case 8:
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.ALREADY_TICKET_USE;
+			break;
+		case 9:
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.NOT_USE_TICKET;
+			break;
+		case 10:
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.NOT_HAVE_TICKET;
+			break;
+		case 11:
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.INVALID_SUMMON_COUNT;
+			break;
+		case 12:
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.NOT_ENOUGH_PET_HEART;
+			break;
+		case 13:
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.NO_ATTACH_PRODUCT_INFO;
+			break;
+		default:
+			source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode), num);
+			break;
+		}
+		// ThrowEnumException throws on an unknown number, so this return only ever yields one of
+		// the mapped codes. The incoming @value is ignored.
+		return @value;
+	}
+
+	/// <summary>
+	/// All six fields are written even when zero, unlike the result messages, which omit zero uids.
+	/// Field numbers 1–6 must match the cases in the Read below.
+	/// </summary>
+	private static void Write(net.fenreto.dradatec.proto.Proto_PetUnequip message, ProtoBuf.ProtoWriter dest)
+	{
+		// Only the exact type is written. A subclass would lose its extra members, so it is
+		// rejected before anything reaches the stream.
+		if (message.GetType() != typeof(net.fenreto.dradatec.proto.Proto_PetUnequip))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_PetUnequip), message.GetType());
+		}
+		int num = message.pos;
+		// SignedVariant is zigzag encoding, so -1 takes one byte (0x01) where plain Variant would
+		// spend ten.
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		long num2 = message.petUid;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, dest);
+		ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
+		long num3 = message.characterUid;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, dest);
+		ProtoBuf.ProtoWriter.WriteInt64(num3, dest);
+		int num4 = message.partyArrayIndex;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.SignedVariant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+		int num5 = message.towerId;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.SignedVariant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
+		int num6 = message.towerArrayIndex;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.SignedVariant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
+		// Unknown fields kept by an earlier Read are emitted last, so a message read and written
+		// back keeps fields this code does not know.
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, dest);
+	}
+
+	private static net.fenreto.dradatec.proto.Proto_PetUnequip Read(net.fenreto.dradatec.proto.Proto_PetUnequip message, ProtoBuf.ProtoReader source)
+	{
+		int num;
+		// ReadFieldHeader returns 0 at the end of the message or enclosing sub-item, which ends
+		// the loop. Field order on the wire does not matter, and a repeated scalar field
+		// overwrites the earlier value.
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+			{
+				// The instance is created lazily on the first field and registered with NoteObject
+				// for protobuf-net's reference tracking. Every case repeats this because any field
+				// may arrive first.
+				if (message == null)
+				{
+					net.fenreto.dradatec.proto.Proto_PetUnequip proto_PetUnequip = new net.fenreto.dradatec.proto.Proto_PetUnequip();
+					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequip, source);
+					message = proto_PetUnequip;
+				}
+				source.Hint(ProtoBuf.WireType.SignedVariant);
+				int num2 = source.ReadInt32();
+				message.pos = num2;
+				break;
+			}
+			case 2:
+			{
+				if (message == null)
+				{
+					net.fenreto.dradatec.proto.Proto_PetUnequip proto_PetUnequip2 = new net.fenreto.dradatec.proto.Proto_PetUnequip();
+					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequip2, source);
+					message = proto_PetUnequip2;
+				}
+				source.Hint(ProtoBuf.WireType.SignedVariant);
+				long num6 = source.ReadInt64();
+				message.petUid = num6;
+				break;
+			}
+			case 3:
+			{
+				if (message == null)
+				{
+					net.fenreto.dradatec.proto.Proto_PetUnequip proto_PetUnequip3 = new net.fenreto.dradatec.proto.Proto_PetUnequip();
+					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequip3, source);
+					message = proto_PetUnequip3;
+				}
+				source.Hint(ProtoBuf.WireType.SignedVariant);
+				long num10 = source.ReadInt64();
+				message.characterUid = num10;
+				break;
+			}
+			case 4:
+			{
+				if (message == null)
+				{
+					net.fenreto.dradatec.proto.Proto_PetUnequip proto_PetUnequip4 = new net.fenreto.dradatec.proto.Proto_PetUnequip();
+					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequip4, source);
+					message = proto_PetUnequip4;
+				}
+				source.Hint(ProtoBuf.WireType.SignedVariant);
+				int num11 = source.ReadInt32();
+				message.partyArrayIndex = num11;
+				break;
+			}
+			case 5:
+			{
+				if (message == null)
+				{
+					net.fenreto.dradatec.proto.Proto_PetUnequip proto_PetUnequip5 = new net.fenreto.dradatec.proto.Proto_PetUnequip();
+					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequip5, source);
+					message = proto_PetUnequip5;
+				}
+				source.Hint(ProtoBuf.WireType.SignedVariant);
+				int num12 = source.ReadInt32();
+				message.towerId = num12;
+				break;
+			}
+			case 6:
+			{
+				if (message == null)
+				{
+					net.fenreto.dradatec.proto.Proto_PetUnequip proto_PetUnequip6 = new net.fenreto.dradatec.proto.Proto_PetUnequip();
+					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequip6, source);
+					message = proto_PetUnequip6;
+				}
+				source.Hint(ProtoBuf.WireType.SignedVariant);
+				int num13 = source.ReadInt32();
+				message.towerArrayIndex = num13;
+				break;
+			}
+			// Unrecognised field numbers are stored as extension data instead of being dropped, so
+			// the matching Write can emit them again.
+			default:
+				if (message == null)
+				{
+					net.fenreto.dradatec.proto.Proto_PetUnequip proto_PetUnequip7 = new net.fenreto.dradatec.proto.Proto_PetUnequip();
+					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequip7, source);
+					message = proto_PetUnequip7;
+				}
+				source.AppendExtensionData(message);
+				break;
+			}
+		}
+		// An empty payload reaches here with no instance yet. Creating one here means the method
+		// never returns null.
+		if (message == null)
+		{
+			net.fenreto.dradatec.proto.Proto_PetUnequip proto_PetUnequip8 = new net.fenreto.dradatec.proto.Proto_PetUnequip();
+			ProtoBuf.ProtoReader.NoteObject(proto_PetUnequip8, source);
+			message = proto_PetUnequip8;
+		}
+		return message;
+	}
+
+	/// <summary>
+	/// Wire values for this enum are powers of two: None=1, Party=2, QuestHeader=4, PetPvPHeader=8,
+	/// Seizer=16, EventDungeon=32. Both sides must use this same table. Any member not listed
+	/// throws instead of being written.
+	/// </summary>
+	private static void Write(net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos @value, ProtoBuf.ProtoWriter dest)
+	{
+		// Enums use plain Variant, not the zigzag SignedVariant of the int fields. The same number
+		// therefore encodes differently: 2 is 0x02 here but 0x04 as a SignedVariant field.
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		switch (@value)
+		{
+		case net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.None:
+			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+			break;
+		case net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.Party:
+			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+			break;
+		case net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.QuestHeader:
+			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+			break;
+		case net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.PetPvPHeader:
+			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
+			break;
+		case net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.Seizer:
+			ProtoBuf.ProtoWriter.WriteInt32(16, dest);
+			break;
+		case net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.EventDungeon:
+			ProtoBuf.ProtoWriter.WriteInt32(32, dest);
+			break;
+		default:
+			ProtoBuf.ProtoWriter.ThrowEnumException(dest, @value);
+			break;
+		}
+	}
+
+	/// <summary>
+	/// Only the six single-bit values are accepted. Zero throws, and so does a combination such as
+	/// 6 (the Party and QuestHeader bits together), so one position value names exactly one slot.
+	/// </summary>
+	private static net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos Read(net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos @value, ProtoBuf.ProtoReader source)
+	{
+		int num = source.ReadInt32();
+		switch (num)
+		{
+		case 1:
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.None;
+			break;
+		case 2:
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.Party;
+			break;
+		case 4:
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.QuestHeader;
+			break;
+		case 8:
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.PetPvPHeader;
+			break;
+		case 16:
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.Seizer;
+			break;
+		case 32:
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.EventDungeon;
+			break;
+		default:
+			source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos), num);
+			break;
+		}
+		return @value;
+	}
+
+	private static void Write(net.fenreto.dradatec.proto.Proto_PetUnequipResult message, ProtoBuf.ProtoWriter dest)
+	{
+		if (message.GetType() != typeof(net.fenreto.dradatec.proto.Proto_PetUnequipResult))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_PetUnequipResult), message.GetType());
+		}
+		// resultCode is always written, even when 0. The uid fields below are written only when
+		// non-zero, and Read leaves an absent field at its default, so 0 and absent read back the
+		// same.
+		int num = message.resultCode;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = message.notifyList;
+		// A null list writes nothing. Each entry is written as its own length-prefixed field 2
+		// rather than one packed block, which is the form the Read loop consumes.
+		if (notifyList != null)
+		{
+			foreach (net.fenreto.dradatec.proto.NotifyInfo current in notifyList)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+				// StartSubItem and EndSubItem must stay paired around the nested Write so the
+				// entry's length prefix covers exactly its bytes.
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+				global::GameProtocolSerializer.Write(current, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		// No field 3 is written; the numbers go from 2 straight to 4.
+		long num2 = message.petUid;
+		if (num2 != 0L)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.SignedVariant, dest);
+			ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
+		}
+		long num3 = message.questHeaderPetUid;
+		if (num3 != 0L)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.SignedVariant, dest);
+			ProtoBuf.ProtoWriter.WriteInt64(num3, dest);
+		}
+		long num4 = message.petPvpHeaderPetUid;
+		if (num4 != 0L)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.SignedVariant, dest);
+			ProtoBuf.ProtoWriter.WriteInt64(num4, dest);
+		}
+		long num5 = message.characterUid;
+		if (num5 != 0L)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.SignedVariant, dest);
+			ProtoBuf.ProtoWriter.WriteInt64(num5, dest);
+		}
+		long num6 = message.seizerPartyPetUid;
+		if (num6 != 0L)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.SignedVariant, dest);
+			ProtoBuf.ProtoWriter.WriteInt64(num6, dest);
+		}
+		long num7 = message.eventDungeonPetUid;
+		if (num7 != 0L)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.SignedVariant, dest);
+			ProtoBuf.ProtoWriter.WriteInt64(num7, dest);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, dest);
+	}
+
+	private static net.fenreto.dradatec.proto.Proto_PetUnequipResult Read(net.fenreto.dradatec.proto.Proto_PetUnequipResult message, ProtoBuf.ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+			{
+				if (message == null)
+				{
+					net.fenreto.dradatec.proto.Proto_PetUnequipResult proto_PetUnequipResult = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
+					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequipResult, source);
+					message = proto_PetUnequipResult;
+				}
+				source.Hint(ProtoBuf.WireType.SignedVariant);
+				int num2 = source.ReadInt32();
+				message.resultCode = num2;
+				break;
+			}
+			case 2:
+			{
+				if (message == null)
+				{
+					net.fenreto.dradatec.proto.Proto_PetUnequipResult proto_PetUnequipResult2 = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
+					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequipResult2, source);
+					message = proto_PetUnequipResult2;
+				}
+				System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo> list = message.notifyList;
+				if (list == null)
+				{
+					list = new System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo>();
+				}
+				// The do/while takes a run of consecutive field-2 entries in one pass.
+				// TryReadFieldHeader advances only when the next header has the same number.
+				// Otherwise it leaves that header for the outer loop, so a later, separate field-2
+				// entry enters this case again.
+				int num2 = source.FieldNumber;
+				do
+				{
+					System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo> list2 = list;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					// Passing null makes the nested Read build a fresh NotifyInfo for each entry.
+					net.fenreto.dradatec.proto.NotifyInfo item = global::GameProtocolSerializer.Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					list2.Add(item);
+				}
+				while (source.TryReadFieldHeader(num2));
+				break;
+			}
+			case 4:
+			{
+				if (message == null)
+				{
+					net.fenreto.dradatec.proto.Proto_PetUnequipResult proto_PetUnequipResult3 = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
+					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequipResult3, source);
+					message = proto_PetUnequipResult3;
+				}
+				source.Hint(ProtoBuf.WireType.SignedVariant);
+				long num6 = source.ReadInt64();
+				message.petUid = num6;
+				break;
+			}
+			case 5:
+			{
+				if (message == null)
+				{
+					net.fenreto.dradatec.proto.Proto_PetUnequipResult proto_PetUnequipResult4 = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
+					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequipResult4, source);
+					message = proto_PetUnequipResult4;
+				}
+				source.Hint(ProtoBuf.WireType.SignedVariant);
+				long num10 = source.ReadInt64();
+				message.questHeaderPetUid = num10;
+				break;
+			}
+			case 6:
+			{
+				if (message == null)
+				{
+					net.fenreto.dradatec.proto.Proto_PetUnequipResult proto_PetUnequipResult5 = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
+					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequipResult5, source);
+					message = proto_PetUnequipResult5;
+				}
+				source.Hint(ProtoBuf.WireType.SignedVariant);
+				long num11 = source.ReadInt64();
+				message.petPvpHeaderPetUid = num11;
+				break;
+			}
+			case 7:
+			{
+				if (message == null)
+				{
+					net.fenreto.dradatec.proto.Proto_PetUnequipResult proto_PetUnequipResult6 = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
+					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequipResult6, source);
+					message = proto_PetUnequipResult6;
+				}
+				source.Hint(ProtoBuf.WireType.SignedVariant);
+				long num12 = source.ReadInt64();
+				message.characterUid = num12;
+				break;
+			}
+			case 8:
+			{
+				if (message == null)
+				{
+					net.fenreto.dradatec.proto.Proto_PetUnequipResult proto_PetUnequipResult7 = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
+					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequipResult7, source);
+					message = proto_PetUnequipResult7;
+				}
+				source.Hint(ProtoBuf.WireType.SignedVariant);
+				long num13 = source.ReadInt64();
+				message.seizerPartyPetUid = num13;
+				break;
+			}
+			case 9:
+			{
+				if (message == null)
+				{
+					net.fenreto.dradatec.proto.Proto_PetUnequipResult proto_PetUnequipResult8 = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
+					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequipResult8, source);
+					message = proto_PetUnequipResult8;
+				}
+				source.Hint(ProtoBuf.WireType.SignedVariant);
+				long num14 = source.ReadInt64();
+				message.eventDungeonPetUid = num14;
+				break;
+			}
+			// Field 3 has no case here, so if it arrives it is kept as extension data like any
+			// unknown field.
+			default:
+				if (message == null)
+				{
+					net.fenreto.dradatec.proto.Proto_PetUnequipResult proto_PetUnequipResult9 = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
+					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequipResult9, source);
+					message = proto_PetUnequipResult9;
+				}
+				source.AppendExtensionData(message);
+				break;
+			}
+		}
+		if (message == null)
+		{
+			net.fenreto.dradatec.proto.Proto_PetUnequipResult proto_PetUnequipResult10 = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
+			ProtoBuf.ProtoReader.NoteObject(proto_PetUnequipResult10, source);
+			message = proto_PetUnequipResult10;
+		}
+		return message;
+	}
+
+	/// <summary>
+	/// Unlike UnequipPos, these codes are the contiguous numbers 0–9. Any member not listed throws.
+	/// </summary>
+	private static void Write(net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode @value, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		switch (@value)
+		{
+		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.SUCCESS:
+			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+			break;
+		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.UNDEFINED_ERROR:
+			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+			break;
+		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.DATA_NOT_FOUND:
+			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+			break;
+		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.PARTY_ERROR:
+			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+			break;
+		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.MISSION_NOT_OPEN:
+			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+			break;
+		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.MISSION_HEADER_EMPTY:
+			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+			break;
+		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.PETPVP_HEADER_ERROR:
+			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+			break;
+		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.ETC_USE_ERROR:
+			ProtoBuf.ProtoWriter.WriteInt32(7, dest);
+			break;
+		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.PARTY_OR_HEADER:
+			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
+			break;
+		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.EVENTDUNGEON_USE_ERROR:
+			ProtoBuf.ProtoWriter.WriteInt32(9, dest);
+			break;
+		default:
+			ProtoBuf.ProtoWriter.ThrowEnumException(dest, @value);
+			break;
+		}
+	}
+
+	private static net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode @value, ProtoBuf.ProtoReader source)
+	{
+		// Accepts only 0–9. Any other number throws, matching the Write above.
+		int num = source.ReadInt32();
+		switch (num)
+		{
+		case 0:
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.SUCCESS;
+			break;
+		case 1:
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.UNDEFINED_ERROR;
+			break;
+		case 2:
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.DATA_NOT_FOUND;
+			break;
+		case 3:
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.PARTY_ERROR;
+			break;
+		case 4:
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.MISSION_NOT_OPEN;
+			break;
+		case 5:
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.MISSION_HEADER_EMPTY;
+			break;
+		case 6:
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.PETPVP_HEADER_ERROR;
+			break;
+		case 7:
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.ETC_USE_ERROR;
+			break;
+		case 8:
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.PARTY_OR_HEADER;
+			break;
+		case 9:
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.EVENTDUNGEON_USE_ERROR;
+			break;
+		default:
+			source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode), num);
+			break;
+		}
+		return @value;
+	}
+
+	/// <summary>
+	/// The request carries only towerId, written even when 0.
+	/// </summary>
+	private static void Write(net.fenreto.dradatec.proto.Proto_ProductFastSeizerTower message, ProtoBuf.ProtoWriter dest)
+	{
+		if (message.GetType() != typeof(net.fenreto.dradatec.proto.Proto_ProductFastSeizerTower))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_ProductFastSeizerTower), message.GetType());
+		}
+		int num = message.towerId;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, dest);
+	}
+
+	private static net.fenreto.dradatec.proto.Proto_ProductFastSeizerTower Read(net.fenreto.dradatec.proto.Proto_ProductFastSeizerTower message, ProtoBuf.ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+			{
+				if (message == null)
+				{
+					net.fenreto.dradatec.proto.Proto_ProductFastSeizerTower proto_ProductFastSeizerTower = new net.fenreto.dradatec.proto.Proto_ProductFastSeizerTower();
+					ProtoBuf.ProtoReader.NoteObject(proto_ProductFastSeizerTower, source);
+					message = proto_ProductFastSeizerTower;
+				}
+				source.Hint(ProtoBuf.WireType.SignedVariant);
+				int num2 = source.ReadInt32();
+				message.towerId = num2;
+				break;
+			}
+			default:
+				if (message == null)
+				{
+					net.fenreto.dradatec.proto.Proto_ProductFastSeizerTower proto_ProductFastSeizerTower2 = new net.fenreto.dradatec.proto.Proto_ProductFastSeizerTower();
+					ProtoBuf.ProtoReader.NoteObject(proto_ProductFastSeizerTower2, source);
+					message = proto_ProductFastSeizerTower2;
+				}
+				source.AppendExtensionData(message);
+				break;
+			}
+		}
+		if (message == null)
+		{
+			net.fenreto.dradatec.proto.Proto_ProductFastSeizerTower proto_ProductFastSeizerTower3 = new net.fenreto.dradatec.proto.Proto_ProductFastSeizerTower();
+			ProtoBuf.ProtoReader.NoteObject(proto_ProductFastSeizerTower3, source);
+			message = proto_ProductFastSeizerTower3;
+		}
+		return message;
+	}
+
+	private static void Write(net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult message, ProtoBuf.ProtoWriter dest)
+	{
+		if (message.GetType() != typeof(net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult), message.GetType());
+		}
+		int num = message.resultCode;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = message.notifyList;
+		if (notifyList != null)
+		{
+			foreach (net.fenreto.dradatec.proto.NotifyInfo current in notifyList)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+				global::GameProtocolSerializer.Write(current, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		// towerId is omitted when 0. Read then leaves it at its default, so 0 and absent cannot be
+		// told apart.
+		int num2 = message.towerId;
+		if (num2 != 0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, dest);
+	}
+
+	private static net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult Read(net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult message, ProtoBuf.ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+			{
+				if (message == null)
+				{
+					net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult proto_ProductFastSeizerTowerResult = new net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult();
+					ProtoBuf.ProtoReader.NoteObject(proto_ProductFastSeizerTowerResult, source);
+					message = proto_ProductFastSeizerTowerResult;
+				}
+				source.Hint(ProtoBuf.WireType.SignedVariant);
+				int num2 = source.ReadInt32();
+				message.resultCode = num2;
+				break;
+			}
+			case 2:
+			{
+				if (message == null)
+				{
+					net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult proto_ProductFastSeizerTowerResult2 = new net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult();
+					ProtoBuf.ProtoReader.NoteObject(proto_ProductFastSeizerTowerResult2, source);
+					message = proto_ProductFastSeizerTowerResult2;
+				}
+				System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo> list = message.notifyList;
+				if (list == null)
+				{
+					list = new System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo>();
+				}
+				// Same run-reading as the pet result: consecutive field-2 entries are read here,
+				// each into a fresh NotifyInfo.
+				int num2 = source.FieldNumber;
+				do
+				{
+					System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo> list2 = list;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					net.fenreto.dradatec.proto.NotifyInfo item = global::GameProtocolSerializer.Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					list2.Add(item);
+				}
+				while (source.TryReadFieldHeader(num2));
+				break;
+			}
+			case 3:
+			{
+				if (message == null)
+				{
+					net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult proto_ProductFastSeizerTowerResult3 = new net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult();
+					ProtoBuf.ProtoReader.NoteObject(proto_ProductFastSeizerTowerResult3, source);
+					message = proto_ProductFastSeizerTowerResult3;
+				}
+				source.Hint(ProtoBuf.WireType.SignedVariant);
+				int num5 = source.ReadInt32();
+				message.towerId = num5;
+				break;
+			}
+			default:
+				if (message == null)
+				{
+					net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult proto_ProductFastSeizerTowerResult4 = new net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult();
+					ProtoBuf.ProtoReader.NoteObject(proto_ProductFastSeizerTowerResult4, source);
+					message = proto_ProductFastSeizerTowerResult4;
+				}
+				source.AppendExtensionData(message);
+				break;
+			}
+		}
+		if (message == null)
+		{
+			net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult proto_ProductFastSeizerTowerResult5 = new net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult();
+			ProtoBuf.ProtoReader.NoteObject(proto_ProductFastSeizerTowerResult5, source);
+			message = proto_ProductFastSeizerTowerResult5;
+		}
+		return message;
+	}
+}
