@@ -1,0 +1,50 @@
+#pragma warning disable 1591, 0612
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace net.fenreto.dradatec.proto
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Proto_GetGuildChatListResult")]
+    public class Proto_GetGuildChatListResult : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoContract(Name = @"ResultCode")]
+        public enum ResultCode
+        {
+            [global::ProtoBuf.ProtoEnum(Name = @"SUCCESS", Value = 0)]
+            SUCCESS = 0,
+            [global::ProtoBuf.ProtoEnum(Name = @"FAIL_GUILD_NOT_EXIST", Value = 1)]
+            FAIL_GUILD_NOT_EXIST = 1,
+            [global::ProtoBuf.ProtoEnum(Name = @"FAIL_GUILD_MEMBER_NOT_EXIST", Value = 2)]
+            FAIL_GUILD_MEMBER_NOT_EXIST = 2
+        }
+
+        private int _resultCode;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"resultCode", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        public int resultCode
+        {
+            get { return _resultCode; }
+            set { _resultCode = value; }
+        }
+
+        private readonly global::System.Collections.Generic.List<NotifyInfo> _notifyList = new global::System.Collections.Generic.List<NotifyInfo>();
+        [global::ProtoBuf.ProtoMember(2, Name = @"notifyList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<NotifyInfo> notifyList
+        {
+            get { return _notifyList; }
+        }
+
+        private readonly global::System.Collections.Generic.List<GuildChat> _chatList = new global::System.Collections.Generic.List<GuildChat>();
+        [global::ProtoBuf.ProtoMember(3, Name = @"chatList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<GuildChat> chatList
+        {
+            get { return _chatList; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}
+
+#pragma warning restore 1591, 0612

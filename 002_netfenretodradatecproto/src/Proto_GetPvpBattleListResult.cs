@@ -1,0 +1,46 @@
+#pragma warning disable 1591, 0612
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace net.fenreto.dradatec.proto
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Proto_GetPvpBattleListResult")]
+    public class Proto_GetPvpBattleListResult : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoContract(Name = @"ResultCode")]
+        public enum ResultCode
+        {
+        }
+
+        private int _resultCode;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"resultCode", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        public int resultCode
+        {
+            get { return _resultCode; }
+            set { _resultCode = value; }
+        }
+
+        private readonly global::System.Collections.Generic.List<NotifyInfo> _notifyList = new global::System.Collections.Generic.List<NotifyInfo>();
+        [global::ProtoBuf.ProtoMember(2, Name = @"notifyList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<NotifyInfo> notifyList
+        {
+            get { return _notifyList; }
+        }
+
+        private PvpBattleInfo _battleInfo = default(PvpBattleInfo);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"battleInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public PvpBattleInfo battleInfo
+        {
+            get { return _battleInfo; }
+            set { _battleInfo = value; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}
+
+#pragma warning restore 1591, 0612

@@ -1,0 +1,32 @@
+#pragma warning disable 1591, 0612
+using System;
+using ProtoBuf;
+
+namespace net.fenreto.dradatec.proto
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Proto_StartUnlimited")]
+    public class Proto_StartUnlimited : global::ProtoBuf.IExtensible
+    {
+        private bool _isUseGem;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"isUseGem", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public bool isUseGem
+        {
+            get { return _isUseGem; }
+            set { _isUseGem = value; }
+        }
+
+        private int _charType;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"charType", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        public int charType
+        {
+            get { return _charType; }
+            set { _charType = value; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}
+
+#pragma warning restore 1591, 0612

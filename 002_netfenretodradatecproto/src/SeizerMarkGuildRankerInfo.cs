@@ -1,0 +1,16 @@
+#pragma warning disable 1591, 0612
+using System;
+using ProtoBuf;
+
+namespace net.fenreto.dradatec.proto
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"SeizerMarkGuildRankerInfo")]
+    public class SeizerMarkGuildRankerInfo : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}
+
+#pragma warning restore 1591, 0612
