@@ -16,11 +16,12 @@ namespace net.fenreto.dradatec.proto
             set { _eventType = value; }
         }
 
-        private readonly global::System.Collections.Generic.List<string> _playerKeyInvite = new global::System.Collections.Generic.List<string>();
+        private global::System.Collections.Generic.List<string> _playerKeyInvite = new global::System.Collections.Generic.List<string>();
         [global::ProtoBuf.ProtoMember(2, Name = @"playerKeyInvite", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<string> playerKeyInvite
         {
             get { return _playerKeyInvite; }
+            set { _playerKeyInvite = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;

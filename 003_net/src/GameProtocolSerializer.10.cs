@@ -312,27 +312,27 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		{
 			ProtoWriter.WriteInt32(0, dest);
 		}
-		else if(value == global::net.fenreto.dradatec.proto.Proto_BuyItemResult.ResultCode.ERROR_GOOD_NOT_FOUND)
+		else if(value == global::net.fenreto.dradatec.proto.Proto_BuyItemResult.ResultCode.FAILURE_INVALID_ITEM_INDEX)
 		{
 			ProtoWriter.WriteInt32(1, dest);
 		}
-		else if(value == global::net.fenreto.dradatec.proto.Proto_BuyItemResult.ResultCode.ERROR_OUT_OF_STOCK)
+		else if(value == global::net.fenreto.dradatec.proto.Proto_BuyItemResult.ResultCode.FAILURE_NOT_ENOUGH_HEART)
 		{
 			ProtoWriter.WriteInt32(2, dest);
 		}
-		else if(value == global::net.fenreto.dradatec.proto.Proto_BuyItemResult.ResultCode.ERROR_NOT_ENOUGH_GOLD)
+		else if(value == global::net.fenreto.dradatec.proto.Proto_BuyItemResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD)
 		{
 			ProtoWriter.WriteInt32(3, dest);
 		}
-		else if(value == global::net.fenreto.dradatec.proto.Proto_BuyItemResult.ResultCode.ERROR_BUY_LIMIT)
+		else if(value == global::net.fenreto.dradatec.proto.Proto_BuyItemResult.ResultCode.FAILURE_NOT_ENOUGH_GEM)
 		{
 			ProtoWriter.WriteInt32(4, dest);
 		}
-		else if(value == global::net.fenreto.dradatec.proto.Proto_BuyItemResult.ResultCode.ERROR_GOLD_MAX_LIMIT)
+		else if(value == global::net.fenreto.dradatec.proto.Proto_BuyItemResult.ResultCode.FAILURE_NOT_ENOUGH_INVENTORY)
 		{
 			ProtoWriter.WriteInt32(5, dest);
 		}
-		else if(value == global::net.fenreto.dradatec.proto.Proto_BuyItemResult.ResultCode.ERROR_INDEX_OUT_OF_RANGE)
+		else if(value == global::net.fenreto.dradatec.proto.Proto_BuyItemResult.ResultCode.FAILURE_UNKNOWN)
 		{
 			ProtoWriter.WriteInt32(6, dest);
 		}
@@ -354,27 +354,27 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		}
 		else if(num == 1)
 		{
-			original = net.fenreto.dradatec.proto.Proto_BuyItemResult.ResultCode.ERROR_GOOD_NOT_FOUND;
+			original = net.fenreto.dradatec.proto.Proto_BuyItemResult.ResultCode.FAILURE_INVALID_ITEM_INDEX;
 		}
 		else if(num == 2)
 		{
-			original = net.fenreto.dradatec.proto.Proto_BuyItemResult.ResultCode.ERROR_OUT_OF_STOCK;
+			original = net.fenreto.dradatec.proto.Proto_BuyItemResult.ResultCode.FAILURE_NOT_ENOUGH_HEART;
 		}
 		else if(num == 3)
 		{
-			original = net.fenreto.dradatec.proto.Proto_BuyItemResult.ResultCode.ERROR_NOT_ENOUGH_GOLD;
+			original = net.fenreto.dradatec.proto.Proto_BuyItemResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD;
 		}
 		else if(num == 4)
 		{
-			original = net.fenreto.dradatec.proto.Proto_BuyItemResult.ResultCode.ERROR_BUY_LIMIT;
+			original = net.fenreto.dradatec.proto.Proto_BuyItemResult.ResultCode.FAILURE_NOT_ENOUGH_GEM;
 		}
 		else if(num == 5)
 		{
-			original = net.fenreto.dradatec.proto.Proto_BuyItemResult.ResultCode.ERROR_GOLD_MAX_LIMIT;
+			original = net.fenreto.dradatec.proto.Proto_BuyItemResult.ResultCode.FAILURE_NOT_ENOUGH_INVENTORY;
 		}
 		else if(num == 6)
 		{
-			original = net.fenreto.dradatec.proto.Proto_BuyItemResult.ResultCode.ERROR_INDEX_OUT_OF_RANGE;
+			original = net.fenreto.dradatec.proto.Proto_BuyItemResult.ResultCode.FAILURE_UNKNOWN;
 		}
 		else
 		{
@@ -657,39 +657,39 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		{
 			ProtoWriter.WriteInt32(0, dest);
 		}
-		else if(value == global::net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.ERROR_GOOD_NOT_FOUND)
+		else if(value == global::net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.FAILURE_MAX_HIRE_PET_COUNT)
 		{
 			ProtoWriter.WriteInt32(1, dest);
 		}
-		else if(value == global::net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.ERROR_OUT_OF_STOCK)
+		else if(value == global::net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.FAILURE_NOT_FOUND_HIRE_PET_INFO)
 		{
 			ProtoWriter.WriteInt32(2, dest);
 		}
-		else if(value == global::net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.ERROR_NOT_ENOUGH_GOLD)
+		else if(value == global::net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD)
 		{
 			ProtoWriter.WriteInt32(3, dest);
 		}
-		else if(value == global::net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.ERROR_BUY_LIMIT)
+		else if(value == global::net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.FAILURE_NOT_SETTING_TOWER_BOSS_PET)
 		{
 			ProtoWriter.WriteInt32(4, dest);
 		}
-		else if(value == global::net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.ERROR_GOLD_MAX_LIMIT)
+		else if(value == global::net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.FAILURE_NOT_FOUND_TOWER)
 		{
 			ProtoWriter.WriteInt32(5, dest);
 		}
-		else if(value == global::net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.ERROR_BUY_SHOP_CLOSED)
+		else if(value == global::net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.FAILURE_NOT_SETTING_HIRE_PET)
 		{
 			ProtoWriter.WriteInt32(6, dest);
 		}
-		else if(value == global::net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.ERROR_ALREADY_HAVE_PET)
+		else if(value == global::net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.FAILURE_NOT_SETTING_HIRE_PET_STATUS)
 		{
 			ProtoWriter.WriteInt32(7, dest);
 		}
-		else if(value == global::net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.ERROR_ALREADY_HAVE_PET_SLOT_FULL)
+		else if(value == global::net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.FAILURE_NOT_SEIZER_INIT)
 		{
 			ProtoWriter.WriteInt32(8, dest);
 		}
-		else if(value == global::net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.ERROR_INSUFFICIENT_FRIEND_POINT)
+		else if(value == global::net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.FAILURE_UNKNOWN)
 		{
 			ProtoWriter.WriteInt32(9, dest);
 		}
@@ -711,39 +711,39 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		}
 		else if(num == 1)
 		{
-			original = net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.ERROR_GOOD_NOT_FOUND;
+			original = net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.FAILURE_MAX_HIRE_PET_COUNT;
 		}
 		else if(num == 2)
 		{
-			original = net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.ERROR_OUT_OF_STOCK;
+			original = net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.FAILURE_NOT_FOUND_HIRE_PET_INFO;
 		}
 		else if(num == 3)
 		{
-			original = net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.ERROR_NOT_ENOUGH_GOLD;
+			original = net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD;
 		}
 		else if(num == 4)
 		{
-			original = net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.ERROR_BUY_LIMIT;
+			original = net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.FAILURE_NOT_SETTING_TOWER_BOSS_PET;
 		}
 		else if(num == 5)
 		{
-			original = net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.ERROR_GOLD_MAX_LIMIT;
+			original = net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.FAILURE_NOT_FOUND_TOWER;
 		}
 		else if(num == 6)
 		{
-			original = net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.ERROR_BUY_SHOP_CLOSED;
+			original = net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.FAILURE_NOT_SETTING_HIRE_PET;
 		}
 		else if(num == 7)
 		{
-			original = net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.ERROR_ALREADY_HAVE_PET;
+			original = net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.FAILURE_NOT_SETTING_HIRE_PET_STATUS;
 		}
 		else if(num == 8)
 		{
-			original = net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.ERROR_ALREADY_HAVE_PET_SLOT_FULL;
+			original = net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.FAILURE_NOT_SEIZER_INIT;
 		}
 		else if(num == 9)
 		{
-			original = net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.ERROR_INSUFFICIENT_FRIEND_POINT;
+			original = net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult.ResultCode.FAILURE_UNKNOWN;
 		}
 		else
 		{

@@ -190,8 +190,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 
 	/// <summary>
 	/// Writes the ResultCode enum as field 1 with a plain varint, not zigzag: SUCCESS is 0 through
-	/// NOT_ACCEPTED_STATE as 7. The int resultCode on the message uses zigzag instead, so
-	/// CANNOT_BUY_MAX_TICKET, 3, goes out as 3 here but as 6 there.
+	/// FAILURE_UNKNOWN as 7. The int resultCode on the message uses zigzag instead, so
+	/// FAILURE_NOT_SETTING_TOWER_GUARD_STATUS, 3, goes out as 3 here but as 6 there.
 	/// </summary>
 	private static void Write(global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode value, global::ProtoBuf.ProtoWriter dest)
 	{
@@ -200,27 +200,27 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (value == global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.CONTENTS_NOT_OPENED)
+		else if (value == global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.FAILURE_NOT_FOUND_TOWER)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (value == global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.NOT_FIND_TOWER)
+		else if (value == global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.FAILURE_NOT_SETTING_TOWER_GUARD)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (value == global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.CANNOT_BUY_MAX_TICKET)
+		else if (value == global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.FAILURE_NOT_SETTING_TOWER_GUARD_STATUS)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 		}
-		else if (value == global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.NOT_ENOUGH_DIAMOND)
+		else if (value == global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.FAILURE_MAX_TOWER_GUARD_COUNT)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 		}
-		else if (value == global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.ALREADY_CLEAR)
+		else if (value == global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.FAILURE_NOT_ENOUGH_MITHRIL)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 		}
-		else if (value == global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.DONT_HAVE_FREE_COUNT)
+		else if (value == global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.FAILURE_NOT_SEIZER_INIT)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 		}
@@ -228,7 +228,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 		{
 			// Any value outside the eight named members throws rather than writing an unmapped
 			// number.
-			if (value != global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.NOT_ACCEPTED_STATE)
+			if (value != global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.FAILURE_UNKNOWN)
 			{
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 			}
@@ -253,25 +253,25 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			result = global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.SUCCESS;
 			break;
 		case 1:
-			result = global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.CONTENTS_NOT_OPENED;
+			result = global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.FAILURE_NOT_FOUND_TOWER;
 			break;
 		case 2:
-			result = global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.NOT_FIND_TOWER;
+			result = global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.FAILURE_NOT_SETTING_TOWER_GUARD;
 			break;
 		case 3:
-			result = global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.CANNOT_BUY_MAX_TICKET;
+			result = global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.FAILURE_NOT_SETTING_TOWER_GUARD_STATUS;
 			break;
 		case 4:
-			result = global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.NOT_ENOUGH_DIAMOND;
+			result = global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.FAILURE_MAX_TOWER_GUARD_COUNT;
 			break;
 		case 5:
-			result = global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.ALREADY_CLEAR;
+			result = global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.FAILURE_NOT_ENOUGH_MITHRIL;
 			break;
 		case 6:
-			result = global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.DONT_HAVE_FREE_COUNT;
+			result = global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.FAILURE_NOT_SEIZER_INIT;
 			break;
 		case 7:
-			result = global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.NOT_ACCEPTED_STATE;
+			result = global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode.FAILURE_UNKNOWN;
 			break;
 		default:
 			source.ThrowEnumException(typeof(global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode), num);
@@ -661,7 +661,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 	}
 
 	/// <summary>
-	/// Ten members map in order to plain varints 0 through 9, from SUCCESS to OUT_OF_FATIGUE. Any
+	/// Ten members map in order to plain varints 0 through 9, from SUCCESS to FAILURE_ITEM_LOCK. Any
 	/// other value throws.
 	/// </summary>
 	private static void Write(global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode value, global::ProtoBuf.ProtoWriter dest)
@@ -671,41 +671,41 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (value == global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.FAIL)
+		else if (value == global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.FAILURE_INVALID_UID)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (value == global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.INVALID_ITEM)
+		else if (value == global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.FAILURE_INVALID_ITEM_INDEX)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (value == global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.ITEM_COUNT_NOT_ENOUGH)
+		else if (value == global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.FAILURE_INVALID_MATERIAL_ITEM_INDEX)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 		}
-		else if (value == global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.MAX_ITEM_COUNT)
+		else if (value == global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.FAILURE_INVALID_COMBINE_INFO)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 		}
-		else if (value == global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.NOT_NEED_DATA_INFO)
+		else if (value == global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.FAILURE_INVALID_SLOT_MACHINE)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 		}
-		else if (value == global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.SHORTAGE_OF_MATERIAL)
+		else if (value == global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 		}
-		else if (value == global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.ALREADY_MAX_LEVEL)
+		else if (value == global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.FAILURE_INVALID_ENCHANT_LEVEL)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 		}
-		else if (value == global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.DONT_MATCH_MATERIAL)
+		else if (value == global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.FAILURE_UNKNOWN)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 		}
 		else
 		{
-			if (value != global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.OUT_OF_FATIGUE)
+			if (value != global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.FAILURE_ITEM_LOCK)
 			{
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 			}
@@ -730,31 +730,31 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			result = global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.SUCCESS;
 			break;
 		case 1:
-			result = global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.FAIL;
+			result = global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.FAILURE_INVALID_UID;
 			break;
 		case 2:
-			result = global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.INVALID_ITEM;
+			result = global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.FAILURE_INVALID_ITEM_INDEX;
 			break;
 		case 3:
-			result = global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.ITEM_COUNT_NOT_ENOUGH;
+			result = global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.FAILURE_INVALID_MATERIAL_ITEM_INDEX;
 			break;
 		case 4:
-			result = global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.MAX_ITEM_COUNT;
+			result = global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.FAILURE_INVALID_COMBINE_INFO;
 			break;
 		case 5:
-			result = global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.NOT_NEED_DATA_INFO;
+			result = global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.FAILURE_INVALID_SLOT_MACHINE;
 			break;
 		case 6:
-			result = global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.SHORTAGE_OF_MATERIAL;
+			result = global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD;
 			break;
 		case 7:
-			result = global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.ALREADY_MAX_LEVEL;
+			result = global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.FAILURE_INVALID_ENCHANT_LEVEL;
 			break;
 		case 8:
-			result = global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.DONT_MATCH_MATERIAL;
+			result = global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.FAILURE_UNKNOWN;
 			break;
 		case 9:
-			result = global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.OUT_OF_FATIGUE;
+			result = global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode.FAILURE_ITEM_LOCK;
 			break;
 		default:
 			source.ThrowEnumException(typeof(global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode), num);

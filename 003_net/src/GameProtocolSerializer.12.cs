@@ -115,43 +115,43 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		}
 		else
 		{
-			if(a == net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.MATERIAL_NOT_EXIST)
+			if(a == net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.FAILURE_HAVE_NOT_ITEM)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(((int)1), b);
 			}
 			else
 			{
-				if(a == net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.MATERIAL_COUNT_OVER)
+				if(a == net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.FAILURE_INVALID_ITEM_INDEX)
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(((int)2), b);
 				}
 				else
 				{
-					if(a == net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.COST_GOLD_NOT_ENOUGH)
+					if(a == net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.FAILURE_INVALID_COMBINE_ITEM)
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(((int)3), b);
 					}
 					else
 					{
-						if(a == net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.COST_GEM_NOT_ENOUGH)
+						if(a == net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.FAILURE_INVALID_COMBINE_COUNT)
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(((int)4), b);
 						}
 						else
 						{
-							if(a == net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.RESULT_CASH_ITEM_NOT_EXIST)
+							if(a == net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.FAILURE_NOT_ENOUGH_INVENTORY)
 							{
 								ProtoBuf.ProtoWriter.WriteInt32(((int)5), b);
 							}
 							else
 							{
-								if(a == net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.RESULT_NORMAL_ITEM_NOT_EXIST)
+								if(a == net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD)
 								{
 									ProtoBuf.ProtoWriter.WriteInt32(((int)6), b);
 								}
 								else
 								{
-									if(a == net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.COST_ITEM_NOT_ENOUGH)
+									if(a == net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.FAILURE_UNKNOWN)
 									{
 										ProtoBuf.ProtoWriter.WriteInt32(((int)7), b);
 									}
@@ -186,43 +186,43 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		{
 			if(num == 1)
 			{
-				val = net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.MATERIAL_NOT_EXIST;
+				val = net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.FAILURE_HAVE_NOT_ITEM;
 			}
 			else
 			{
 				if(num == 2)
 				{
-					val = net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.MATERIAL_COUNT_OVER;
+					val = net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.FAILURE_INVALID_ITEM_INDEX;
 				}
 				else
 				{
 					if(num == 3)
 					{
-						val = net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.COST_GOLD_NOT_ENOUGH;
+						val = net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.FAILURE_INVALID_COMBINE_ITEM;
 					}
 					else
 					{
 						if(num == 4)
 						{
-							val = net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.COST_GEM_NOT_ENOUGH;
+							val = net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.FAILURE_INVALID_COMBINE_COUNT;
 						}
 						else
 						{
 							if(num == 5)
 							{
-								val = net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.RESULT_CASH_ITEM_NOT_EXIST;
+								val = net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.FAILURE_NOT_ENOUGH_INVENTORY;
 							}
 							else
 							{
 								if(num == 6)
 								{
-									val = net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.RESULT_NORMAL_ITEM_NOT_EXIST;
+									val = net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD;
 								}
 								else
 								{
 									if(num == 7)
 									{
-										val = net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.COST_ITEM_NOT_ENOUGH;
+										val = net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.FAILURE_UNKNOWN;
 									}
 									else
 									{
@@ -377,19 +377,19 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		}
 		else
 		{
-			if(a == net.fenreto.dradatec.proto.Proto_ConsumeItemResult.ResultCode.ITEM_NOT_EXIST)
+			if(a == net.fenreto.dradatec.proto.Proto_ConsumeItemResult.ResultCode.FAILURE_NOT_ENOUGH_GEM)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(((int)1), b);
 			}
 			else
 			{
-				if(a == net.fenreto.dradatec.proto.Proto_ConsumeItemResult.ResultCode.ITEM_COUNT_OVER)
+				if(a == net.fenreto.dradatec.proto.Proto_ConsumeItemResult.ResultCode.FAILURE_NOT_START_PET_PVP)
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(((int)2), b);
 				}
 				else
 				{
-					if(a == net.fenreto.dradatec.proto.Proto_ConsumeItemResult.ResultCode.RESULT_CASH_ITEM_NOT_EXIST)
+					if(a == net.fenreto.dradatec.proto.Proto_ConsumeItemResult.ResultCode.FAILURE_UNKNOWN)
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(((int)3), b);
 					}
@@ -417,19 +417,19 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		{
 			if(num == 1)
 			{
-				val = net.fenreto.dradatec.proto.Proto_ConsumeItemResult.ResultCode.ITEM_NOT_EXIST;
+				val = net.fenreto.dradatec.proto.Proto_ConsumeItemResult.ResultCode.FAILURE_NOT_ENOUGH_GEM;
 			}
 			else
 			{
 				if(num == 2)
 				{
-					val = net.fenreto.dradatec.proto.Proto_ConsumeItemResult.ResultCode.ITEM_COUNT_OVER;
+					val = net.fenreto.dradatec.proto.Proto_ConsumeItemResult.ResultCode.FAILURE_NOT_START_PET_PVP;
 				}
 				else
 				{
 					if(num == 3)
 					{
-						val = net.fenreto.dradatec.proto.Proto_ConsumeItemResult.ResultCode.RESULT_CASH_ITEM_NOT_EXIST;
+						val = net.fenreto.dradatec.proto.Proto_ConsumeItemResult.ResultCode.FAILURE_UNKNOWN;
 					}
 					else
 					{

@@ -174,16 +174,16 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode obj, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.RESULT_CODE_OK) ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.RESULT_CODE_IS_REJOINABLE) ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.RESULT_CODE_ERR_GUILD_ALREADY_EXIST) ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.RESULT_CODE_ERR_SHORTAGE_OF_GOLD) ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.RESULT_CODE_ERR_ALREADY_JOINED_GUILD) ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.RESULT_CODE_ERR_INVALID_CHARACTER) ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.RESULT_CODE_ERR_INVALID_ARGUMENT) ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.RESULT_CODE_INVALID_USER_INFO) ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.RESULT_CODE_QUARANTINE_CHARACTER) ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.RESULT_CODE_SYSTEM_IS_NOT_READY) ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
+        if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.SUCCESS) ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_GUILD_NAME) ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_DUPLICATE_GUILD_NAME) ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_INVALID_PARAMETER) ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_ALREADY_GUILD) ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_MAX_MEMBER_COUNT) ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD) ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_DAILY_RE_JOIN_GUILD) ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_GUILD_MASTER) ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_UNKNOWN) ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
         else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
     }
     /// <summary>
@@ -196,43 +196,43 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         int tmpEnum1 = reader.ReadInt32();
         if(tmpEnum1==(int)0)
         {
-            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.RESULT_CODE_OK;
+            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.SUCCESS;
         }
         else if (tmpEnum1 == (int)1)
         {
-            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.RESULT_CODE_IS_REJOINABLE;
+            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_GUILD_NAME;
         }
         else if (tmpEnum1 == (int)2)
         {
-            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.RESULT_CODE_ERR_GUILD_ALREADY_EXIST;
+            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_DUPLICATE_GUILD_NAME;
         }
         else if (tmpEnum1 == (int)3)
         {
-            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.RESULT_CODE_ERR_SHORTAGE_OF_GOLD;
+            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_INVALID_PARAMETER;
         }
         else if (tmpEnum1 == (int)4)
         {
-            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.RESULT_CODE_ERR_ALREADY_JOINED_GUILD;
+            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_ALREADY_GUILD;
         }
         else if (tmpEnum1 == (int)5)
         {
-            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.RESULT_CODE_ERR_INVALID_CHARACTER;
+            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_MAX_MEMBER_COUNT;
         }
         else if (tmpEnum1 == (int)6)
         {
-            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.RESULT_CODE_ERR_INVALID_ARGUMENT;
+            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD;
         }
         else if (tmpEnum1 == (int)7)
         {
-            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.RESULT_CODE_INVALID_USER_INFO;
+            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_DAILY_RE_JOIN_GUILD;
         }
         else if (tmpEnum1 == (int)8)
         {
-            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.RESULT_CODE_QUARANTINE_CHARACTER;
+            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_GUILD_MASTER;
         }
         else if (tmpEnum1 == (int)9)
         {
-            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.RESULT_CODE_SYSTEM_IS_NOT_READY;
+            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_UNKNOWN;
         }
         else reader.ThrowEnumException(typeof(global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode), tmpEnum1);
         return tmpEnum0;
@@ -571,11 +571,11 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode obj, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (obj == global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.RESULT_CODE_OK) ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.RESULT_CODE_ERR_GAME_PROCESSING_FAIL) ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.RESULT_CODE_ERR_INVALID_ARGUMENT) ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.RESULT_CODE_INVALID_USER_INFO) ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.RESULT_CODE_SYSTEM_IS_NOT_READY) ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+        if (obj == global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.SUCCESS) ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.FAILURE_HAVE_NOT_ITEM) ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.FAILURE_INVALID_ITEM_INDEX) ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.FAILURE_UNKNOWN) ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.FAILURE_ITEM_LOCK) ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
         else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
     }
     /// <summary>
@@ -588,23 +588,23 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         int tmpEnum1 = reader.ReadInt32();
         if(tmpEnum1==(int)0)
         {
-            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.RESULT_CODE_OK;
+            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.SUCCESS;
         }
         else if (tmpEnum1 == (int)1)
         {
-            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.RESULT_CODE_ERR_GAME_PROCESSING_FAIL;
+            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.FAILURE_HAVE_NOT_ITEM;
         }
         else if (tmpEnum1 == (int)2)
         {
-            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.RESULT_CODE_ERR_INVALID_ARGUMENT;
+            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.FAILURE_INVALID_ITEM_INDEX;
         }
         else if (tmpEnum1 == (int)3)
         {
-            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.RESULT_CODE_INVALID_USER_INFO;
+            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.FAILURE_UNKNOWN;
         }
         else if (tmpEnum1 == (int)4)
         {
-            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.RESULT_CODE_SYSTEM_IS_NOT_READY;
+            tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.FAILURE_ITEM_LOCK;
         }
         else reader.ThrowEnumException(typeof(global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode), tmpEnum1);
         return tmpEnum0;

@@ -66,13 +66,13 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (obj)
 		{
-		case net.fenreto.dradatec.proto.Proto_DeleteMaterialItemResult.ResultCode.Success:
+		case net.fenreto.dradatec.proto.Proto_DeleteMaterialItemResult.ResultCode.SUCCESS:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case net.fenreto.dradatec.proto.Proto_DeleteMaterialItemResult.ResultCode.FailedNotExistItem:
+		case net.fenreto.dradatec.proto.Proto_DeleteMaterialItemResult.ResultCode.FAILURE_HAVE_NOT_ITEM:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case net.fenreto.dradatec.proto.Proto_DeleteMaterialItemResult.ResultCode.FailedInvalidCount:
+		case net.fenreto.dradatec.proto.Proto_DeleteMaterialItemResult.ResultCode.FAILURE_INVALID_ITEM_INDEX:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
 		default:
@@ -146,34 +146,34 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (obj)
 		{
-		case net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.Success:
+		case net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.SUCCESS:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FailNotExistMainCharacter:
+		case net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FAILURE_INVALID_UID:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FailNotExistCharacter:
+		case net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FAILURE_INVALID_ITEM_INDEX:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FailNotEquipped:
+		case net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FAILURE_INVALID_MATERIAL_ITEM_INDEX:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FailNotExistItem:
+		case net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FAILURE_INVALID_ENCHANT_POS:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FailNotReinforceable:
+		case net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FAILURE_INVALID_EQUIP_POS:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
-		case net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FailNotEnoughGoods:
+		case net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FAILURE_INVALID_ENCHANT_INFO:
 			ProtoWriter.WriteInt32(6, writer);
 			break;
-		case net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FailInvalidGradeForReinforce:
+		case net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD:
 			ProtoWriter.WriteInt32(7, writer);
 			break;
-		case net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FailInvalidGradeForMaterials:
+		case net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FAILURE_DUPLICATE_ITEM_UID:
 			ProtoWriter.WriteInt32(8, writer);
 			break;
-		case net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FailAlreadyEnhanceMax:
+		case net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FAILURE_UNKNOWN:
 			ProtoWriter.WriteInt32(9, writer);
 			break;
 		default:
@@ -329,13 +329,13 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = net.fenreto.dradatec.proto.Proto_DeleteMaterialItemResult.ResultCode.Success;
+			result = net.fenreto.dradatec.proto.Proto_DeleteMaterialItemResult.ResultCode.SUCCESS;
 			break;
 		case 1:
-			result = net.fenreto.dradatec.proto.Proto_DeleteMaterialItemResult.ResultCode.FailedNotExistItem;
+			result = net.fenreto.dradatec.proto.Proto_DeleteMaterialItemResult.ResultCode.FAILURE_HAVE_NOT_ITEM;
 			break;
 		case 2:
-			result = net.fenreto.dradatec.proto.Proto_DeleteMaterialItemResult.ResultCode.FailedInvalidCount;
+			result = net.fenreto.dradatec.proto.Proto_DeleteMaterialItemResult.ResultCode.FAILURE_INVALID_ITEM_INDEX;
 			break;
 		default:
 			// ThrowEnumException throws for unlisted numbers. The default assignment after it only
@@ -493,34 +493,34 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.Success;
+			result = net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.SUCCESS;
 			break;
 		case 1:
-			result = net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FailNotExistMainCharacter;
+			result = net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FAILURE_INVALID_UID;
 			break;
 		case 2:
-			result = net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FailNotExistCharacter;
+			result = net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FAILURE_INVALID_ITEM_INDEX;
 			break;
 		case 3:
-			result = net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FailNotEquipped;
+			result = net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FAILURE_INVALID_MATERIAL_ITEM_INDEX;
 			break;
 		case 4:
-			result = net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FailNotExistItem;
+			result = net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FAILURE_INVALID_ENCHANT_POS;
 			break;
 		case 5:
-			result = net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FailNotReinforceable;
+			result = net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FAILURE_INVALID_EQUIP_POS;
 			break;
 		case 6:
-			result = net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FailNotEnoughGoods;
+			result = net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FAILURE_INVALID_ENCHANT_INFO;
 			break;
 		case 7:
-			result = net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FailInvalidGradeForReinforce;
+			result = net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD;
 			break;
 		case 8:
-			result = net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FailInvalidGradeForMaterials;
+			result = net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FAILURE_DUPLICATE_ITEM_UID;
 			break;
 		case 9:
-			result = net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FailAlreadyEnhanceMax;
+			result = net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode.FAILURE_UNKNOWN;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_EnchantCharacterItemResult.ResultCode), num);

@@ -102,57 +102,57 @@ public sealed partial class GameProtocolSerializer : TypeModel
 	private static void Write(Proto_EnchantItemResult.ResultCode value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == Proto_EnchantItemResult.ResultCode.Success)
+		if (value == Proto_EnchantItemResult.ResultCode.SUCCESS)
 		{
 			ProtoWriter.WriteInt32(0, writer);
 			return;
 		}
-		if (value == Proto_EnchantItemResult.ResultCode.NotEnoughGold)
+		if (value == Proto_EnchantItemResult.ResultCode.FAILURE_INVALID_UID)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 			return;
 		}
-		if (value == Proto_EnchantItemResult.ResultCode.NotEnoughDia)
+		if (value == Proto_EnchantItemResult.ResultCode.FAILURE_INVALID_ITEM_INDEX)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 			return;
 		}
-		if (value == Proto_EnchantItemResult.ResultCode.NotEnoughStone)
+		if (value == Proto_EnchantItemResult.ResultCode.FAILURE_INVALID_MATERIAL_ITEM_INDEX)
 		{
 			ProtoWriter.WriteInt32(3, writer);
 			return;
 		}
-		if (value == Proto_EnchantItemResult.ResultCode.MaxAchievementValueOccured)
+		if (value == Proto_EnchantItemResult.ResultCode.FAILURE_INVALID_ENCHANT_POS)
 		{
 			ProtoWriter.WriteInt32(4, writer);
 			return;
 		}
-		if (value == Proto_EnchantItemResult.ResultCode.InEnchantPreventTime)
+		if (value == Proto_EnchantItemResult.ResultCode.FAILURE_INVALID_EQUIP_POS)
 		{
 			ProtoWriter.WriteInt32(5, writer);
 			return;
 		}
-		if (value == Proto_EnchantItemResult.ResultCode.NotEnoughRuby)
+		if (value == Proto_EnchantItemResult.ResultCode.FAILURE_INVALID_ENCHANT_INFO)
 		{
 			ProtoWriter.WriteInt32(6, writer);
 			return;
 		}
-		if (value == Proto_EnchantItemResult.ResultCode.InvalidCharacterSlot)
+		if (value == Proto_EnchantItemResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD)
 		{
 			ProtoWriter.WriteInt32(7, writer);
 			return;
 		}
-		if (value == Proto_EnchantItemResult.ResultCode.InvalidItemInfo)
+		if (value == Proto_EnchantItemResult.ResultCode.FAILURE_DUPLICATE_ITEM_UID)
 		{
 			ProtoWriter.WriteInt32(8, writer);
 			return;
 		}
-		if (value == Proto_EnchantItemResult.ResultCode.AlreadColorOccured)
+		if (value == Proto_EnchantItemResult.ResultCode.FAILURE_UNKNOWN)
 		{
 			ProtoWriter.WriteInt32(9, writer);
 			return;
 		}
-		if (value == Proto_EnchantItemResult.ResultCode.InvalidUnitItem)
+		if (value == Proto_EnchantItemResult.ResultCode.FAILURE_ITEM_LOCK)
 		{
 			ProtoWriter.WriteInt32(10, writer);
 			return;
@@ -172,43 +172,43 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		int num = source.ReadInt32();
 		if (num == 0)
 		{
-			result = Proto_EnchantItemResult.ResultCode.Success;
+			result = Proto_EnchantItemResult.ResultCode.SUCCESS;
 		}
 		else if (num == 1)
 		{
-			result = Proto_EnchantItemResult.ResultCode.NotEnoughGold;
+			result = Proto_EnchantItemResult.ResultCode.FAILURE_INVALID_UID;
 		}
 		else if (num == 2)
 		{
-			result = Proto_EnchantItemResult.ResultCode.NotEnoughDia;
+			result = Proto_EnchantItemResult.ResultCode.FAILURE_INVALID_ITEM_INDEX;
 		}
 		else if (num == 3)
 		{
-			result = Proto_EnchantItemResult.ResultCode.NotEnoughStone;
+			result = Proto_EnchantItemResult.ResultCode.FAILURE_INVALID_MATERIAL_ITEM_INDEX;
 		}
 		else if (num == 4)
 		{
-			result = Proto_EnchantItemResult.ResultCode.MaxAchievementValueOccured;
+			result = Proto_EnchantItemResult.ResultCode.FAILURE_INVALID_ENCHANT_POS;
 		}
 		else if (num == 5)
 		{
-			result = Proto_EnchantItemResult.ResultCode.InEnchantPreventTime;
+			result = Proto_EnchantItemResult.ResultCode.FAILURE_INVALID_EQUIP_POS;
 		}
 		else if (num == 6)
 		{
-			result = Proto_EnchantItemResult.ResultCode.NotEnoughRuby;
+			result = Proto_EnchantItemResult.ResultCode.FAILURE_INVALID_ENCHANT_INFO;
 		}
 		else if (num == 7)
 		{
-			result = Proto_EnchantItemResult.ResultCode.InvalidCharacterSlot;
+			result = Proto_EnchantItemResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD;
 		}
 		else if (num == 8)
 		{
-			result = Proto_EnchantItemResult.ResultCode.InvalidItemInfo;
+			result = Proto_EnchantItemResult.ResultCode.FAILURE_DUPLICATE_ITEM_UID;
 		}
 		else if (num == 9)
 		{
-			result = Proto_EnchantItemResult.ResultCode.AlreadColorOccured;
+			result = Proto_EnchantItemResult.ResultCode.FAILURE_UNKNOWN;
 		}
 		else
 		{
@@ -217,7 +217,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 				source.ThrowEnumException(typeof(Proto_EnchantItemResult.ResultCode), num);
 				return result;
 			}
-			result = Proto_EnchantItemResult.ResultCode.InvalidUnitItem;
+			result = Proto_EnchantItemResult.ResultCode.FAILURE_ITEM_LOCK;
 		}
 		return result;
 	}
@@ -491,52 +491,52 @@ public sealed partial class GameProtocolSerializer : TypeModel
 	private static void Write(Proto_EnchantPetItemResult.ResultCode value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == Proto_EnchantPetItemResult.ResultCode.Success)
+		if (value == Proto_EnchantPetItemResult.ResultCode.SUCCESS)
 		{
 			ProtoWriter.WriteInt32(0, writer);
 			return;
 		}
-		if (value == Proto_EnchantPetItemResult.ResultCode.NotEnoughGold)
+		if (value == Proto_EnchantPetItemResult.ResultCode.FAILURE_INVALID_UID)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 			return;
 		}
-		if (value == Proto_EnchantPetItemResult.ResultCode.NotEnoughDia)
+		if (value == Proto_EnchantPetItemResult.ResultCode.FAILURE_INVALID_ITEM_INDEX)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 			return;
 		}
-		if (value == Proto_EnchantPetItemResult.ResultCode.NotEnoughStone)
+		if (value == Proto_EnchantPetItemResult.ResultCode.FAILURE_INVALID_MATERIAL_ITEM_INDEX)
 		{
 			ProtoWriter.WriteInt32(3, writer);
 			return;
 		}
-		if (value == Proto_EnchantPetItemResult.ResultCode.MaxAchievementValueOccured)
+		if (value == Proto_EnchantPetItemResult.ResultCode.FAILURE_INVALID_ENCHANT_POS)
 		{
 			ProtoWriter.WriteInt32(4, writer);
 			return;
 		}
-		if (value == Proto_EnchantPetItemResult.ResultCode.InEnchantPreventTime)
+		if (value == Proto_EnchantPetItemResult.ResultCode.FAILURE_INVALID_EQUIP_POS)
 		{
 			ProtoWriter.WriteInt32(5, writer);
 			return;
 		}
-		if (value == Proto_EnchantPetItemResult.ResultCode.NotEnoughRuby)
+		if (value == Proto_EnchantPetItemResult.ResultCode.FAILURE_INVALID_ENCHANT_INFO)
 		{
 			ProtoWriter.WriteInt32(6, writer);
 			return;
 		}
-		if (value == Proto_EnchantPetItemResult.ResultCode.InvalidCharacterSlot)
+		if (value == Proto_EnchantPetItemResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD)
 		{
 			ProtoWriter.WriteInt32(7, writer);
 			return;
 		}
-		if (value == Proto_EnchantPetItemResult.ResultCode.InvalidItemInfo)
+		if (value == Proto_EnchantPetItemResult.ResultCode.FAILURE_DUPLICATE_ITEM_UID)
 		{
 			ProtoWriter.WriteInt32(8, writer);
 			return;
 		}
-		if (value == Proto_EnchantPetItemResult.ResultCode.AlreadColorOccured)
+		if (value == Proto_EnchantPetItemResult.ResultCode.FAILURE_UNKNOWN)
 		{
 			ProtoWriter.WriteInt32(9, writer);
 			return;
@@ -553,39 +553,39 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		int num = source.ReadInt32();
 		if (num == 0)
 		{
-			result = Proto_EnchantPetItemResult.ResultCode.Success;
+			result = Proto_EnchantPetItemResult.ResultCode.SUCCESS;
 		}
 		else if (num == 1)
 		{
-			result = Proto_EnchantPetItemResult.ResultCode.NotEnoughGold;
+			result = Proto_EnchantPetItemResult.ResultCode.FAILURE_INVALID_UID;
 		}
 		else if (num == 2)
 		{
-			result = Proto_EnchantPetItemResult.ResultCode.NotEnoughDia;
+			result = Proto_EnchantPetItemResult.ResultCode.FAILURE_INVALID_ITEM_INDEX;
 		}
 		else if (num == 3)
 		{
-			result = Proto_EnchantPetItemResult.ResultCode.NotEnoughStone;
+			result = Proto_EnchantPetItemResult.ResultCode.FAILURE_INVALID_MATERIAL_ITEM_INDEX;
 		}
 		else if (num == 4)
 		{
-			result = Proto_EnchantPetItemResult.ResultCode.MaxAchievementValueOccured;
+			result = Proto_EnchantPetItemResult.ResultCode.FAILURE_INVALID_ENCHANT_POS;
 		}
 		else if (num == 5)
 		{
-			result = Proto_EnchantPetItemResult.ResultCode.InEnchantPreventTime;
+			result = Proto_EnchantPetItemResult.ResultCode.FAILURE_INVALID_EQUIP_POS;
 		}
 		else if (num == 6)
 		{
-			result = Proto_EnchantPetItemResult.ResultCode.NotEnoughRuby;
+			result = Proto_EnchantPetItemResult.ResultCode.FAILURE_INVALID_ENCHANT_INFO;
 		}
 		else if (num == 7)
 		{
-			result = Proto_EnchantPetItemResult.ResultCode.InvalidCharacterSlot;
+			result = Proto_EnchantPetItemResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD;
 		}
 		else if (num == 8)
 		{
-			result = Proto_EnchantPetItemResult.ResultCode.InvalidItemInfo;
+			result = Proto_EnchantPetItemResult.ResultCode.FAILURE_DUPLICATE_ITEM_UID;
 		}
 		else
 		{
@@ -594,7 +594,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 				source.ThrowEnumException(typeof(Proto_EnchantPetItemResult.ResultCode), num);
 				return result;
 			}
-			result = Proto_EnchantPetItemResult.ResultCode.AlreadColorOccured;
+			result = Proto_EnchantPetItemResult.ResultCode.FAILURE_UNKNOWN;
 		}
 		return result;
 	}

@@ -105,8 +105,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 
 	/// <summary>
 	/// Writes a Proto_EnchantUniqueItemCompleteResult.ResultCode as field 1. Enum values go out as
-	/// plain varints, not zigzag. The wire numbers are fixed here: DBFAIL is 9 and 5 to 8 are
-	/// unused, so these numbers must not be renumbered or shared with the other result enums.
+	/// plain varints, not zigzag. The wire numbers are fixed here: FAILURE_UNKNOWN is 9 and 5 to 8
+	/// are unused, so these numbers must not be renumbered or shared with the other result enums.
 	/// </summary>
 	private static void Write(global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult.ResultCode value, global::ProtoBuf.ProtoWriter dest)
 	{
@@ -116,19 +116,19 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult.ResultCode.SUCCESS:
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult.ResultCode.FAIL:
+		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult.ResultCode.FAILURE_HAVE_NOT_ITEM:
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult.ResultCode.LACKGOLD:
+		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult.ResultCode.FAILURE_INVALID_CHARACTER_UID:
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult.ResultCode.LACKMATERAIL:
+		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult.ResultCode.FAILURE_INVALID_ITEM_INDEX:
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult.ResultCode.MAXLEVEL:
+		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult.ResultCode.FAILURE_HAVE_NOT_ENCHANT_INFO:
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult.ResultCode.DBFAIL:
+		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult.ResultCode.FAILURE_UNKNOWN:
 			ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			break;
 		default:
@@ -155,19 +155,19 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult.ResultCode.SUCCESS;
 			break;
 		case 1:
-			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult.ResultCode.FAIL;
+			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult.ResultCode.FAILURE_HAVE_NOT_ITEM;
 			break;
 		case 2:
-			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult.ResultCode.LACKGOLD;
+			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult.ResultCode.FAILURE_INVALID_CHARACTER_UID;
 			break;
 		case 3:
-			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult.ResultCode.LACKMATERAIL;
+			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult.ResultCode.FAILURE_INVALID_ITEM_INDEX;
 			break;
 		case 4:
-			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult.ResultCode.MAXLEVEL;
+			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult.ResultCode.FAILURE_HAVE_NOT_ENCHANT_INFO;
 			break;
 		case 9:
-			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult.ResultCode.DBFAIL;
+			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult.ResultCode.FAILURE_UNKNOWN;
 			break;
 		}
 		return value;
@@ -341,8 +341,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// This enum uses the contiguous codes 0 to 9. NOTEXIST through NONANYMORE exist only here, so
-	/// a 5 read by the complete-result enum reader would throw.
+	/// This enum uses the contiguous codes 0 to 9. FAILURE_REQUIRE_LEVEL (5) through
+	/// FAILURE_INVALID_SLOT (8) exist only here, so a 5 read by the complete-result enum reader would throw.
 	/// </summary>
 	private static void Write(global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode value, global::ProtoBuf.ProtoWriter dest)
 	{
@@ -352,31 +352,31 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.SUCCESS:
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.FAIL:
+		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.FAILURE_HAVE_NOT_ITEM:
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.LACKGOLD:
+		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.FAILURE_INVALID_CHARACTER_UID:
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.LACKMATERAIL:
+		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.FAILURE_INVALID_ITEM_INDEX:
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.MAXLEVEL:
+		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.FAILURE_INVALID_MATERIL_ITEM_INDEX:
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.NOTEXIST:
+		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.FAILURE_REQUIRE_LEVEL:
 			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.NULLOWNER:
+		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.FAILURE_NOT_ENOUGH_ITEM:
 			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.NULLCHARACTER:
+		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.FAILURE_INVALID_STAR:
 			ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.NONANYMORE:
+		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.FAILURE_INVALID_SLOT:
 			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.DBFAIL:
+		case global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.FAILURE_UNKNOWN:
 			ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			break;
 		default:
@@ -397,31 +397,31 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.SUCCESS;
 			break;
 		case 1:
-			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.FAIL;
+			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.FAILURE_HAVE_NOT_ITEM;
 			break;
 		case 2:
-			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.LACKGOLD;
+			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.FAILURE_INVALID_CHARACTER_UID;
 			break;
 		case 3:
-			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.LACKMATERAIL;
+			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.FAILURE_INVALID_ITEM_INDEX;
 			break;
 		case 4:
-			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.MAXLEVEL;
+			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.FAILURE_INVALID_MATERIL_ITEM_INDEX;
 			break;
 		case 5:
-			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.NOTEXIST;
+			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.FAILURE_REQUIRE_LEVEL;
 			break;
 		case 6:
-			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.NULLOWNER;
+			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.FAILURE_NOT_ENOUGH_ITEM;
 			break;
 		case 7:
-			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.NULLCHARACTER;
+			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.FAILURE_INVALID_STAR;
 			break;
 		case 8:
-			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.NONANYMORE;
+			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.FAILURE_INVALID_SLOT;
 			break;
 		case 9:
-			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.DBFAIL;
+			value = global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult.ResultCode.FAILURE_UNKNOWN;
 			break;
 		}
 		return value;
@@ -638,8 +638,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// Equip result codes run from 0 to 13 with DBFAIL at 13, unlike 9 in the enchant enums, so a
-	/// numeric code must always be mapped through the enum of its own message.
+	/// Equip result codes run from 0 to 13 with FAILURE_UNKNOWN at 12, unlike 9 in the enchant enums,
+	/// so a numeric code must always be mapped through the enum of its own message.
 	/// </summary>
 	private static void Write(global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode value, global::ProtoBuf.ProtoWriter dest)
 	{
@@ -649,43 +649,43 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.SUCCESS:
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAIL:
+		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_INVALID_EQUIP_SLOT:
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.ITEMNOTEXIST:
+		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_INVALID_JOB:
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.ITEMNOTMYOWN:
+		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_INVALID_LEVEL:
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.ITEMSLOTNOTEXIST:
+		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_HAVE_NOT_ITEM:
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.ITEMSLOTWRONG:
+		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_CANNOT_FOUND_INFO:
 			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.ITEMCANTEQUIP:
+		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_USER_DATA_NOT_LOADED:
 			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.ITEMREQLVL:
+		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_INVALID_UID:
 			ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.ITEMNOTENCHANTED:
+		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_NOT_ENOUGH_INVENTORY:
 			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.ITEMFULLENCHANTMENT:
+		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_INVALID_EQUIP_ITEM:
 			ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.ITEMNAAMENCHANTMAX:
+		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_NOT_EMPTY_SLOT:
 			ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.ITEMNOTSPECIAL:
+		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD:
 			ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.ITEMEQUIPING:
+		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_UNKNOWN:
 			ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 			break;
-		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.DBFAIL:
+		case global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_ITEM_LOCK:
 			ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 			break;
 		default:
@@ -709,43 +709,43 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.SUCCESS;
 			break;
 		case 1:
-			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAIL;
+			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_INVALID_EQUIP_SLOT;
 			break;
 		case 2:
-			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.ITEMNOTEXIST;
+			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_INVALID_JOB;
 			break;
 		case 3:
-			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.ITEMNOTMYOWN;
+			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_INVALID_LEVEL;
 			break;
 		case 4:
-			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.ITEMSLOTNOTEXIST;
+			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_HAVE_NOT_ITEM;
 			break;
 		case 5:
-			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.ITEMSLOTWRONG;
+			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_CANNOT_FOUND_INFO;
 			break;
 		case 6:
-			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.ITEMCANTEQUIP;
+			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_USER_DATA_NOT_LOADED;
 			break;
 		case 7:
-			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.ITEMREQLVL;
+			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_INVALID_UID;
 			break;
 		case 8:
-			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.ITEMNOTENCHANTED;
+			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_NOT_ENOUGH_INVENTORY;
 			break;
 		case 9:
-			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.ITEMFULLENCHANTMENT;
+			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_INVALID_EQUIP_ITEM;
 			break;
 		case 10:
-			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.ITEMNAAMENCHANTMAX;
+			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_NOT_EMPTY_SLOT;
 			break;
 		case 11:
-			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.ITEMNOTSPECIAL;
+			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD;
 			break;
 		case 12:
-			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.ITEMEQUIPING;
+			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_UNKNOWN;
 			break;
 		case 13:
-			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.DBFAIL;
+			value = global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult.ResultCode.FAILURE_ITEM_LOCK;
 			break;
 		}
 		return value;

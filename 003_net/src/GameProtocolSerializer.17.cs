@@ -276,22 +276,22 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		private static void Write(net.fenreto.dradatec.proto.Proto_FinishPetPvpResult.ResultCode value, ProtoWriter writer)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			if (value == net.fenreto.dradatec.proto.Proto_FinishPetPvpResult.ResultCode.R_OK)
+			if (value == net.fenreto.dradatec.proto.Proto_FinishPetPvpResult.ResultCode.SUCCESS)
 			{
 				ProtoWriter.WriteInt32(0, writer);
 				return;
 			}
-			if (value == net.fenreto.dradatec.proto.Proto_FinishPetPvpResult.ResultCode.R_FAIL)
+			if (value == net.fenreto.dradatec.proto.Proto_FinishPetPvpResult.ResultCode.FAILURE_MAX_POINT_ERROR)
 			{
 				ProtoWriter.WriteInt32(1, writer);
 				return;
 			}
-			if (value == net.fenreto.dradatec.proto.Proto_FinishPetPvpResult.ResultCode.R_PET_TIMEOUT)
+			if (value == net.fenreto.dradatec.proto.Proto_FinishPetPvpResult.ResultCode.FAILURE_SESSION_FINISH)
 			{
 				ProtoWriter.WriteInt32(2, writer);
 				return;
 			}
-			if (value == net.fenreto.dradatec.proto.Proto_FinishPetPvpResult.ResultCode.R_SEASON_END)
+			if (value == net.fenreto.dradatec.proto.Proto_FinishPetPvpResult.ResultCode.FAILURE_ALREADY_RESULT)
 			{
 				ProtoWriter.WriteInt32(3, writer);
 				return;
@@ -306,13 +306,13 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			switch (num)
 			{
 			case 0:
-				return net.fenreto.dradatec.proto.Proto_FinishPetPvpResult.ResultCode.R_OK;
+				return net.fenreto.dradatec.proto.Proto_FinishPetPvpResult.ResultCode.SUCCESS;
 			case 1:
-				return net.fenreto.dradatec.proto.Proto_FinishPetPvpResult.ResultCode.R_FAIL;
+				return net.fenreto.dradatec.proto.Proto_FinishPetPvpResult.ResultCode.FAILURE_MAX_POINT_ERROR;
 			case 2:
-				return net.fenreto.dradatec.proto.Proto_FinishPetPvpResult.ResultCode.R_PET_TIMEOUT;
+				return net.fenreto.dradatec.proto.Proto_FinishPetPvpResult.ResultCode.FAILURE_SESSION_FINISH;
 			case 3:
-				return net.fenreto.dradatec.proto.Proto_FinishPetPvpResult.ResultCode.R_SEASON_END;
+				return net.fenreto.dradatec.proto.Proto_FinishPetPvpResult.ResultCode.FAILURE_ALREADY_RESULT;
 			}
 			reader.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_FinishPetPvpResult.ResultCode), num);
 			return default(net.fenreto.dradatec.proto.Proto_FinishPetPvpResult.ResultCode);
@@ -585,22 +585,22 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		private static void Write(net.fenreto.dradatec.proto.Proto_FinishPlunderSeizerResult.ResultCode value, ProtoWriter writer)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			if (value == net.fenreto.dradatec.proto.Proto_FinishPlunderSeizerResult.ResultCode.R_OK)
+			if (value == net.fenreto.dradatec.proto.Proto_FinishPlunderSeizerResult.ResultCode.SUCCESS)
 			{
 				ProtoWriter.WriteInt32(0, writer);
 				return;
 			}
-			if (value == net.fenreto.dradatec.proto.Proto_FinishPlunderSeizerResult.ResultCode.R_HAS_RESOURCE)
+			if (value == net.fenreto.dradatec.proto.Proto_FinishPlunderSeizerResult.ResultCode.FAILURE_ALREADY_RESULT)
 			{
 				ProtoWriter.WriteInt32(1, writer);
 				return;
 			}
-			if (value == net.fenreto.dradatec.proto.Proto_FinishPlunderSeizerResult.ResultCode.R_PROTECT_STATE)
+			if (value == net.fenreto.dradatec.proto.Proto_FinishPlunderSeizerResult.ResultCode.FAILURE_NOT_SEIZER_INIT)
 			{
 				ProtoWriter.WriteInt32(2, writer);
 				return;
 			}
-			if (value == net.fenreto.dradatec.proto.Proto_FinishPlunderSeizerResult.ResultCode.R_COUNT_LIMIT)
+			if (value == net.fenreto.dradatec.proto.Proto_FinishPlunderSeizerResult.ResultCode.FAILURE_UNKNOWN)
 			{
 				ProtoWriter.WriteInt32(3, writer);
 				return;
@@ -615,13 +615,13 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			switch (num)
 			{
 			case 0:
-				return net.fenreto.dradatec.proto.Proto_FinishPlunderSeizerResult.ResultCode.R_OK;
+				return net.fenreto.dradatec.proto.Proto_FinishPlunderSeizerResult.ResultCode.SUCCESS;
 			case 1:
-				return net.fenreto.dradatec.proto.Proto_FinishPlunderSeizerResult.ResultCode.R_HAS_RESOURCE;
+				return net.fenreto.dradatec.proto.Proto_FinishPlunderSeizerResult.ResultCode.FAILURE_ALREADY_RESULT;
 			case 2:
-				return net.fenreto.dradatec.proto.Proto_FinishPlunderSeizerResult.ResultCode.R_PROTECT_STATE;
+				return net.fenreto.dradatec.proto.Proto_FinishPlunderSeizerResult.ResultCode.FAILURE_NOT_SEIZER_INIT;
 			case 3:
-				return net.fenreto.dradatec.proto.Proto_FinishPlunderSeizerResult.ResultCode.R_COUNT_LIMIT;
+				return net.fenreto.dradatec.proto.Proto_FinishPlunderSeizerResult.ResultCode.FAILURE_UNKNOWN;
 			}
 			reader.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_FinishPlunderSeizerResult.ResultCode), num);
 			return default(net.fenreto.dradatec.proto.Proto_FinishPlunderSeizerResult.ResultCode);

@@ -492,14 +492,14 @@ while(source.TryReadFieldHeader(fieldNumber));
         // Wire numbers 0 to 8 are fixed here by member, independent of the enum's declared values.
         // Any unlisted member throws.
         if((obj == net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.SUCCESS)) ProtoWriter.WriteInt32(0, dest);
-        else if((obj == net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.ERROR_NOT_EXIST_QUEST)) ProtoWriter.WriteInt32(1, dest);
-        else if((obj == net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.ERROR_INVALID_TOKEN)) ProtoWriter.WriteInt32(2, dest);
-        else if((obj == net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.ERROR_INVALID_COMMAND)) ProtoWriter.WriteInt32(3, dest);
-        else if((obj == net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.ERROR_FAILED_GROW_PET)) ProtoWriter.WriteInt32(4, dest);
-        else if((obj == net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.INVALID_APP_VERSION)) ProtoWriter.WriteInt32(5, dest);
-        else if((obj == net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.INVALID_QUEST)) ProtoWriter.WriteInt32(6, dest);
-        else if((obj == net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.OVER_QUEST_COUNT)) ProtoWriter.WriteInt32(7, dest);
-        else if((obj == net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.INVALID_CHANGE_QUEST)) ProtoWriter.WriteInt32(8, dest);
+        else if((obj == net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.FAILURE_CAN_NOT_BE_QUEST)) ProtoWriter.WriteInt32(1, dest);
+        else if((obj == net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.FAILURE_CONFIRM_ERROR)) ProtoWriter.WriteInt32(2, dest);
+        else if((obj == net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.FAILURE_UNKNOWN)) ProtoWriter.WriteInt32(3, dest);
+        else if((obj == net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.FAILURE_INVALID_QUEST_INDEX)) ProtoWriter.WriteInt32(4, dest);
+        else if((obj == net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.FAILURE_INVALID_CHARACTER)) ProtoWriter.WriteInt32(5, dest);
+        else if((obj == net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.FAILURE_QUEST_CLEAR)) ProtoWriter.WriteInt32(6, dest);
+        else if((obj == net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.FAILURE_INVALID_QUEST_EXP)) ProtoWriter.WriteInt32(7, dest);
+        else if((obj == net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.FAILURE_INVALID_QUEST_GOLD)) ProtoWriter.WriteInt32(8, dest);
         else ProtoWriter.ThrowEnumException(dest, obj);
     }
 
@@ -510,14 +510,14 @@ while(source.TryReadFieldHeader(fieldNumber));
         switch(num)
         {
             case 0: return net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.SUCCESS;
-            case 1: return net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.ERROR_NOT_EXIST_QUEST;
-            case 2: return net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.ERROR_INVALID_TOKEN;
-            case 3: return net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.ERROR_INVALID_COMMAND;
-            case 4: return net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.ERROR_FAILED_GROW_PET;
-            case 5: return net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.INVALID_APP_VERSION;
-            case 6: return net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.INVALID_QUEST;
-            case 7: return net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.OVER_QUEST_COUNT;
-            case 8: return net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.INVALID_CHANGE_QUEST;
+            case 1: return net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.FAILURE_CAN_NOT_BE_QUEST;
+            case 2: return net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.FAILURE_CONFIRM_ERROR;
+            case 3: return net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.FAILURE_UNKNOWN;
+            case 4: return net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.FAILURE_INVALID_QUEST_INDEX;
+            case 5: return net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.FAILURE_INVALID_CHARACTER;
+            case 6: return net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.FAILURE_QUEST_CLEAR;
+            case 7: return net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.FAILURE_INVALID_QUEST_EXP;
+            case 8: return net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode.FAILURE_INVALID_QUEST_GOLD;
         }
         source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode), num);
         return default(net.fenreto.dradatec.proto.Proto_FinishQuestResult.ResultCode);

@@ -341,14 +341,14 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         return value;
     }
     /// <summary>
-    /// This enum has only RESULT_OK, mapped to 0. Any other value throws when written.
+    /// This enum has only SUCCESS, mapped to 0. Any other value throws when written.
     /// </summary>
     private static void Write(net.fenreto.dradatec.proto.Proto_GetAchieveResult.ResultCode value, global::ProtoBuf.ProtoWriter dest)
     {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-            case net.fenreto.dradatec.proto.Proto_GetAchieveResult.ResultCode.RESULT_OK:
+            case net.fenreto.dradatec.proto.Proto_GetAchieveResult.ResultCode.SUCCESS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             default:
@@ -364,7 +364,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         var tmp = (net.fenreto.dradatec.proto.Proto_GetAchieveResult.ResultCode)source.ReadInt32();
         switch (tmp)
         {
-            case net.fenreto.dradatec.proto.Proto_GetAchieveResult.ResultCode.RESULT_OK: return net.fenreto.dradatec.proto.Proto_GetAchieveResult.ResultCode.RESULT_OK;
+            case net.fenreto.dradatec.proto.Proto_GetAchieveResult.ResultCode.SUCCESS: return net.fenreto.dradatec.proto.Proto_GetAchieveResult.ResultCode.SUCCESS;
             default: source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_GetAchieveResult.ResultCode), (int)tmp); return default(net.fenreto.dradatec.proto.Proto_GetAchieveResult.ResultCode);
         }
     }

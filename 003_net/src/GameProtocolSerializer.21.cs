@@ -169,19 +169,19 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     break;
                 }
 
-        case net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.ERROR_INCORRECT_PARAMETER:
+        case net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_COOLTIME:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
                 }
 
-        case net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.ERROR_NOT_EVENT:
+        case net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_BUFFINOF:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
                 }
 
-        case net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.ERROR_BUFF_TERM_RANGE:
+        case net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_UNKNOWN:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                     break;
@@ -212,19 +212,19 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     x = (net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.SUCCESS; break;
                 }
 
-        case (int)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.ERROR_INCORRECT_PARAMETER:
+        case (int)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_COOLTIME:
                 {
-                    x = (net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.ERROR_INCORRECT_PARAMETER; break;
+                    x = (net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_COOLTIME; break;
                 }
 
-        case (int)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.ERROR_NOT_EVENT:
+        case (int)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_BUFFINOF:
                 {
-                    x = (net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.ERROR_NOT_EVENT; break;
+                    x = (net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_BUFFINOF; break;
                 }
 
-        case (int)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.ERROR_BUFF_TERM_RANGE:
+        case (int)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_UNKNOWN:
                 {
-                    x = (net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.ERROR_BUFF_TERM_RANGE; break;
+                    x = (net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_UNKNOWN; break;
                 }
 
         default:
@@ -437,7 +437,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     break;
                 }
 
-        case net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode.ERROR_SECRET_DUNGEON_OPEN_END:
+        case net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode.FAILURE_UNKNOWN:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
@@ -464,9 +464,9 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     x = (net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode.SUCCESS; break;
                 }
 
-        case (int)net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode.ERROR_SECRET_DUNGEON_OPEN_END:
+        case (int)net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode.FAILURE_UNKNOWN:
                 {
-                    x = (net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode.ERROR_SECRET_DUNGEON_OPEN_END; break;
+                    x = (net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode.FAILURE_UNKNOWN; break;
                 }
 
         default:

@@ -164,20 +164,20 @@ public sealed partial class GameProtocolSerializer : TypeModel {
             case (int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.SUCCESS:
                 ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.SUCCESS, __w);
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAIL_GUILD_MEMBER_NOT_EXIST:
-                ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAIL_GUILD_MEMBER_NOT_EXIST, __w);
+            case (int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAILURE_GUILD_UID:
+                ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAILURE_GUILD_UID, __w);
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAIL_GUILD_NOT_EXIST:
-                ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAIL_GUILD_NOT_EXIST, __w);
+            case (int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAILURE_NOT_ENOUGH_GUILD_HEART:
+                ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAILURE_NOT_ENOUGH_GUILD_HEART, __w);
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAIL_NOT_USED_BUFF:
-                ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAIL_NOT_USED_BUFF, __w);
+            case (int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAILURE_COOLTIME:
+                ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAILURE_COOLTIME, __w);
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAIL_USED_BUFF_TIME:
-                ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAIL_USED_BUFF_TIME, __w);
+            case (int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAILURE_BUFFINFO:
+                ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAILURE_BUFFINFO, __w);
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAIL_USED_BUFF_TODAY:
-                ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAIL_USED_BUFF_TODAY, __w);
+            case (int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAILURE_UNKNOWN:
+                ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAILURE_UNKNOWN, __w);
                 break;
             // A value with no case here is rejected instead of written. Adding an enum member
             // therefore needs a matching case in both this writer and the reader below.
@@ -194,11 +194,11 @@ public sealed partial class GameProtocolSerializer : TypeModel {
         switch (raw)
         {
             case (int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.SUCCESS: value = net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.SUCCESS; break;
-            case (int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAIL_GUILD_MEMBER_NOT_EXIST: value = net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAIL_GUILD_MEMBER_NOT_EXIST; break;
-            case (int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAIL_GUILD_NOT_EXIST: value = net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAIL_GUILD_NOT_EXIST; break;
-            case (int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAIL_NOT_USED_BUFF: value = net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAIL_NOT_USED_BUFF; break;
-            case (int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAIL_USED_BUFF_TIME: value = net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAIL_USED_BUFF_TIME; break;
-            case (int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAIL_USED_BUFF_TODAY: value = net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAIL_USED_BUFF_TODAY; break;
+            case (int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAILURE_GUILD_UID: value = net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAILURE_GUILD_UID; break;
+            case (int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAILURE_NOT_ENOUGH_GUILD_HEART: value = net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAILURE_NOT_ENOUGH_GUILD_HEART; break;
+            case (int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAILURE_COOLTIME: value = net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAILURE_COOLTIME; break;
+            case (int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAILURE_BUFFINFO: value = net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAILURE_BUFFINFO; break;
+            case (int)net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAILURE_UNKNOWN: value = net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode.FAILURE_UNKNOWN; break;
             // Any raw value outside the six listed codes is rejected rather than mapped to a
             // fallback.
             default: __r.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_GetGuildBuffResult.ResultCode), raw); break;
@@ -521,15 +521,15 @@ public sealed partial class GameProtocolSerializer : TypeModel {
     
     private static void
     Write(net.fenreto.dradatec.proto.Proto_GetGuildInfoForMemberResult.ResultCode __value, ProtoWriter __w) {
-        // Only SUCCESS and FAIL_GUILD_MEMBER_NOT_EXIST are valid for this result, and any other
+        // Only SUCCESS and FAILURE_GUILD_UID are valid for this result, and any other
         // value is rejected.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, __w);
         switch((int)__value) {
             case (int)net.fenreto.dradatec.proto.Proto_GetGuildInfoForMemberResult.ResultCode.SUCCESS:
                 ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_GetGuildInfoForMemberResult.ResultCode.SUCCESS, __w);
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_GetGuildInfoForMemberResult.ResultCode.FAIL_GUILD_MEMBER_NOT_EXIST:
-                ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_GetGuildInfoForMemberResult.ResultCode.FAIL_GUILD_MEMBER_NOT_EXIST, __w);
+            case (int)net.fenreto.dradatec.proto.Proto_GetGuildInfoForMemberResult.ResultCode.FAILURE_GUILD_UID:
+                ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_GetGuildInfoForMemberResult.ResultCode.FAILURE_GUILD_UID, __w);
                 break;
             default: ProtoWriter.ThrowEnumException(__w, __value); break;
         }
@@ -542,7 +542,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
         switch (raw)
         {
             case (int)net.fenreto.dradatec.proto.Proto_GetGuildInfoForMemberResult.ResultCode.SUCCESS: value = net.fenreto.dradatec.proto.Proto_GetGuildInfoForMemberResult.ResultCode.SUCCESS; break;
-            case (int)net.fenreto.dradatec.proto.Proto_GetGuildInfoForMemberResult.ResultCode.FAIL_GUILD_MEMBER_NOT_EXIST: value = net.fenreto.dradatec.proto.Proto_GetGuildInfoForMemberResult.ResultCode.FAIL_GUILD_MEMBER_NOT_EXIST; break;
+            case (int)net.fenreto.dradatec.proto.Proto_GetGuildInfoForMemberResult.ResultCode.FAILURE_GUILD_UID: value = net.fenreto.dradatec.proto.Proto_GetGuildInfoForMemberResult.ResultCode.FAILURE_GUILD_UID; break;
             // Any raw value other than the two listed codes is rejected here.
             default: __r.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_GetGuildInfoForMemberResult.ResultCode), raw); break;
         }

@@ -211,10 +211,10 @@ public sealed partial class GameProtocolSerializer : TypeModel
         {
             // The wire values 0 and 1 are fixed by the protocol and do not follow the enum's
             // underlying values. Any other member throws instead of writing an unmapped number.
-            case net.fenreto.dradatec.proto.Proto_GetGuildInfoForUserResult.ResultCode.RC_SUCCESS:
+            case net.fenreto.dradatec.proto.Proto_GetGuildInfoForUserResult.ResultCode.SUCCESS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case net.fenreto.dradatec.proto.Proto_GetGuildInfoForUserResult.ResultCode.RC_FAIL:
+            case net.fenreto.dradatec.proto.Proto_GetGuildInfoForUserResult.ResultCode.FAILURE_NOT_FOUND_GUILD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
@@ -234,10 +234,10 @@ public sealed partial class GameProtocolSerializer : TypeModel
         switch (num)
         {
             case 0:
-                result = net.fenreto.dradatec.proto.Proto_GetGuildInfoForUserResult.ResultCode.RC_SUCCESS;
+                result = net.fenreto.dradatec.proto.Proto_GetGuildInfoForUserResult.ResultCode.SUCCESS;
                 break;
             case 1:
-                result = net.fenreto.dradatec.proto.Proto_GetGuildInfoForUserResult.ResultCode.RC_FAIL;
+                result = net.fenreto.dradatec.proto.Proto_GetGuildInfoForUserResult.ResultCode.FAILURE_NOT_FOUND_GUILD;
                 break;
             default:
                 // Any number other than 0 or 1 throws, so a result code from a newer peer fails
@@ -443,10 +443,10 @@ public sealed partial class GameProtocolSerializer : TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
-            case net.fenreto.dradatec.proto.Proto_GetGuildInviteListForMemberResult.ResultCode.RC_SUCCESS:
+            case net.fenreto.dradatec.proto.Proto_GetGuildInviteListForMemberResult.ResultCode.SUCCESS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case net.fenreto.dradatec.proto.Proto_GetGuildInviteListForMemberResult.ResultCode.RC_FAIL:
+            case net.fenreto.dradatec.proto.Proto_GetGuildInviteListForMemberResult.ResultCode.FAILURE_NOT_FOUND:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
@@ -462,10 +462,10 @@ public sealed partial class GameProtocolSerializer : TypeModel
         switch (num)
         {
             case 0:
-                result = net.fenreto.dradatec.proto.Proto_GetGuildInviteListForMemberResult.ResultCode.RC_SUCCESS;
+                result = net.fenreto.dradatec.proto.Proto_GetGuildInviteListForMemberResult.ResultCode.SUCCESS;
                 break;
             case 1:
-                result = net.fenreto.dradatec.proto.Proto_GetGuildInviteListForMemberResult.ResultCode.RC_FAIL;
+                result = net.fenreto.dradatec.proto.Proto_GetGuildInviteListForMemberResult.ResultCode.FAILURE_NOT_FOUND;
                 break;
             default:
                 source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_GetGuildInviteListForMemberResult.ResultCode), num);
@@ -639,14 +639,14 @@ public sealed partial class GameProtocolSerializer : TypeModel
     }
     
     /// <summary>
-    /// This enum maps only RC_SUCCESS (wire value 0). Every other value throws when written.
+    /// This enum maps only SUCCESS (wire value 0). Every other value throws when written.
     /// </summary>
     private static void Write(net.fenreto.dradatec.proto.Proto_GetGuildJoinListForUserResult.ResultCode value, global::ProtoBuf.ProtoWriter writer)
     {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
-            case net.fenreto.dradatec.proto.Proto_GetGuildJoinListForUserResult.ResultCode.RC_SUCCESS:
+            case net.fenreto.dradatec.proto.Proto_GetGuildJoinListForUserResult.ResultCode.SUCCESS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             default:
@@ -662,7 +662,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
         switch (num)
         {
             case 0:
-                result = net.fenreto.dradatec.proto.Proto_GetGuildJoinListForUserResult.ResultCode.RC_SUCCESS;
+                result = net.fenreto.dradatec.proto.Proto_GetGuildJoinListForUserResult.ResultCode.SUCCESS;
                 break;
             // Any wire value other than 0 throws, including 1.
             default:

@@ -58,12 +58,12 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
 
         static void Write(net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult.ResultCode _, global::ProtoBuf.ProtoWriter writer)
         {
-            // Only Success is mapped, and it goes out as 0. Any other value throws, and by then
+            // Only SUCCESS is mapped, and it goes out as 0. Any other value throws, and by then
             // the field header has already been written.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (_)
             {
-                case net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult.ResultCode.Success: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult.ResultCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, _); break;
             }
         }
@@ -73,7 +73,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
             var val = reader.ReadInt32();
             switch (val)
             {
-                case 0: result = net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult.ResultCode.Success; break;
+                case 0: result = net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult.ResultCode.SUCCESS; break;
                 // Only 0 is accepted. Any other number throws rather than producing an undefined
                 // enum value, so a new code needs a case here and in the matching Write.
                 default: reader.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult.ResultCode), val); break;
@@ -173,12 +173,12 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
 
         static void Write(net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult.ResultCode _, global::ProtoBuf.ProtoWriter writer)
         {
-            // Same rule as the other ResultCode writers: only Success is written, as 0, and
+            // Same rule as the other ResultCode writers: only SUCCESS is written, as 0, and
             // anything else throws.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (_)
             {
-                case net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult.ResultCode.Success: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult.ResultCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, _); break;
             }
         }
@@ -188,7 +188,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
             var val = reader.ReadInt32();
             switch (val)
             {
-                case 0: result = net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult.ResultCode.Success; break;
+                case 0: result = net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult.ResultCode.SUCCESS; break;
                 // Any number other than 0 throws here, just as in the other ResultCode readers.
                 default: reader.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult.ResultCode), val); break;
             }
@@ -298,7 +298,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (_)
             {
-                case net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult.ResultCode.Success: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult.ResultCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, _); break;
             }
         }
@@ -308,7 +308,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
             var val = reader.ReadInt32();
             switch (val)
             {
-                case 0: result = net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult.ResultCode.Success; break;
+                case 0: result = net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult.ResultCode.SUCCESS; break;
                 default: reader.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult.ResultCode), val); break;
             }
             return result;

@@ -167,7 +167,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 
     /// <summary>
     /// Writes the enum under its own field-1 header as a plain varint, not zigzag, unlike the int
-    /// resultCode member. Only SUCCESS (0) and ALREADY_LOGIN_FAIL (1) are accepted. Any other value
+    /// resultCode member. Only SUCCESS (0) and FAILURE_UNKNOWN (1) are accepted. Any other value
     /// throws instead of writing an unknown number.
     /// </summary>
     private static void Write(global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult.ResultCode value, global::ProtoBuf.ProtoWriter writer)
@@ -178,7 +178,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
             case global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult.ResultCode.SUCCESS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult.ResultCode.ALREADY_LOGIN_FAIL:
+            case global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult.ResultCode.FAILURE_UNKNOWN:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
@@ -202,7 +202,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                 __value = global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult.ResultCode.SUCCESS;
                 break;
             case 1:
-                __value = global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult.ResultCode.ALREADY_LOGIN_FAIL;
+                __value = global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult.ResultCode.FAILURE_UNKNOWN;
                 break;
             default:
                 reader.ThrowEnumException(typeof(global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult.ResultCode), num);
@@ -533,7 +533,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     }
 
     /// <summary>
-    /// Same scheme as the inventory enum, but here 1 means UNKNOWN_ERROR. The two ResultCode types
+    /// Same scheme as the inventory enum, but here 1 means FAILURE_UNKNOWN. The two ResultCode types
     /// share numbers with different meanings, so a value of one must not be passed through the
     /// other's writer.
     /// </summary>
@@ -545,7 +545,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
             case global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult.ResultCode.SUCCESS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult.ResultCode.UNKNOWN_ERROR:
+            case global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult.ResultCode.FAILURE_UNKNOWN:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
@@ -568,7 +568,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                 __value = global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult.ResultCode.SUCCESS;
                 break;
             case 1:
-                __value = global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult.ResultCode.UNKNOWN_ERROR;
+                __value = global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult.ResultCode.FAILURE_UNKNOWN;
                 break;
             default:
                 reader.ThrowEnumException(typeof(global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult.ResultCode), num);

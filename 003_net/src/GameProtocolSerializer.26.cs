@@ -111,12 +111,12 @@ public sealed partial class GameProtocolSerializer : TypeModel
 
     private static void Write(net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRankingResult.ResultCode instance, ProtoWriter writer)
     {
-        // The header is field 1 as a plain varint. SUCCESS and FAIL_4005 map to 0 and 1, and any
+        // The header is field 1 as a plain varint. SUCCESS and DATABASE_ERROR map to 0 and 1, and any
         // other value goes to ThrowEnumException instead of being written.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         if(instance == net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRankingResult.ResultCode.SUCCESS)
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
-        else if(instance == net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRankingResult.ResultCode.FAIL_4005)
+        else if(instance == net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRankingResult.ResultCode.DATABASE_ERROR)
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         else
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) instance);
@@ -134,7 +134,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
         if(num == 0)
             obj = net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRankingResult.ResultCode.SUCCESS;
         else if(num == 1)
-            obj = net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRankingResult.ResultCode.FAIL_4005;
+            obj = net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRankingResult.ResultCode.DATABASE_ERROR;
         else
             reader.ThrowEnumException(typeof (net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRankingResult.ResultCode), num);
         return obj;
@@ -145,7 +145,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
         // Only the exact type is accepted. A derived instance is rejected because this method
         // writes only the fields declared on this type.
         if ((object) instance . GetType() != typeof (net.fenreto.dradatec.proto.Proto_GetPetSetReward))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_GetPetSetReward), (object) instance . GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_GetPetSetReward), instance . GetType());
         // This message has no declared fields, so only the extension data kept from reading is
         // written back.
         ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
@@ -179,7 +179,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_GetPetSetRewardResult instance, ProtoWriter writer)
     {
         if ((object) instance . GetType() != typeof (net.fenreto.dradatec.proto.Proto_GetPetSetRewardResult))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_GetPetSetRewardResult), (object) instance . GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_GetPetSetRewardResult), instance . GetType());
         {
             // resultCode is written even when it is 0, so it is always present on the wire.
             int num1 = instance.resultCode;
@@ -307,7 +307,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         if(instance == net.fenreto.dradatec.proto.Proto_GetPetSetRewardResult.ResultCode.SUCCESS)
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
-        else if(instance == net.fenreto.dradatec.proto.Proto_GetPetSetRewardResult.ResultCode.FAIL_4005)
+        else if(instance == net.fenreto.dradatec.proto.Proto_GetPetSetRewardResult.ResultCode.FAILURE_UNKNOWN)
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         else
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) instance);
@@ -322,7 +322,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
         if(num == 0)
             obj = net.fenreto.dradatec.proto.Proto_GetPetSetRewardResult.ResultCode.SUCCESS;
         else if(num == 1)
-            obj = net.fenreto.dradatec.proto.Proto_GetPetSetRewardResult.ResultCode.FAIL_4005;
+            obj = net.fenreto.dradatec.proto.Proto_GetPetSetRewardResult.ResultCode.FAILURE_UNKNOWN;
         else
             reader.ThrowEnumException(typeof (net.fenreto.dradatec.proto.Proto_GetPetSetRewardResult.ResultCode), num);
         return obj;
@@ -334,7 +334,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_GetPurchaseCount instance, ProtoWriter writer)
     {
         if ((object) instance . GetType() != typeof (net.fenreto.dradatec.proto.Proto_GetPurchaseCount))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_GetPurchaseCount), (object) instance . GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_GetPurchaseCount), instance . GetType());
         if (instance.ItemID != null)
         {
             List<int> itemId = instance.ItemID;
@@ -444,7 +444,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_GetPurchaseCountResult instance, ProtoWriter writer)
     {
         if ((object) instance . GetType() != typeof (net.fenreto.dradatec.proto.Proto_GetPurchaseCountResult))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_GetPurchaseCountResult), (object) instance . GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_GetPurchaseCountResult), instance . GetType());
         {
             int num1 = instance.resultCode;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
@@ -684,7 +684,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_GetPvpBattleListResult instance, ProtoWriter writer)
     {
         if ((object) instance . GetType() != typeof (net.fenreto.dradatec.proto.Proto_GetPvpBattleListResult))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_GetPvpBattleListResult), (object) instance . GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_GetPvpBattleListResult), instance . GetType());
         {
             int num1 = instance.resultCode;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);

@@ -381,7 +381,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     }
 
     /// <summary>
-    /// RESULT_NORMAL is the only mapped member. Every other value throws on write, and on read any
+    /// SUCCESS is the only mapped member. Every other value throws on write, and on read any
     /// number but 0 throws.
     /// </summary>
     private static void Write(global::net.fenreto.dradatec.proto.Proto_GetRecommendGuildListResult.ResultCode obj, ProtoWriter writer)
@@ -389,7 +389,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
-            case global::net.fenreto.dradatec.proto.Proto_GetRecommendGuildListResult.ResultCode.RESULT_NORMAL:
+            case global::net.fenreto.dradatec.proto.Proto_GetRecommendGuildListResult.ResultCode.SUCCESS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
 
@@ -406,7 +406,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         var val = reader.ReadInt32();
         switch (val)
         {
-            case 0: tmp = global::net.fenreto.dradatec.proto.Proto_GetRecommendGuildListResult.ResultCode.RESULT_NORMAL;
+            case 0: tmp = global::net.fenreto.dradatec.proto.Proto_GetRecommendGuildListResult.ResultCode.SUCCESS;
         break;
             default: reader.ThrowEnumException(typeof(global::net.fenreto.dradatec.proto.Proto_GetRecommendGuildListResult.ResultCode), val); break;
         }

@@ -190,22 +190,22 @@ public sealed partial class GameProtocolSerializer : TypeModel {
       { net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult created = new net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult(); ProtoReader.NoteObject(created, reader); obj = created; }
       return obj;
      }    private static void Write (net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode value, ProtoWriter dest) {
-      // Same mapping as the daily reward ResultCode: SUCCESS 0, FAILURE 1, ALEADY 2, plain varint,
-      // and anything else throws.
+      // Same wire numbers as the daily reward ResultCode: SUCCESS 0, FAILURE_NOT_SEIZER_INIT 1,
+      // FAILURE_UNKNOWN 2, plain varint, and anything else throws.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       if (value == net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode.SUCCESS) {
       ProtoWriter.WriteInt32((int)0, dest);
-      }else if (value == net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode.FAILURE) {
+      }else if (value == net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode.FAILURE_NOT_SEIZER_INIT) {
       ProtoWriter.WriteInt32((int)1, dest);
-      }else if (value == net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode.ALEADY) {
+      }else if (value == net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode.FAILURE_UNKNOWN) {
       ProtoWriter.WriteInt32((int)2, dest);
       }else { ProtoWriter.ThrowEnumException(dest, value); }    }    private static net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode Read (net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode value, ProtoReader source) {
       // Raw values outside 0 to 2 throw instead of yielding an undefined enum value.
       int raw = source.ReadInt32();
       net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode result;
       if (raw == (int)0) {result = net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode.SUCCESS;
-      }else if (raw == (int)1) {result = net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode.FAILURE;
-      }else if (raw == (int)2) {result = net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode.ALEADY;
+      }else if (raw == (int)1) {result = net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode.FAILURE_NOT_SEIZER_INIT;
+      }else if (raw == (int)2) {result = net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode.FAILURE_UNKNOWN;
       }else { source.ThrowEnumException(typeof (net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode), raw); result = default(net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode);}
       return result;
     }    private static void Write (net.fenreto.dradatec.proto.Proto_GetSeizerInfo obj, ProtoWriter writer) {

@@ -143,110 +143,110 @@ public sealed partial class GameProtocolSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (type1)
         {
-            case NotifyType.SCHEDULE_START:
-                ProtoWriter.WriteInt32((int)NotifyType.SCHEDULE_START, dest);
+            case NotifyType.INVEN:
+                ProtoWriter.WriteInt32((int)NotifyType.INVEN, dest);
                 break;
-            case NotifyType.SCHEDULE_END:
-                ProtoWriter.WriteInt32((int)NotifyType.SCHEDULE_END, dest);
+            case NotifyType.WALLET:
+                ProtoWriter.WriteInt32((int)NotifyType.WALLET, dest);
                 break;
-            case NotifyType.SCHEDULE_RESULT:
-                ProtoWriter.WriteInt32((int)NotifyType.SCHEDULE_RESULT, dest);
+            case NotifyType.CHARACTER_INFO:
+                ProtoWriter.WriteInt32((int)NotifyType.CHARACTER_INFO, dest);
                 break;
-            case NotifyType.GUILD_KICK:
-                ProtoWriter.WriteInt32((int)NotifyType.GUILD_KICK, dest);
+            case NotifyType.MODIFY_PET:
+                ProtoWriter.WriteInt32((int)NotifyType.MODIFY_PET, dest);
                 break;
-            case NotifyType.GUILD_WITHDRAW:
-                ProtoWriter.WriteInt32((int)NotifyType.GUILD_WITHDRAW, dest);
+            case NotifyType.MODIFY_ITEM:
+                ProtoWriter.WriteInt32((int)NotifyType.MODIFY_ITEM, dest);
                 break;
-            case NotifyType.GUILD_CHANCELLOR_DELEGATE:
-                ProtoWriter.WriteInt32((int)NotifyType.GUILD_CHANCELLOR_DELEGATE, dest);
+            case NotifyType.GAME:
+                ProtoWriter.WriteInt32((int)NotifyType.GAME, dest);
                 break;
-            case NotifyType.GUILD_MESSAGE:
-                ProtoWriter.WriteInt32((int)NotifyType.GUILD_MESSAGE, dest);
+            case NotifyType.REMOVE_ITEM:
+                ProtoWriter.WriteInt32((int)NotifyType.REMOVE_ITEM, dest);
                 break;
-            case NotifyType.GUILD_MEMBER_CHANGE:
-                ProtoWriter.WriteInt32((int)NotifyType.GUILD_MEMBER_CHANGE, dest);
+            case NotifyType.PETBOOK_MASTER:
+                ProtoWriter.WriteInt32((int)NotifyType.PETBOOK_MASTER, dest);
                 break;
-            case NotifyType.GUILD_AUTO_JOIN:
-                ProtoWriter.WriteInt32((int)NotifyType.GUILD_AUTO_JOIN, dest);
+            case NotifyType.REMOVE_PET:
+                ProtoWriter.WriteInt32((int)NotifyType.REMOVE_PET, dest);
                 break;
-            case NotifyType.LUCK_POINT_CHNAGE:
-                ProtoWriter.WriteInt32((int)NotifyType.LUCK_POINT_CHNAGE, dest);
+            case NotifyType.ADD_ACHIEVE:
+                ProtoWriter.WriteInt32((int)NotifyType.ADD_ACHIEVE, dest);
                 break;
-            case NotifyType.WORLD_RAID_RESULT:
-                ProtoWriter.WriteInt32((int)NotifyType.WORLD_RAID_RESULT, dest);
+            case NotifyType.REMOVE_ACHIEVE:
+                ProtoWriter.WriteInt32((int)NotifyType.REMOVE_ACHIEVE, dest);
                 break;
-            case NotifyType.PVP_GUILD_BATTLE_PICK:
-                ProtoWriter.WriteInt32((int)NotifyType.PVP_GUILD_BATTLE_PICK, dest);
+            case NotifyType.UPDATE_ACHIEVE:
+                ProtoWriter.WriteInt32((int)NotifyType.UPDATE_ACHIEVE, dest);
                 break;
-            case NotifyType.PVP_GUILD_BATTLE_RESULT:
-                ProtoWriter.WriteInt32((int)NotifyType.PVP_GUILD_BATTLE_RESULT, dest);
+            case NotifyType.PETBOOK_NEW:
+                ProtoWriter.WriteInt32((int)NotifyType.PETBOOK_NEW, dest);
                 break;
-            case NotifyType.GUILD_WAR_BATTLE_START:
-                ProtoWriter.WriteInt32((int)NotifyType.GUILD_WAR_BATTLE_START, dest);
+            case NotifyType.ADD_BUDDY:
+                ProtoWriter.WriteInt32((int)NotifyType.ADD_BUDDY, dest);
                 break;
-            case NotifyType.GUILD_WAR_BATTLE_RESULT:
-                ProtoWriter.WriteInt32((int)NotifyType.GUILD_WAR_BATTLE_RESULT, dest);
+            case NotifyType.ADD_MATERIAL_ITEM:
+                ProtoWriter.WriteInt32((int)NotifyType.ADD_MATERIAL_ITEM, dest);
                 break;
-            case NotifyType.GUILD_WAR_POINT:
-                ProtoWriter.WriteInt32((int)NotifyType.GUILD_WAR_POINT, dest);
+            case NotifyType.REMOVE_MATERIAL_ITEM:
+                ProtoWriter.WriteInt32((int)NotifyType.REMOVE_MATERIAL_ITEM, dest);
                 break;
-            case NotifyType.SEASON_OPEN:
-                ProtoWriter.WriteInt32((int)NotifyType.SEASON_OPEN, dest);
+            case NotifyType.ADD_EQUIP_ITEM:
+                ProtoWriter.WriteInt32((int)NotifyType.ADD_EQUIP_ITEM, dest);
                 break;
-            case NotifyType.SEASON_CLOSE:
-                ProtoWriter.WriteInt32((int)NotifyType.SEASON_CLOSE, dest);
+            case NotifyType.BUFF_INFO:
+                ProtoWriter.WriteInt32((int)NotifyType.BUFF_INFO, dest);
                 break;
-            case NotifyType.SEASON_BATTLE_START:
-                ProtoWriter.WriteInt32((int)NotifyType.SEASON_BATTLE_START, dest);
+            case NotifyType.LUCK_POINT:
+                ProtoWriter.WriteInt32((int)NotifyType.LUCK_POINT, dest);
                 break;
-            case NotifyType.SEASON_BATTLE_PROGRES:
-                ProtoWriter.WriteInt32((int)NotifyType.SEASON_BATTLE_PROGRES, dest);
+            case NotifyType.ADD_SEIZER_TOWER:
+                ProtoWriter.WriteInt32((int)NotifyType.ADD_SEIZER_TOWER, dest);
                 break;
-            case NotifyType.SEASON_BATTLE_FINISH:
-                ProtoWriter.WriteInt32((int)NotifyType.SEASON_BATTLE_FINISH, dest);
+            case NotifyType.MODIFY_GUILD:
+                ProtoWriter.WriteInt32((int)NotifyType.MODIFY_GUILD, dest);
                 break;
-            case NotifyType.SEASON_BATTLE_RANKING:
-                ProtoWriter.WriteInt32((int)NotifyType.SEASON_BATTLE_RANKING, dest);
+            case NotifyType.GUILD_HEART:
+                ProtoWriter.WriteInt32((int)NotifyType.GUILD_HEART, dest);
                 break;
-            case NotifyType.GUILD_PVP_ATTACK:
-                ProtoWriter.WriteInt32((int)NotifyType.GUILD_PVP_ATTACK, dest);
+            case NotifyType.GUILD_MEMBER:
+                ProtoWriter.WriteInt32((int)NotifyType.GUILD_MEMBER, dest);
                 break;
-            case NotifyType.GUILD_PVP_NEXT_ASSET:
-                ProtoWriter.WriteInt32((int)NotifyType.GUILD_PVP_NEXT_ASSET, dest);
+            case NotifyType.UNIQUE_ITEM:
+                ProtoWriter.WriteInt32((int)NotifyType.UNIQUE_ITEM, dest);
                 break;
-            case NotifyType.WORLD_RAID_START:
-                ProtoWriter.WriteInt32((int)NotifyType.WORLD_RAID_START, dest);
+            case NotifyType.SEIZER_RANK_TOWER:
+                ProtoWriter.WriteInt32((int)NotifyType.SEIZER_RANK_TOWER, dest);
                 break;
-            case NotifyType.WORLD_RAID_END:
-                ProtoWriter.WriteInt32((int)NotifyType.WORLD_RAID_END, dest);
+            case NotifyType.ADD_PET_MATERIAL_ITEM:
+                ProtoWriter.WriteInt32((int)NotifyType.ADD_PET_MATERIAL_ITEM, dest);
                 break;
-            case NotifyType.MSGING_CHANGE_VISIBLE:
-                ProtoWriter.WriteInt32((int)NotifyType.MSGING_CHANGE_VISIBLE, dest);
+            case NotifyType.REMOVE_PET_MATERIAL_ITEM:
+                ProtoWriter.WriteInt32((int)NotifyType.REMOVE_PET_MATERIAL_ITEM, dest);
                 break;
-            case NotifyType.MSGING_CHANGE_INVISIBLE:
-                ProtoWriter.WriteInt32((int)NotifyType.MSGING_CHANGE_INVISIBLE, dest);
+            case NotifyType.LOTTERY_GRADE:
+                ProtoWriter.WriteInt32((int)NotifyType.LOTTERY_GRADE, dest);
                 break;
-            case NotifyType.MSGING_ML_LIST_NOTI:
-                ProtoWriter.WriteInt32((int)NotifyType.MSGING_ML_LIST_NOTI, dest);
+            case NotifyType.SEIZER:
+                ProtoWriter.WriteInt32((int)NotifyType.SEIZER, dest);
                 break;
-            case NotifyType.EQUIP_NEW_ITEM:
-                ProtoWriter.WriteInt32((int)NotifyType.EQUIP_NEW_ITEM, dest);
+            case NotifyType.MODIFY_CHARACTER_ITEM:
+                ProtoWriter.WriteInt32((int)NotifyType.MODIFY_CHARACTER_ITEM, dest);
                 break;
-            case NotifyType.HIDDEN_SHOP_OPEN:
-                ProtoWriter.WriteInt32((int)NotifyType.HIDDEN_SHOP_OPEN, dest);
+            case NotifyType.MODIFY_PET_ITEM:
+                ProtoWriter.WriteInt32((int)NotifyType.MODIFY_PET_ITEM, dest);
                 break;
-            case NotifyType.DIVING_END:
-                ProtoWriter.WriteInt32((int)NotifyType.DIVING_END, dest);
+            case NotifyType.MODIFY_PURCHASE:
+                ProtoWriter.WriteInt32((int)NotifyType.MODIFY_PURCHASE, dest);
                 break;
-            case NotifyType.SYNC_RESULT:
-                ProtoWriter.WriteInt32((int)NotifyType.SYNC_RESULT, dest);
+            case NotifyType.SEIZER_RANK:
+                ProtoWriter.WriteInt32((int)NotifyType.SEIZER_RANK, dest);
                 break;
-            case NotifyType.SIEGE_WAR_EVENT_OPEN:
-                ProtoWriter.WriteInt32((int)NotifyType.SIEGE_WAR_EVENT_OPEN, dest);
+            case NotifyType.MATERIAL_ITEM_INVEN:
+                ProtoWriter.WriteInt32((int)NotifyType.MATERIAL_ITEM_INVEN, dest);
                 break;
-            case NotifyType.SIEGE_BOSS_EVENT_START:
-                ProtoWriter.WriteInt32((int)NotifyType.SIEGE_BOSS_EVENT_START, dest);
+            case NotifyType.ADD_BUFF:
+                ProtoWriter.WriteInt32((int)NotifyType.ADD_BUFF, dest);
                 break;
             default:
                 // Any NotifyType value without a case here throws instead of being written as a
@@ -282,109 +282,109 @@ public sealed partial class GameProtocolSerializer : TypeModel
                         // Wire numbers 1 to 35 map to named members in this order. Adding a member
                         // means adding a case here and one in Write.
                         case 1:
-                            instance.notifyType = NotifyType.SCHEDULE_START;
+                            instance.notifyType = NotifyType.INVEN;
                             break;
                         case 2:
-                            instance.notifyType = NotifyType.SCHEDULE_END;
+                            instance.notifyType = NotifyType.WALLET;
                             break;
                         case 3:
-                            instance.notifyType = NotifyType.SCHEDULE_RESULT;
+                            instance.notifyType = NotifyType.CHARACTER_INFO;
                             break;
                         case 4:
-                            instance.notifyType = NotifyType.GUILD_KICK;
+                            instance.notifyType = NotifyType.MODIFY_PET;
                             break;
                         case 5:
-                            instance.notifyType = NotifyType.GUILD_WITHDRAW;
+                            instance.notifyType = NotifyType.MODIFY_ITEM;
                             break;
                         case 6:
-                            instance.notifyType = NotifyType.GUILD_CHANCELLOR_DELEGATE;
+                            instance.notifyType = NotifyType.GAME;
                             break;
                         case 7:
-                            instance.notifyType = NotifyType.GUILD_MESSAGE;
+                            instance.notifyType = NotifyType.REMOVE_ITEM;
                             break;
                         case 8:
-                            instance.notifyType = NotifyType.GUILD_MEMBER_CHANGE;
+                            instance.notifyType = NotifyType.PETBOOK_MASTER;
                             break;
                         case 9:
-                            instance.notifyType = NotifyType.GUILD_AUTO_JOIN;
+                            instance.notifyType = NotifyType.REMOVE_PET;
                             break;
                         case 10:
-                            instance.notifyType = NotifyType.LUCK_POINT_CHNAGE;
+                            instance.notifyType = NotifyType.ADD_ACHIEVE;
                             break;
                         case 11:
-                            instance.notifyType = NotifyType.WORLD_RAID_RESULT;
+                            instance.notifyType = NotifyType.REMOVE_ACHIEVE;
                             break;
                         case 12:
-                            instance.notifyType = NotifyType.PVP_GUILD_BATTLE_PICK;
+                            instance.notifyType = NotifyType.UPDATE_ACHIEVE;
                             break;
                         case 13:
-                            instance.notifyType = NotifyType.PVP_GUILD_BATTLE_RESULT;
+                            instance.notifyType = NotifyType.PETBOOK_NEW;
                             break;
                         case 14:
-                            instance.notifyType = NotifyType.GUILD_WAR_BATTLE_START;
+                            instance.notifyType = NotifyType.ADD_BUDDY;
                             break;
                         case 15:
-                            instance.notifyType = NotifyType.GUILD_WAR_BATTLE_RESULT;
+                            instance.notifyType = NotifyType.ADD_MATERIAL_ITEM;
                             break;
                         case 16:
-                            instance.notifyType = NotifyType.GUILD_WAR_POINT;
+                            instance.notifyType = NotifyType.REMOVE_MATERIAL_ITEM;
                             break;
                         case 17:
-                            instance.notifyType = NotifyType.SEASON_OPEN;
+                            instance.notifyType = NotifyType.ADD_EQUIP_ITEM;
                             break;
                         case 18:
-                            instance.notifyType = NotifyType.SEASON_CLOSE;
+                            instance.notifyType = NotifyType.BUFF_INFO;
                             break;
                         case 19:
-                            instance.notifyType = NotifyType.SEASON_BATTLE_START;
+                            instance.notifyType = NotifyType.LUCK_POINT;
                             break;
                         case 20:
-                            instance.notifyType = NotifyType.SEASON_BATTLE_PROGRES;
+                            instance.notifyType = NotifyType.ADD_SEIZER_TOWER;
                             break;
                         case 21:
-                            instance.notifyType = NotifyType.SEASON_BATTLE_FINISH;
+                            instance.notifyType = NotifyType.MODIFY_GUILD;
                             break;
                         case 22:
-                            instance.notifyType = NotifyType.SEASON_BATTLE_RANKING;
+                            instance.notifyType = NotifyType.GUILD_HEART;
                             break;
                         case 23:
-                            instance.notifyType = NotifyType.GUILD_PVP_ATTACK;
+                            instance.notifyType = NotifyType.GUILD_MEMBER;
                             break;
                         case 24:
-                            instance.notifyType = NotifyType.GUILD_PVP_NEXT_ASSET;
+                            instance.notifyType = NotifyType.UNIQUE_ITEM;
                             break;
                         case 25:
-                            instance.notifyType = NotifyType.WORLD_RAID_START;
+                            instance.notifyType = NotifyType.SEIZER_RANK_TOWER;
                             break;
                         case 26:
-                            instance.notifyType = NotifyType.WORLD_RAID_END;
+                            instance.notifyType = NotifyType.ADD_PET_MATERIAL_ITEM;
                             break;
                         case 27:
-                            instance.notifyType = NotifyType.MSGING_CHANGE_VISIBLE;
+                            instance.notifyType = NotifyType.REMOVE_PET_MATERIAL_ITEM;
                             break;
                         case 28:
-                            instance.notifyType = NotifyType.MSGING_CHANGE_INVISIBLE;
+                            instance.notifyType = NotifyType.LOTTERY_GRADE;
                             break;
                         case 29:
-                            instance.notifyType = NotifyType.MSGING_ML_LIST_NOTI;
+                            instance.notifyType = NotifyType.SEIZER;
                             break;
                         case 30:
-                            instance.notifyType = NotifyType.EQUIP_NEW_ITEM;
+                            instance.notifyType = NotifyType.MODIFY_CHARACTER_ITEM;
                             break;
                         case 31:
-                            instance.notifyType = NotifyType.HIDDEN_SHOP_OPEN;
+                            instance.notifyType = NotifyType.MODIFY_PET_ITEM;
                             break;
                         case 32:
-                            instance.notifyType = NotifyType.DIVING_END;
+                            instance.notifyType = NotifyType.MODIFY_PURCHASE;
                             break;
                         case 33:
-                            instance.notifyType = NotifyType.SYNC_RESULT;
+                            instance.notifyType = NotifyType.SEIZER_RANK;
                             break;
                         case 34:
-                            instance.notifyType = NotifyType.SIEGE_WAR_EVENT_OPEN;
+                            instance.notifyType = NotifyType.MATERIAL_ITEM_INVEN;
                             break;
                         case 35:
-                            instance.notifyType = NotifyType.SIEGE_BOSS_EVENT_START;
+                            instance.notifyType = NotifyType.ADD_BUFF;
                             break;
                         default:
                             // Unlike unknown fields, an unknown notice number, including 0, throws

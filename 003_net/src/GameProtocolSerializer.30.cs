@@ -164,28 +164,28 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
-            case net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.ALL_OK:
+            case net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.SUCCESS:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.ERROR_UNKNOWN:
+            case net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.FAILURE_TOWER_ID:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.ERROR_TICKET_EMPTY:
+            case net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.FAILURE_NOT_HEAL_TOWER_PET:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.ERROR_INVALID_PARAM:
+            case net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.FAILURE_NOT_HEAL_STATS_TOWER_PET:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.ERROR_HEAL_FULL_LEVEL:
+            case net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.FAILURE_NOT_FOUND_DEAD_PET:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.ERROR_NOT_NPC:
+            case net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.ERROR_TOWER_ID_NOT_FOUND:
+            case net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.FAILURE_NOT_SEIZER_INIT:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
-            case net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.ERROR_TOWER_HEAL_LIMIT:
+            case net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.FAILURE_UNKNOWN:
                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
             default:
@@ -202,28 +202,28 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         switch (num)
         {
             case 0:
-                result = net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.ALL_OK;
+                result = net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.SUCCESS;
                 break;
             case 1:
-                result = net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.ERROR_UNKNOWN;
+                result = net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.FAILURE_TOWER_ID;
                 break;
             case 2:
-                result = net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.ERROR_TICKET_EMPTY;
+                result = net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.FAILURE_NOT_HEAL_TOWER_PET;
                 break;
             case 3:
-                result = net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.ERROR_INVALID_PARAM;
+                result = net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.FAILURE_NOT_HEAL_STATS_TOWER_PET;
                 break;
             case 4:
-                result = net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.ERROR_HEAL_FULL_LEVEL;
+                result = net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.FAILURE_NOT_FOUND_DEAD_PET;
                 break;
             case 5:
-                result = net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.ERROR_NOT_NPC;
+                result = net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD;
                 break;
             case 6:
-                result = net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.ERROR_TOWER_ID_NOT_FOUND;
+                result = net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.FAILURE_NOT_SEIZER_INIT;
                 break;
             case 7:
-                result = net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.ERROR_TOWER_HEAL_LIMIT;
+                result = net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult.ResultCode.FAILURE_UNKNOWN;
                 break;
             default:
                 // Any number outside 0 to 7 throws. A code added on the sending side must also be
@@ -445,34 +445,34 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
-            case net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.ALL_OK:
+            case net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.SUCCESS:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.ERROR_UNKNOWN:
+            case net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.FAILURE_USER_UID:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.ERROR_ALREADY_IN_GUILD:
+            case net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.FAILURE_GUILD_UID:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.ERROR_MY_DATA_NOT_FOUND:
+            case net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.FAILURE_AUTHORITY:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.ERROR_USER_UID_NOT_FOUND:
+            case net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.FAILURE_MAX_INVATE_COUNT:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.ERROR_OTHER_GUILD_IN_INVITE:
+            case net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.FAILURE_WAIT_REQUEST_COUNT:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.ERROR_OTHER_GUILD_IN_SEARCH:
+            case net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.FAILURE_ALREADY_REQEST:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
-            case net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.ERROR_GUILD_NOT_FOUND:
+            case net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.FAILURE_MAX_DAILY_REQUEST:
                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
-            case net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.ERROR_OPPENENTS_TRIP_COUNT:
+            case net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.FAILURE_ALREADY_GUILD:
                 ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
-            case net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.ERROR_LOCK_INVITE:
+            case net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.FAILURE_UNKNOWN:
                 ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
             default:
@@ -488,34 +488,34 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         switch (num)
         {
             case 0:
-                result = net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.ALL_OK;
+                result = net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.SUCCESS;
                 break;
             case 1:
-                result = net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.ERROR_UNKNOWN;
+                result = net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.FAILURE_USER_UID;
                 break;
             case 2:
-                result = net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.ERROR_ALREADY_IN_GUILD;
+                result = net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.FAILURE_GUILD_UID;
                 break;
             case 3:
-                result = net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.ERROR_MY_DATA_NOT_FOUND;
+                result = net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.FAILURE_AUTHORITY;
                 break;
             case 4:
-                result = net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.ERROR_USER_UID_NOT_FOUND;
+                result = net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.FAILURE_MAX_INVATE_COUNT;
                 break;
             case 5:
-                result = net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.ERROR_OTHER_GUILD_IN_INVITE;
+                result = net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.FAILURE_WAIT_REQUEST_COUNT;
                 break;
             case 6:
-                result = net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.ERROR_OTHER_GUILD_IN_SEARCH;
+                result = net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.FAILURE_ALREADY_REQEST;
                 break;
             case 7:
-                result = net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.ERROR_GUILD_NOT_FOUND;
+                result = net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.FAILURE_MAX_DAILY_REQUEST;
                 break;
             case 8:
-                result = net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.ERROR_OPPENENTS_TRIP_COUNT;
+                result = net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.FAILURE_ALREADY_GUILD;
                 break;
             case 9:
-                result = net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.ERROR_LOCK_INVITE;
+                result = net.fenreto.dradatec.proto.Proto_InviteGuildResult.ResultCode.FAILURE_UNKNOWN;
                 break;
             default:
                 // Any number outside 0 to 9 throws, so both sides must know a new code before it

@@ -497,28 +497,28 @@ public sealed partial class GameProtocolSerializer : TypeModel {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (instance)
         {
-            case net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.ERR_NONE:
+            case net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.SUCCESS:
                 ProtoWriter.WriteInt32((int)(0), dest);
                 break;
-            case net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.ERR_CANT_FIND_GUILD:
+            case net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_GUILD_UID:
                 ProtoWriter.WriteInt32((int)(1), dest);
                 break;
-            case net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.ERR_ALREADY_EXIST:
+            case net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_USER_UID:
                 ProtoWriter.WriteInt32((int)(2), dest);
                 break;
-            case net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.ERR_DIFFERENT_CONDITION:
+            case net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_ALREADY_GUILD:
                 ProtoWriter.WriteInt32((int)(3), dest);
                 break;
-            case net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.ERR_PROTO_ERROR:
+            case net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_DAILY_RE_JOIN_GUILD:
                 ProtoWriter.WriteInt32((int)(4), dest);
                 break;
-            case net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.ERR_FULL_CONTENTS:
+            case net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_NOT_FOUND:
                 ProtoWriter.WriteInt32((int)(5), dest);
                 break;
-            case net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.ERR_GUILD_JOIN_DELAY:
+            case net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_MAX_MEMBER_COUNT:
                 ProtoWriter.WriteInt32((int)(6), dest);
                 break;
-            case net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.ERR_GUILD_JOIN_DELAY_EXTENSION:
+            case net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_UNKNOWN:
                 ProtoWriter.WriteInt32((int)(7), dest);
                 break;
             default:
@@ -535,28 +535,28 @@ public sealed partial class GameProtocolSerializer : TypeModel {
         switch (raw)
         {
             case (int)0:
-                result = net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.ERR_NONE;
+                result = net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.SUCCESS;
                 break;
             case (int)1:
-                result = net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.ERR_CANT_FIND_GUILD;
+                result = net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_GUILD_UID;
                 break;
             case (int)2:
-                result = net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.ERR_ALREADY_EXIST;
+                result = net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_USER_UID;
                 break;
             case (int)3:
-                result = net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.ERR_DIFFERENT_CONDITION;
+                result = net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_ALREADY_GUILD;
                 break;
             case (int)4:
-                result = net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.ERR_PROTO_ERROR;
+                result = net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_DAILY_RE_JOIN_GUILD;
                 break;
             case (int)5:
-                result = net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.ERR_FULL_CONTENTS;
+                result = net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_NOT_FOUND;
                 break;
             case (int)6:
-                result = net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.ERR_GUILD_JOIN_DELAY;
+                result = net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_MAX_MEMBER_COUNT;
                 break;
             case (int)7:
-                result = net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.ERR_GUILD_JOIN_DELAY_EXTENSION;
+                result = net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_UNKNOWN;
                 break;
             default:
                 source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode), raw);

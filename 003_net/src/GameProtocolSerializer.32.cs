@@ -140,27 +140,27 @@ public sealed partial class GameProtocolSerializer : TypeModel
 	private static void Write(Proto_KickOutGuildMemberResult.ResultCode value, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		if (value == Proto_KickOutGuildMemberResult.ResultCode.UnknownError)
+		if (value == Proto_KickOutGuildMemberResult.ResultCode.SUCCESS)
 		{
 			ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (value == Proto_KickOutGuildMemberResult.ResultCode.Success)
+		else if (value == Proto_KickOutGuildMemberResult.ResultCode.FAILURE_GUILD_UID)
 		{
 			ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (value == Proto_KickOutGuildMemberResult.ResultCode.NotFoundMember)
+		else if (value == Proto_KickOutGuildMemberResult.ResultCode.FAILURE_USER_UID)
 		{
 			ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (value == Proto_KickOutGuildMemberResult.ResultCode.NotGuildMaster)
+		else if (value == Proto_KickOutGuildMemberResult.ResultCode.FAILURE_AUTHORITY)
 		{
 			ProtoWriter.WriteInt32(3, dest);
 		}
-		else if (value == Proto_KickOutGuildMemberResult.ResultCode.TodayCantKickout)
+		else if (value == Proto_KickOutGuildMemberResult.ResultCode.FAILURE_MEMBER_COUNT)
 		{
 			ProtoWriter.WriteInt32(4, dest);
 		}
-		else if (value == Proto_KickOutGuildMemberResult.ResultCode.CanNotSelfKickout)
+		else if (value == Proto_KickOutGuildMemberResult.ResultCode.FAILURE_UNKNOWN)
 		{
 			ProtoWriter.WriteInt32(5, dest);
 		}
@@ -179,32 +179,32 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		int num = source.ReadInt32();
 		if (num == 0)
 		{
-			return Proto_KickOutGuildMemberResult.ResultCode.UnknownError;
+			return Proto_KickOutGuildMemberResult.ResultCode.SUCCESS;
 		}
 		if (num == 1)
 		{
-			return Proto_KickOutGuildMemberResult.ResultCode.Success;
+			return Proto_KickOutGuildMemberResult.ResultCode.FAILURE_GUILD_UID;
 		}
 		if (num == 2)
 		{
-			return Proto_KickOutGuildMemberResult.ResultCode.NotFoundMember;
+			return Proto_KickOutGuildMemberResult.ResultCode.FAILURE_USER_UID;
 		}
 		if (num == 3)
 		{
-			return Proto_KickOutGuildMemberResult.ResultCode.NotGuildMaster;
+			return Proto_KickOutGuildMemberResult.ResultCode.FAILURE_AUTHORITY;
 		}
 		if (num == 4)
 		{
-			return Proto_KickOutGuildMemberResult.ResultCode.TodayCantKickout;
+			return Proto_KickOutGuildMemberResult.ResultCode.FAILURE_MEMBER_COUNT;
 		}
 		if (num != 5)
 		{
 			source.ThrowEnumException(typeof(Proto_KickOutGuildMemberResult.ResultCode), num);
 			// This line exists only so every path returns a value; ThrowEnumException throws
 			// before it.
-			return Proto_KickOutGuildMemberResult.ResultCode.UnknownError;
+			return Proto_KickOutGuildMemberResult.ResultCode.SUCCESS;
 		}
-		return Proto_KickOutGuildMemberResult.ResultCode.CanNotSelfKickout;
+		return Proto_KickOutGuildMemberResult.ResultCode.FAILURE_UNKNOWN;
 	}
 
 	/// <summary>
@@ -341,19 +341,19 @@ public sealed partial class GameProtocolSerializer : TypeModel
 	private static void Write(Proto_LeaveGuildResult.ResultCode value, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		if (value == Proto_LeaveGuildResult.ResultCode.UnknownError)
+		if (value == Proto_LeaveGuildResult.ResultCode.SUCCESS)
 		{
 			ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (value == Proto_LeaveGuildResult.ResultCode.Success)
+		else if (value == Proto_LeaveGuildResult.ResultCode.FAILURE_GUILD_UID)
 		{
 			ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (value == Proto_LeaveGuildResult.ResultCode.NotJoinGuild)
+		else if (value == Proto_LeaveGuildResult.ResultCode.FAILURE_MEMBER_COUNT)
 		{
 			ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (value == Proto_LeaveGuildResult.ResultCode.TodayCantLeave)
+		else if (value == Proto_LeaveGuildResult.ResultCode.FAILURE_UNKNOWN)
 		{
 			ProtoWriter.WriteInt32(3, dest);
 		}
@@ -371,22 +371,22 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		int num = source.ReadInt32();
 		if (num == 0)
 		{
-			return Proto_LeaveGuildResult.ResultCode.UnknownError;
+			return Proto_LeaveGuildResult.ResultCode.SUCCESS;
 		}
 		if (num == 1)
 		{
-			return Proto_LeaveGuildResult.ResultCode.Success;
+			return Proto_LeaveGuildResult.ResultCode.FAILURE_GUILD_UID;
 		}
 		if (num == 2)
 		{
-			return Proto_LeaveGuildResult.ResultCode.NotJoinGuild;
+			return Proto_LeaveGuildResult.ResultCode.FAILURE_MEMBER_COUNT;
 		}
 		if (num != 3)
 		{
 			source.ThrowEnumException(typeof(Proto_LeaveGuildResult.ResultCode), num);
-			return Proto_LeaveGuildResult.ResultCode.UnknownError;
+			return Proto_LeaveGuildResult.ResultCode.SUCCESS;
 		}
-		return Proto_LeaveGuildResult.ResultCode.TodayCantLeave;
+		return Proto_LeaveGuildResult.ResultCode.FAILURE_UNKNOWN;
 	}
 
 	/// <summary>

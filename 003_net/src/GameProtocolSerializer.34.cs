@@ -141,7 +141,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
                         // StartSubItem reads the length prefix and limits the nested Read to it.
                         // EndSubItem then expects exactly that many bytes to have been consumed.
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        net.fenreto.dradatec.proto.NotifyInfo item = GameProtocolSerializer.Read(null, reader);
+                        net.fenreto.dradatec.proto.NotifyInfo item = GameProtocolSerializer.Read((net.fenreto.dradatec.proto.NotifyInfo)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         list.Add(item);
                     }
@@ -411,7 +411,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     {
                         System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo> list = notifyList;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        net.fenreto.dradatec.proto.NotifyInfo item = GameProtocolSerializer.Read(null, reader);
+                        net.fenreto.dradatec.proto.NotifyInfo item = GameProtocolSerializer.Read((net.fenreto.dradatec.proto.NotifyInfo)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         list.Add(item);
                     }
@@ -448,39 +448,39 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(Proto_PetAwakenResult.ResultCode value, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (value == Proto_PetAwakenResult.ResultCode.PET_AWAKEN_RES_OK)
+        if (value == Proto_PetAwakenResult.ResultCode.SUCCESS)
         {
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
-        else if (value == Proto_PetAwakenResult.ResultCode.PET_AWAKEN_RES_INVALID_PET)
+        else if (value == Proto_PetAwakenResult.ResultCode.FAILURE_PET_UID)
         {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         }
-        else if (value == Proto_PetAwakenResult.ResultCode.PET_AWAKEN_RES_INVALID_PARAM)
+        else if (value == Proto_PetAwakenResult.ResultCode.FAILURE_PET_INDEX)
         {
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         }
-        else if (value == Proto_PetAwakenResult.ResultCode.PET_AWAKEN_RES_NOT_AVAILABLE)
+        else if (value == Proto_PetAwakenResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD)
         {
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         }
-        else if (value == Proto_PetAwakenResult.ResultCode.PET_AWAKEN_RES_NOT_AVAIL_ITEM)
+        else if (value == Proto_PetAwakenResult.ResultCode.FAILURE_PET_AWKE_INFO)
         {
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         }
-        else if (value == Proto_PetAwakenResult.ResultCode.PET_AWAKEN_RES_ALREADY_AWAKEN)
+        else if (value == Proto_PetAwakenResult.ResultCode.FAILURE_NOT_ENOUGH_MATERIAL)
         {
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         }
-        else if (value == Proto_PetAwakenResult.ResultCode.PET_AWAKEN_RES_NOT_SFAME_PET_TYPE)
+        else if (value == Proto_PetAwakenResult.ResultCode.FAILURE_USED_PET)
         {
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
         }
-        else if (value == Proto_PetAwakenResult.ResultCode.PET_AWAKEN_RES_NON_ENOUGH_PETAWAKEN)
+        else if (value == Proto_PetAwakenResult.ResultCode.FAILURE_PET_LEVEL)
         {
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
         }
-        else if (value == Proto_PetAwakenResult.ResultCode.PET_AWAKEN_RES_EQUIP_ARTIFACT)
+        else if (value == Proto_PetAwakenResult.ResultCode.FAILURE_UNKNOWN)
         {
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
         }
@@ -520,47 +520,47 @@ public sealed partial class GameProtocolSerializer : TypeModel
                                         }
                                         else
                                         {
-                                            result = Proto_PetAwakenResult.ResultCode.PET_AWAKEN_RES_EQUIP_ARTIFACT;
+                                            result = Proto_PetAwakenResult.ResultCode.FAILURE_UNKNOWN;
                                         }
                                     }
                                     else
                                     {
-                                        result = Proto_PetAwakenResult.ResultCode.PET_AWAKEN_RES_NON_ENOUGH_PETAWAKEN;
+                                        result = Proto_PetAwakenResult.ResultCode.FAILURE_PET_LEVEL;
                                     }
                                 }
                                 else
                                 {
-                                    result = Proto_PetAwakenResult.ResultCode.PET_AWAKEN_RES_NOT_SFAME_PET_TYPE;
+                                    result = Proto_PetAwakenResult.ResultCode.FAILURE_USED_PET;
                                 }
                             }
                             else
                             {
-                                result = Proto_PetAwakenResult.ResultCode.PET_AWAKEN_RES_ALREADY_AWAKEN;
+                                result = Proto_PetAwakenResult.ResultCode.FAILURE_NOT_ENOUGH_MATERIAL;
                             }
                         }
                         else
                         {
-                            result = Proto_PetAwakenResult.ResultCode.PET_AWAKEN_RES_NOT_AVAIL_ITEM;
+                            result = Proto_PetAwakenResult.ResultCode.FAILURE_PET_AWKE_INFO;
                         }
                     }
                     else
                     {
-                        result = Proto_PetAwakenResult.ResultCode.PET_AWAKEN_RES_NOT_AVAILABLE;
+                        result = Proto_PetAwakenResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD;
                     }
                 }
                 else
                 {
-                    result = Proto_PetAwakenResult.ResultCode.PET_AWAKEN_RES_INVALID_PARAM;
+                    result = Proto_PetAwakenResult.ResultCode.FAILURE_PET_INDEX;
                 }
             }
             else
             {
-                result = Proto_PetAwakenResult.ResultCode.PET_AWAKEN_RES_INVALID_PET;
+                result = Proto_PetAwakenResult.ResultCode.FAILURE_PET_UID;
             }
         }
         else
         {
-            result = Proto_PetAwakenResult.ResultCode.PET_AWAKEN_RES_OK;
+            result = Proto_PetAwakenResult.ResultCode.SUCCESS;
         }
         return result;
     }
@@ -672,7 +672,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
         }
         int num = value.resultCode;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
-        // resultCode is written even when 0. For example, PET_COMBINE_RES_OK sent as resultCode 0
+        // resultCode is written even when 0. For example, SUCCESS sent as resultCode 0
         // encodes as 08 00.
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         if (value.notifyList != null)
@@ -725,7 +725,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     {
                         System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo> list = notifyList;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        net.fenreto.dradatec.proto.NotifyInfo item = GameProtocolSerializer.Read(null, reader);
+                        net.fenreto.dradatec.proto.NotifyInfo item = GameProtocolSerializer.Read((net.fenreto.dradatec.proto.NotifyInfo)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         list.Add(item);
                     }
@@ -762,75 +762,75 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(Proto_PetCombineResult.ResultCode value, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (value == Proto_PetCombineResult.ResultCode.PET_COMBINE_RES_OK)
+        if (value == Proto_PetCombineResult.ResultCode.SUCCESS)
         {
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
-        else if (value == Proto_PetCombineResult.ResultCode.PET_COMBINE_RES_INVALID_PARAM)
+        else if (value == Proto_PetCombineResult.ResultCode.FAILURE_PET_ENCHANT_LEVEL)
         {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         }
-        else if (value == Proto_PetCombineResult.ResultCode.PET_COMBINE_RES_INVALID_PET)
+        else if (value == Proto_PetCombineResult.ResultCode.FAILURE_PET_UID)
         {
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         }
-        else if (value == Proto_PetCombineResult.ResultCode.PET_COMBINE_RES_INVALID_MATERIAL)
+        else if (value == Proto_PetCombineResult.ResultCode.FAILURE_PET_DUPLICATE_PUID)
         {
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         }
-        else if (value == Proto_PetCombineResult.ResultCode.PET_COMBINE_RES_NON_ENOUGH_EVOLUTIONRING)
+        else if (value == Proto_PetCombineResult.ResultCode.FAILURE_PET_INDEX)
         {
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         }
-        else if (value == Proto_PetCombineResult.ResultCode.PET_COMBINE_RES_NOT_SAME_PET_TYPE)
+        else if (value == Proto_PetCombineResult.ResultCode.FAILURE_PET_MAX_LEVEL)
         {
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         }
-        else if (value == Proto_PetCombineResult.ResultCode.PET_COMBINE_RES_SAME_PET_UID)
+        else if (value == Proto_PetCombineResult.ResultCode.FAILURE_MATERIAL_PET)
         {
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
         }
-        else if (value == Proto_PetCombineResult.ResultCode.PET_COMBINE_RES_FAIL_NOT_MAXLEVEL)
+        else if (value == Proto_PetCombineResult.ResultCode.FAILURE_PET_FIXED_COMBINE_INFO)
         {
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
         }
-        else if (value == Proto_PetCombineResult.ResultCode.PET_COMBINE_RES_FAIL_NON_ENOUGH_PETACTIVATE)
+        else if (value == Proto_PetCombineResult.ResultCode.FAILURE_PET_RAND_COMBINE_INFO)
         {
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
         }
-        else if (value == Proto_PetCombineResult.ResultCode.PET_COMBINE_RES_FAIL_EVOLUTION_MAX)
+        else if (value == Proto_PetCombineResult.ResultCode.FAILURE_USED_PET)
         {
             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
         }
-        else if (value == Proto_PetCombineResult.ResultCode.PET_COMBINE_RES_FAIL_COMBINATION)
+        else if (value == Proto_PetCombineResult.ResultCode.FAILURE_SLOTMACHINE_INDEX)
         {
             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
         }
-        else if (value == Proto_PetCombineResult.ResultCode.PET_COMBINE_RES_NOT_ENOUGH_PETALCHMY)
+        else if (value == Proto_PetCombineResult.ResultCode.FAILURE_ENOUGH_GEM)
         {
             ProtoBuf.ProtoWriter.WriteInt32(11, writer);
         }
-        else if (value == Proto_PetCombineResult.ResultCode.PET_COMBINE_RES_NOT_ENOUGH_MATERIAL_PET)
+        else if (value == Proto_PetCombineResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD)
         {
             ProtoBuf.ProtoWriter.WriteInt32(12, writer);
         }
-        else if (value == Proto_PetCombineResult.ResultCode.PET_COMBINE_RES_NOT_EQUIP)
+        else if (value == Proto_PetCombineResult.ResultCode.FAILURE_UNKNOWN)
         {
             ProtoBuf.ProtoWriter.WriteInt32(13, writer);
         }
-        else if (value == Proto_PetCombineResult.ResultCode.PET_COMBINE_RES_ALREADY_MAX_RAINBOW_PET)
+        else if (value == Proto_PetCombineResult.ResultCode.FAILURE_COMBINE_PET)
         {
             ProtoBuf.ProtoWriter.WriteInt32(14, writer);
         }
-        else if (value == Proto_PetCombineResult.ResultCode.PET_COMBINE_RES_ALREADY_MAX_DEVIL_PET)
+        else if (value == Proto_PetCombineResult.ResultCode.FAILUEE_COMBINE_MATERIAL_PET)
         {
             ProtoBuf.ProtoWriter.WriteInt32(15, writer);
         }
         else
         {
-            // Only PET_COMBINE_RES_MAX_LEVEL_BROKEN reaches wire number 16. Any value outside the
+            // Only FAILURE_PET_LOCK reaches wire number 16. Any value outside the
             // named members throws instead.
-            if (value != Proto_PetCombineResult.ResultCode.PET_COMBINE_RES_MAX_LEVEL_BROKEN)
+            if (value != Proto_PetCombineResult.ResultCode.FAILURE_PET_LOCK)
             {
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
                 return;

@@ -238,7 +238,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
         }
         /// <summary>
         /// Maps each known delete result code to its wire number one by one, for example
-        /// CANNOT_DELETE to 4. An undefined enum value throws instead of being written as its raw
+        /// FAILURE_UNKNOWN to 4. An undefined enum value throws instead of being written as its raw
         /// number. Field 1 here is a plain varint, not zigzag.
         /// </summary>
         private static void Write(Proto_PetDeleteResult.ResultCode request, ProtoWriter writer)
@@ -249,16 +249,16 @@ public sealed partial class GameProtocolSerializer : TypeModel {
                 case Proto_PetDeleteResult.ResultCode.SUCCESS:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case Proto_PetDeleteResult.ResultCode.INVALID_REQUEST:
+                case Proto_PetDeleteResult.ResultCode.FAILURE_INVALID_PET:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case Proto_PetDeleteResult.ResultCode.ALREADY_EXIST:
+                case Proto_PetDeleteResult.ResultCode.FAILURE_USED_PET:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case Proto_PetDeleteResult.ResultCode.INVALID_TABLE:
+                case Proto_PetDeleteResult.ResultCode.FAILURE_PET_LOCK:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case Proto_PetDeleteResult.ResultCode.CANNOT_DELETE:
+                case Proto_PetDeleteResult.ResultCode.FAILURE_UNKNOWN:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
                 default:
@@ -280,16 +280,16 @@ public sealed partial class GameProtocolSerializer : TypeModel {
                     result = Proto_PetDeleteResult.ResultCode.SUCCESS;
                     break;
                 case 1:
-                    result = Proto_PetDeleteResult.ResultCode.INVALID_REQUEST;
+                    result = Proto_PetDeleteResult.ResultCode.FAILURE_INVALID_PET;
                     break;
                 case 2:
-                    result = Proto_PetDeleteResult.ResultCode.ALREADY_EXIST;
+                    result = Proto_PetDeleteResult.ResultCode.FAILURE_USED_PET;
                     break;
                 case 3:
-                    result = Proto_PetDeleteResult.ResultCode.INVALID_TABLE;
+                    result = Proto_PetDeleteResult.ResultCode.FAILURE_PET_LOCK;
                     break;
                 case 4:
-                    result = Proto_PetDeleteResult.ResultCode.CANNOT_DELETE;
+                    result = Proto_PetDeleteResult.ResultCode.FAILURE_UNKNOWN;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(Proto_PetDeleteResult.ResultCode), num);
@@ -489,8 +489,8 @@ public sealed partial class GameProtocolSerializer : TypeModel {
             }
         }
         /// <summary>
-        /// Enchant result codes map to 0 through 14 in the order listed, for example MAX_LEVEL to
-        /// 13. An undefined value throws instead of being written.
+        /// Enchant result codes map to 0 through 14 in the order listed, for example
+        /// FAILURE_ENCHANT_MATERIAL_PET to 13. An undefined value throws instead of being written.
         /// </summary>
         private static void Write(Proto_PetEnchantResult.ResultCode request, ProtoWriter writer)
         {
@@ -500,46 +500,46 @@ public sealed partial class GameProtocolSerializer : TypeModel {
                 case Proto_PetEnchantResult.ResultCode.SUCCESS:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case Proto_PetEnchantResult.ResultCode.ALREADY_EXIST:
+                case Proto_PetEnchantResult.ResultCode.FAILURE_INVALID_PET_UID:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case Proto_PetEnchantResult.ResultCode.CURRENCY_NOT_ENOUGH:
+                case Proto_PetEnchantResult.ResultCode.FAILURE_INVALID_PET_INDEX:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case Proto_PetEnchantResult.ResultCode.PET_NOT_MY_PET:
+                case Proto_PetEnchantResult.ResultCode.FAILURE_INVALID_STAR:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case Proto_PetEnchantResult.ResultCode.NO_PET:
+                case Proto_PetEnchantResult.ResultCode.FAILURE_PET_MAX_ENCHANT:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case Proto_PetEnchantResult.ResultCode.MAIN_EQUIP:
+                case Proto_PetEnchantResult.ResultCode.FAILURE_INVALID_ENCHANT_LEVEL:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case Proto_PetEnchantResult.ResultCode.MATERIAL_EQUIP:
+                case Proto_PetEnchantResult.ResultCode.FAILURE_INVALID_ENCHANT_INFO:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case Proto_PetEnchantResult.ResultCode.MATERIAL_MASTER:
+                case Proto_PetEnchantResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case Proto_PetEnchantResult.ResultCode.TABLE_COST_GOLD:
+                case Proto_PetEnchantResult.ResultCode.FAILURE_PET_DUPLICATE_PUID:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case Proto_PetEnchantResult.ResultCode.TABLE_MATERIAL_PET:
+                case Proto_PetEnchantResult.ResultCode.FAILURE_USED_PET:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case Proto_PetEnchantResult.ResultCode.TABLE_RARITY:
+                case Proto_PetEnchantResult.ResultCode.FAILURE_INVALID_MATERIAL_COUNT:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case Proto_PetEnchantResult.ResultCode.TABLE_RARITY_EXP:
+                case Proto_PetEnchantResult.ResultCode.FAILURE_UNKNOWN:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case Proto_PetEnchantResult.ResultCode.TABLE_RARITY_PASSIVE:
+                case Proto_PetEnchantResult.ResultCode.FAILURE_ENCHANT_PET:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case Proto_PetEnchantResult.ResultCode.MAX_LEVEL:
+                case Proto_PetEnchantResult.ResultCode.FAILURE_ENCHANT_MATERIAL_PET:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case Proto_PetEnchantResult.ResultCode.CANNOT_ENCHANT:
+                case Proto_PetEnchantResult.ResultCode.FAILURE_PET_LOCK:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
                 default:
@@ -560,46 +560,46 @@ public sealed partial class GameProtocolSerializer : TypeModel {
                     result = Proto_PetEnchantResult.ResultCode.SUCCESS;
                     break;
                 case 1:
-                    result = Proto_PetEnchantResult.ResultCode.ALREADY_EXIST;
+                    result = Proto_PetEnchantResult.ResultCode.FAILURE_INVALID_PET_UID;
                     break;
                 case 2:
-                    result = Proto_PetEnchantResult.ResultCode.CURRENCY_NOT_ENOUGH;
+                    result = Proto_PetEnchantResult.ResultCode.FAILURE_INVALID_PET_INDEX;
                     break;
                 case 3:
-                    result = Proto_PetEnchantResult.ResultCode.PET_NOT_MY_PET;
+                    result = Proto_PetEnchantResult.ResultCode.FAILURE_INVALID_STAR;
                     break;
                 case 4:
-                    result = Proto_PetEnchantResult.ResultCode.NO_PET;
+                    result = Proto_PetEnchantResult.ResultCode.FAILURE_PET_MAX_ENCHANT;
                     break;
                 case 5:
-                    result = Proto_PetEnchantResult.ResultCode.MAIN_EQUIP;
+                    result = Proto_PetEnchantResult.ResultCode.FAILURE_INVALID_ENCHANT_LEVEL;
                     break;
                 case 6:
-                    result = Proto_PetEnchantResult.ResultCode.MATERIAL_EQUIP;
+                    result = Proto_PetEnchantResult.ResultCode.FAILURE_INVALID_ENCHANT_INFO;
                     break;
                 case 7:
-                    result = Proto_PetEnchantResult.ResultCode.MATERIAL_MASTER;
+                    result = Proto_PetEnchantResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD;
                     break;
                 case 8:
-                    result = Proto_PetEnchantResult.ResultCode.TABLE_COST_GOLD;
+                    result = Proto_PetEnchantResult.ResultCode.FAILURE_PET_DUPLICATE_PUID;
                     break;
                 case 9:
-                    result = Proto_PetEnchantResult.ResultCode.TABLE_MATERIAL_PET;
+                    result = Proto_PetEnchantResult.ResultCode.FAILURE_USED_PET;
                     break;
                 case 10:
-                    result = Proto_PetEnchantResult.ResultCode.TABLE_RARITY;
+                    result = Proto_PetEnchantResult.ResultCode.FAILURE_INVALID_MATERIAL_COUNT;
                     break;
                 case 11:
-                    result = Proto_PetEnchantResult.ResultCode.TABLE_RARITY_EXP;
+                    result = Proto_PetEnchantResult.ResultCode.FAILURE_UNKNOWN;
                     break;
                 case 12:
-                    result = Proto_PetEnchantResult.ResultCode.TABLE_RARITY_PASSIVE;
+                    result = Proto_PetEnchantResult.ResultCode.FAILURE_ENCHANT_PET;
                     break;
                 case 13:
-                    result = Proto_PetEnchantResult.ResultCode.MAX_LEVEL;
+                    result = Proto_PetEnchantResult.ResultCode.FAILURE_ENCHANT_MATERIAL_PET;
                     break;
                 case 14:
-                    result = Proto_PetEnchantResult.ResultCode.CANNOT_ENCHANT;
+                    result = Proto_PetEnchantResult.ResultCode.FAILURE_PET_LOCK;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(Proto_PetEnchantResult.ResultCode), num);

@@ -117,10 +117,10 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		switch (value)
 		{
 		default:
-			if(value==net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.HEADER_PET_POS_NONE)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.HEADER_PET_POS_NONE, dest);
-			else if(value==net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.HEADER_PET_POS_QUEST)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.HEADER_PET_POS_QUEST, dest);
-			else if(value==net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.HEADER_PET_POS_MULTI)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.HEADER_PET_POS_MULTI, dest);
-			else if(value==net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.HEADER_PET_POS_GUILD_BATTLE)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.HEADER_PET_POS_GUILD_BATTLE, dest);
+			if(value==net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.QUEST)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.QUEST, dest);
+			else if(value==net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.PET_PVP)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.PET_PVP, dest);
+			else if(value==net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.SEIZER_PARTY)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.SEIZER_PARTY, dest);
+			else if(value==net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.EVENT_DUNGEON)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.EVENT_DUNGEON, dest);
 			else ProtoWriter.ThrowEnumException(dest, value);
 			break;
 		}
@@ -137,10 +137,10 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		switch (tmp4)
 		{
 		default:
-			if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.HEADER_PET_POS_NONE)result = net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.HEADER_PET_POS_NONE;
-			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.HEADER_PET_POS_QUEST)result = net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.HEADER_PET_POS_QUEST;
-			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.HEADER_PET_POS_MULTI)result = net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.HEADER_PET_POS_MULTI;
-			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.HEADER_PET_POS_GUILD_BATTLE)result = net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.HEADER_PET_POS_GUILD_BATTLE;
+			if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.QUEST)result = net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.QUEST;
+			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.PET_PVP)result = net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.PET_PVP;
+			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.SEIZER_PARTY)result = net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.SEIZER_PARTY;
+			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.EVENT_DUNGEON)result = net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos.EVENT_DUNGEON;
 			else source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_PetEquipHeader.HeaderPetPos), tmp4);
 			break;
 		}
@@ -257,16 +257,16 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		switch (value)
 		{
 		default:
-			if(value==net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.RC_OK)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.RC_OK, dest);
-			else if(value==net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.RC_CANT_INVEST_MAX)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.RC_CANT_INVEST_MAX, dest);
-			else if(value==net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.RC_CANT_INVEST_SAME_PET)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.RC_CANT_INVEST_SAME_PET, dest);
-			else if(value==net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.RC_INVEST_POS_NOT_AVAILABLE)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.RC_INVEST_POS_NOT_AVAILABLE, dest);
+			if(value==net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.SUCCESS)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.SUCCESS, dest);
+			else if(value==net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.FAILURE_PET_UID)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.FAILURE_PET_UID, dest);
+			else if(value==net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.FAILURE_NOT_FOUND_PET)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.FAILURE_NOT_FOUND_PET, dest);
+			else if(value==net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.FAILURE_UNKNOWN)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.FAILURE_UNKNOWN, dest);
 			else ProtoWriter.ThrowEnumException(dest, value);
 			break;
 		}
 	}
 	/// <summary>
-	/// An unlisted number throws rather than becoming RC_OK, which is the default the result starts
+	/// An unlisted number throws rather than becoming SUCCESS, which is the default the result starts
 	/// from.
 	/// </summary>
 	private static net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode value, global::ProtoBuf.ProtoReader source)
@@ -276,10 +276,10 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		switch (tmp4)
 		{
 		default:
-			if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.RC_OK)result = net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.RC_OK;
-			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.RC_CANT_INVEST_MAX)result = net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.RC_CANT_INVEST_MAX;
-			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.RC_CANT_INVEST_SAME_PET)result = net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.RC_CANT_INVEST_SAME_PET;
-			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.RC_INVEST_POS_NOT_AVAILABLE)result = net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.RC_INVEST_POS_NOT_AVAILABLE;
+			if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.SUCCESS)result = net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.SUCCESS;
+			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.FAILURE_PET_UID)result = net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.FAILURE_PET_UID;
+			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.FAILURE_NOT_FOUND_PET)result = net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.FAILURE_NOT_FOUND_PET;
+			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.FAILURE_UNKNOWN)result = net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode.FAILURE_UNKNOWN;
 			else source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_PetEquipHeaderResult.ResultCode), tmp4);
 			break;
 		}
@@ -439,12 +439,12 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		switch (value)
 		{
 		default:
-			if(value==net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.RC_OK)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.RC_OK, dest);
-			else if(value==net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.RC_STORAGE_ERROR)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.RC_STORAGE_ERROR, dest);
-			else if(value==net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.RC_PET_NOT_FOUND)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.RC_PET_NOT_FOUND, dest);
-			else if(value==net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.RC_TOO_MANY_EQUIPPED_PETS)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.RC_TOO_MANY_EQUIPPED_PETS, dest);
-			else if(value==net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.RC_INVALID_PARAMETER)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.RC_INVALID_PARAMETER, dest);
-			else if(value==net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.RC_BATTLE_PET_IS_EQUIPPED)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.RC_BATTLE_PET_IS_EQUIPPED, dest);
+			if(value==net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.SUCCESS)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.SUCCESS, dest);
+			else if(value==net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.FAILURE_PET_UID)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.FAILURE_PET_UID, dest);
+			else if(value==net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.FAILURE_PET_INDEX)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.FAILURE_PET_INDEX, dest);
+			else if(value==net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.FAILURE_INVALID_EQUIP_PET)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.FAILURE_INVALID_EQUIP_PET, dest);
+			else if(value==net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.FAILURE_UNKNOWN)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.FAILURE_UNKNOWN, dest);
+			else if(value==net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.FAILURE_DUPLICATE_PET)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.FAILURE_DUPLICATE_PET, dest);
 			else ProtoWriter.ThrowEnumException(dest, value);
 			break;
 		}
@@ -459,12 +459,12 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		switch (tmp4)
 		{
 		default:
-			if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.RC_OK)result = net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.RC_OK;
-			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.RC_STORAGE_ERROR)result = net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.RC_STORAGE_ERROR;
-			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.RC_PET_NOT_FOUND)result = net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.RC_PET_NOT_FOUND;
-			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.RC_TOO_MANY_EQUIPPED_PETS)result = net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.RC_TOO_MANY_EQUIPPED_PETS;
-			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.RC_INVALID_PARAMETER)result = net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.RC_INVALID_PARAMETER;
-			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.RC_BATTLE_PET_IS_EQUIPPED)result = net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.RC_BATTLE_PET_IS_EQUIPPED;
+			if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.SUCCESS)result = net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.SUCCESS;
+			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.FAILURE_PET_UID)result = net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.FAILURE_PET_UID;
+			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.FAILURE_PET_INDEX)result = net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.FAILURE_PET_INDEX;
+			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.FAILURE_INVALID_EQUIP_PET)result = net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.FAILURE_INVALID_EQUIP_PET;
+			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.FAILURE_UNKNOWN)result = net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.FAILURE_UNKNOWN;
+			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.FAILURE_DUPLICATE_PET)result = net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode.FAILURE_DUPLICATE_PET;
 			else source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_PetEquipResult.ResultCode), tmp4);
 			break;
 		}
@@ -619,11 +619,11 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		switch (value)
 		{
 		default:
-			if(value==net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.RC_OK)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.RC_OK, dest);
-			else if(value==net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.RC_NOT_ENOUGH_DIA)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.RC_NOT_ENOUGH_DIA, dest);
-			else if(value==net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.RC_NOT_ENOUGH_GOLD)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.RC_NOT_ENOUGH_GOLD, dest);
-			else if(value==net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.RC_ERROR)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.RC_ERROR, dest);
-			else if(value==net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.RC_ALREADY_EXIST_MAX_SIZE)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.RC_ALREADY_EXIST_MAX_SIZE, dest);
+			if(value==net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.SUCCESS)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.SUCCESS, dest);
+			else if(value==net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.FAILURE_NOT_ENOUGH_GEM)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.FAILURE_NOT_ENOUGH_GEM, dest);
+			else if(value==net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD, dest);
+			else if(value==net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.FAILURE_MAX_INVEN)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.FAILURE_MAX_INVEN, dest);
+			else if(value==net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.FAILURE_UNKNOWN)ProtoWriter.WriteInt32((int)net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.FAILURE_UNKNOWN, dest);
 			else ProtoWriter.ThrowEnumException(dest, value);
 			break;
 		}
@@ -638,11 +638,11 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		switch (tmp4)
 		{
 		default:
-			if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.RC_OK)result = net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.RC_OK;
-			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.RC_NOT_ENOUGH_DIA)result = net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.RC_NOT_ENOUGH_DIA;
-			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.RC_NOT_ENOUGH_GOLD)result = net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.RC_NOT_ENOUGH_GOLD;
-			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.RC_ERROR)result = net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.RC_ERROR;
-			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.RC_ALREADY_EXIST_MAX_SIZE)result = net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.RC_ALREADY_EXIST_MAX_SIZE;
+			if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.SUCCESS)result = net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.SUCCESS;
+			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.FAILURE_NOT_ENOUGH_GEM)result = net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.FAILURE_NOT_ENOUGH_GEM;
+			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD)result = net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD;
+			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.FAILURE_MAX_INVEN)result = net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.FAILURE_MAX_INVEN;
+			else if(tmp4==(int)net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.FAILURE_UNKNOWN)result = net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode.FAILURE_UNKNOWN;
 			else source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_PetInvenExtensionResult.ResultCode), tmp4);
 			break;
 		}

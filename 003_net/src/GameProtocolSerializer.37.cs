@@ -165,28 +165,28 @@ public sealed partial class GameProtocolSerializer : TypeModel
 	
 	/// <summary>
 	/// Enum values go out as field 1, plain varint rather than zigzag. The numbers are SUCCESS 0,
-	/// UNKNOWN 1, NOT_EXIST_PET 2 and NOT_EXIST_LOCK 3. Any other value throws. These numbers must
+	/// FAILURE_INVALID_PET 1, FAILURE_UNKNOWN 2 and FAILURE_INVALID_PETLOCK 3. Any other value throws. These numbers must
 	/// stay in step with the Read below.
 	/// </summary>
 	private static void Write(global::net.fenreto.dradatec.proto.Proto_PetLockResult.ResultCode obj, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetLockResult.ResultCode.RESULT_CODE_SUCCESS)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetLockResult.ResultCode.SUCCESS)
 		{
 			ProtoWriter.WriteInt32(0, writer);
 			return;
 		}
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetLockResult.ResultCode.RESULT_CODE_UNKNOWN)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetLockResult.ResultCode.FAILURE_INVALID_PET)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 			return;
 		}
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetLockResult.ResultCode.RESULT_CODE_NOT_EXIST_PET)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetLockResult.ResultCode.FAILURE_UNKNOWN)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 			return;
 		}
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetLockResult.ResultCode.RESULT_CODE_NOT_EXIST_LOCK)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetLockResult.ResultCode.FAILURE_INVALID_PETLOCK)
 		{
 			ProtoWriter.WriteInt32(3, writer);
 			return;
@@ -199,23 +199,23 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		// This default only satisfies definite assignment, since unmatched numbers reach the
 		// throwing else branch.
 		global::net.fenreto.dradatec.proto.Proto_PetLockResult.ResultCode resultCode = default(global::net.fenreto.dradatec.proto.Proto_PetLockResult.ResultCode);
-		// Numbers outside 0 to 3 throw instead of falling back to RESULT_CODE_UNKNOWN.
+		// Numbers outside 0 to 3 throw instead of falling back to FAILURE_UNKNOWN.
 		int num = reader.ReadInt32();
 		if (num == 0)
 		{
-			resultCode = global::net.fenreto.dradatec.proto.Proto_PetLockResult.ResultCode.RESULT_CODE_SUCCESS;
+			resultCode = global::net.fenreto.dradatec.proto.Proto_PetLockResult.ResultCode.SUCCESS;
 		}
 		else if (num == 1)
 		{
-			resultCode = global::net.fenreto.dradatec.proto.Proto_PetLockResult.ResultCode.RESULT_CODE_UNKNOWN;
+			resultCode = global::net.fenreto.dradatec.proto.Proto_PetLockResult.ResultCode.FAILURE_INVALID_PET;
 		}
 		else if (num == 2)
 		{
-			resultCode = global::net.fenreto.dradatec.proto.Proto_PetLockResult.ResultCode.RESULT_CODE_NOT_EXIST_PET;
+			resultCode = global::net.fenreto.dradatec.proto.Proto_PetLockResult.ResultCode.FAILURE_UNKNOWN;
 		}
 		else if (num == 3)
 		{
-			resultCode = global::net.fenreto.dradatec.proto.Proto_PetLockResult.ResultCode.RESULT_CODE_NOT_EXIST_LOCK;
+			resultCode = global::net.fenreto.dradatec.proto.Proto_PetLockResult.ResultCode.FAILURE_INVALID_PETLOCK;
 		}
 		else
 		{
@@ -382,42 +382,42 @@ public sealed partial class GameProtocolSerializer : TypeModel
 	private static void Write(global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode obj, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.RESULT_CODE_SUCCESS)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.SUCCESS)
 		{
 			ProtoWriter.WriteInt32(0, writer);
 			return;
 		}
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.RESULT_CODE_UNKNOWN)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.FAILURE_COUNT)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 			return;
 		}
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.RESULT_CODE_NOT_EXIST_MATERIAL)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.FAILURE_NOT_ENOUGH_MATERIAL_COUNT)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 			return;
 		}
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.RESULT_CODE_LESS_MATERIAL_COUNT)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.FAILURE_NOT_FOUND_COMBINE)
 		{
 			ProtoWriter.WriteInt32(3, writer);
 			return;
 		}
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.RESULT_CODE_LOCK_MATERIAL)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD)
 		{
 			ProtoWriter.WriteInt32(4, writer);
 			return;
 		}
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.RESULT_CODE_UNRELEASE_CARD)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.FAILURE_INVALID_ITEM_INDEX)
 		{
 			ProtoWriter.WriteInt32(5, writer);
 			return;
 		}
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.RESULT_CODE_NOT_EXIST_COMPOSE_ITEM)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.FAILURE_NOT_ENOUGH_INVENTORY)
 		{
 			ProtoWriter.WriteInt32(6, writer);
 			return;
 		}
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.RESULT_CODE_UNKNOWN_COMPOSE_ITEM)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.FAILURE_UNKNOWN)
 		{
 			ProtoWriter.WriteInt32(7, writer);
 			return;
@@ -434,35 +434,35 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		int num = reader.ReadInt32();
 		if (num == 0)
 		{
-			resultCode = global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.RESULT_CODE_SUCCESS;
+			resultCode = global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.SUCCESS;
 		}
 		else if (num == 1)
 		{
-			resultCode = global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.RESULT_CODE_UNKNOWN;
+			resultCode = global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.FAILURE_COUNT;
 		}
 		else if (num == 2)
 		{
-			resultCode = global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.RESULT_CODE_NOT_EXIST_MATERIAL;
+			resultCode = global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.FAILURE_NOT_ENOUGH_MATERIAL_COUNT;
 		}
 		else if (num == 3)
 		{
-			resultCode = global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.RESULT_CODE_LESS_MATERIAL_COUNT;
+			resultCode = global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.FAILURE_NOT_FOUND_COMBINE;
 		}
 		else if (num == 4)
 		{
-			resultCode = global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.RESULT_CODE_LOCK_MATERIAL;
+			resultCode = global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD;
 		}
 		else if (num == 5)
 		{
-			resultCode = global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.RESULT_CODE_UNRELEASE_CARD;
+			resultCode = global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.FAILURE_INVALID_ITEM_INDEX;
 		}
 		else if (num == 6)
 		{
-			resultCode = global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.RESULT_CODE_NOT_EXIST_COMPOSE_ITEM;
+			resultCode = global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.FAILURE_NOT_ENOUGH_INVENTORY;
 		}
 		else if (num == 7)
 		{
-			resultCode = global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.RESULT_CODE_UNKNOWN_COMPOSE_ITEM;
+			resultCode = global::net.fenreto.dradatec.proto.Proto_PetMaterialComposeResult.ResultCode.FAILURE_UNKNOWN;
 		}
 		else
 		{
@@ -690,72 +690,72 @@ public sealed partial class GameProtocolSerializer : TypeModel
 	private static void Write(global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode obj, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.RESULT_CODE_SUCCESS)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.SUCCESS)
 		{
 			ProtoWriter.WriteInt32(0, writer);
 			return;
 		}
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.RESULT_CODE_UNKNOWN)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 			return;
 		}
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.RESULT_CODE_NOT_EXIST_PET)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_NOT_FOUND_SUMMON_INFO)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 			return;
 		}
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.RESULT_CODE_NOT_EXIST_MATERIAL)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_NOT_ENOUGH_MATERIAL)
 		{
 			ProtoWriter.WriteInt32(3, writer);
 			return;
 		}
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.RESULT_CODE_NOT_ENOUGH_MATERIAL)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_NOT_ENOUGH_ENCHANT)
 		{
 			ProtoWriter.WriteInt32(4, writer);
 			return;
 		}
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.RESULT_CODE_UNRELEASED_SUMMON)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_NOT_ENOUGH_LEVEL)
 		{
 			ProtoWriter.WriteInt32(5, writer);
 			return;
 		}
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.RESULT_CODE_TOO_MANY_SUMMON_COUNT)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_INVALID_ITEM_INDEX)
 		{
 			ProtoWriter.WriteInt32(6, writer);
 			return;
 		}
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.RESULT_CODE_LOCKED_PET)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_NOT_FOUND_PET)
 		{
 			ProtoWriter.WriteInt32(7, writer);
 			return;
 		}
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.RESULT_CODE_LOCKED_MATERIAL)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_INVALID_PET_COUNT)
 		{
 			ProtoWriter.WriteInt32(8, writer);
 			return;
 		}
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.RESULT_CODE_OVERLAP_MATERIAL)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_INVALID_PET_INDEX)
 		{
 			ProtoWriter.WriteInt32(9, writer);
 			return;
 		}
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.RESULT_CODE_UNKNOWN_SUMMON)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_USED_PET)
 		{
 			ProtoWriter.WriteInt32(10, writer);
 			return;
 		}
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.RESULT_CODE_LESS_MATERIAL_COUNT)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_DUPLICATE_PET_UID)
 		{
 			ProtoWriter.WriteInt32(11, writer);
 			return;
 		}
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.RESULT_CODE_UNCONDITIONAL_PET)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_UNKNOWN)
 		{
 			ProtoWriter.WriteInt32(12, writer);
 			return;
 		}
-		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.RESULT_CODE_LOCK_CONFIRM_REQUIRED)
+		if (obj == global::net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_PET_LOCK)
 		{
 			ProtoWriter.WriteInt32(13, writer);
 			return;

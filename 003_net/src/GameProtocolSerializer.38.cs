@@ -13,43 +13,43 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.SUCCESS;
 			break;
 		case 1:
-			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.UNDEFINED_ERROR;
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD;
 			break;
 		case 2:
-			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.NOT_ENOUGH_GEM;
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_NOT_FOUND_SUMMON_INFO;
 			break;
 		case 3:
-			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.ALREADY_HAS_ONE;
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_NOT_ENOUGH_MATERIAL;
 			break;
 		case 4:
-			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.OVER_MAX_HAVING_COUNT;
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_NOT_ENOUGH_ENCHANT;
 			break;
 		case 5:
-			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.INVALID_DATA;
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_NOT_ENOUGH_LEVEL;
 			break;
 		case 6:
-			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.PET_INVENTORY_FULL;
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_INVALID_ITEM_INDEX;
 			break;
 		case 7:
-			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.DISAGREE_USE_TICKET;
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_NOT_FOUND_PET;
 			break;
 		case 8:
-			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.ALREADY_TICKET_USE;
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_INVALID_PET_COUNT;
 			break;
 		case 9:
-			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.NOT_USE_TICKET;
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_INVALID_PET_INDEX;
 			break;
 		case 10:
-			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.NOT_HAVE_TICKET;
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_USED_PET;
 			break;
 		case 11:
-			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.INVALID_SUMMON_COUNT;
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_DUPLICATE_PET_UID;
 			break;
 		case 12:
-			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.NOT_ENOUGH_PET_HEART;
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_UNKNOWN;
 			break;
 		case 13:
-			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.NO_ATTACH_PRODUCT_INFO;
+			@value = net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode.FAILURE_PET_LOCK;
 			break;
 		default:
 			source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_PetSummonResult.ResultCode), num);
@@ -213,8 +213,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 	}
 
 	/// <summary>
-	/// Wire values for this enum are powers of two: None=1, Party=2, QuestHeader=4, PetPvPHeader=8,
-	/// Seizer=16, EventDungeon=32. Both sides must use this same table. Any member not listed
+	/// Wire values for this enum are powers of two: QUEST=1, PET_PVP=2, SEIZER_PARTY=4,
+	/// SEIZER_TOWER=8, UNLIMITED=16, EVENT_DUNGEON=32. Both sides must use this same table. Any member not listed
 	/// throws instead of being written.
 	/// </summary>
 	private static void Write(net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos @value, ProtoBuf.ProtoWriter dest)
@@ -224,22 +224,22 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		switch (@value)
 		{
-		case net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.None:
+		case net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.QUEST:
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.Party:
+		case net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.PET_PVP:
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.QuestHeader:
+		case net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.SEIZER_PARTY:
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.PetPvPHeader:
+		case net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.SEIZER_TOWER:
 			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			break;
-		case net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.Seizer:
+		case net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.UNLIMITED:
 			ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 			break;
-		case net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.EventDungeon:
+		case net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.EVENT_DUNGEON:
 			ProtoBuf.ProtoWriter.WriteInt32(32, dest);
 			break;
 		default:
@@ -250,7 +250,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 
 	/// <summary>
 	/// Only the six single-bit values are accepted. Zero throws, and so does a combination such as
-	/// 6 (the Party and QuestHeader bits together), so one position value names exactly one slot.
+	/// 6 (the PET_PVP and SEIZER_PARTY bits together), so one position value names exactly one slot.
 	/// </summary>
 	private static net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos Read(net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos @value, ProtoBuf.ProtoReader source)
 	{
@@ -258,22 +258,22 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 		switch (num)
 		{
 		case 1:
-			@value = net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.None;
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.QUEST;
 			break;
 		case 2:
-			@value = net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.Party;
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.PET_PVP;
 			break;
 		case 4:
-			@value = net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.QuestHeader;
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.SEIZER_PARTY;
 			break;
 		case 8:
-			@value = net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.PetPvPHeader;
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.SEIZER_TOWER;
 			break;
 		case 16:
-			@value = net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.Seizer;
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.UNLIMITED;
 			break;
 		case 32:
-			@value = net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.EventDungeon;
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos.EVENT_DUNGEON;
 			break;
 		default:
 			source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_PetUnequip.UnequipPos), num);
@@ -510,31 +510,31 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.SUCCESS:
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.UNDEFINED_ERROR:
+		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.FAILURE_PET_UID:
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.DATA_NOT_FOUND:
+		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.FAILURE_PET_INDEX:
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.PARTY_ERROR:
+		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.FAILURE_INVALID_EQUIP_PET:
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.MISSION_NOT_OPEN:
+		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.FAILURE_NOT_SEIZER_INIT:
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.MISSION_HEADER_EMPTY:
+		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.FAILURE_NOT_REMOVE_HIRE_PET:
 			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
-		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.PETPVP_HEADER_ERROR:
+		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.FAILURE_NOT_FOUND_TOWER_ID:
 			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			break;
-		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.ETC_USE_ERROR:
+		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.FAILURE_NOT_SETTING_PET_STATS_TOWER:
 			ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			break;
-		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.PARTY_OR_HEADER:
+		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.FAILURE_NOT_FOUND_PET_UNLIMIT:
 			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			break;
-		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.EVENTDUNGEON_USE_ERROR:
+		case net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.FAILURE_UNKNOWN:
 			ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			break;
 		default:
@@ -553,31 +553,31 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.SUCCESS;
 			break;
 		case 1:
-			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.UNDEFINED_ERROR;
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.FAILURE_PET_UID;
 			break;
 		case 2:
-			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.DATA_NOT_FOUND;
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.FAILURE_PET_INDEX;
 			break;
 		case 3:
-			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.PARTY_ERROR;
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.FAILURE_INVALID_EQUIP_PET;
 			break;
 		case 4:
-			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.MISSION_NOT_OPEN;
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.FAILURE_NOT_SEIZER_INIT;
 			break;
 		case 5:
-			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.MISSION_HEADER_EMPTY;
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.FAILURE_NOT_REMOVE_HIRE_PET;
 			break;
 		case 6:
-			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.PETPVP_HEADER_ERROR;
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.FAILURE_NOT_FOUND_TOWER_ID;
 			break;
 		case 7:
-			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.ETC_USE_ERROR;
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.FAILURE_NOT_SETTING_PET_STATS_TOWER;
 			break;
 		case 8:
-			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.PARTY_OR_HEADER;
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.FAILURE_NOT_FOUND_PET_UNLIMIT;
 			break;
 		case 9:
-			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.EVENTDUNGEON_USE_ERROR;
+			@value = net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode.FAILURE_UNKNOWN;
 			break;
 		default:
 			source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_PetUnequipResult.ResultCode), num);

@@ -258,13 +258,13 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch (obj)
     {
-      case global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult.ResultCode.Success:
+      case global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult.ResultCode.SUCCESS:
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
         break;
-      case global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult.ResultCode.TooShortTime:
+      case global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult.ResultCode.FAILURE_NOT_SEIZER_INIT:
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
         break;
-      case global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult.ResultCode.TooManyHistories:
+      case global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult.ResultCode.FAILURE_UNKNOWN:
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
         break;
       // Any value outside the three named members throws. Nothing is written after the header.
@@ -283,13 +283,13 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     switch (num)
     {
       case (int) 0:
-        value = global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult.ResultCode.Success;
+        value = global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult.ResultCode.SUCCESS;
         break;
       case (int) 1:
-        value = global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult.ResultCode.TooShortTime;
+        value = global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult.ResultCode.FAILURE_NOT_SEIZER_INIT;
         break;
       case (int) 2:
-        value = global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult.ResultCode.TooManyHistories;
+        value = global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult.ResultCode.FAILURE_UNKNOWN;
         break;
       // Wire numbers other than 0 to 2 throw, so the default value is returned only for a 0 on the
       // wire.
@@ -757,31 +757,31 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch (obj)
     {
-      case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.Success:
+      case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.SUCCESS:
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
         break;
-      case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.HireListEmpty:
+      case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.FAILURE_NOT_FOUND_TOWER:
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
         break;
-      case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.NotFoundSeizer:
+      case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.FAILURE_NOT_FOUND_TOWER_PET:
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
         break;
-      case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.NotFoundCharacter:
+      case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.FAILURE_NOT_SETTING_HIRE_PET:
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
         break;
-      case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.BadHirePetArrayIndex:
+      case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.FAILURE_NOT_SETTING_HIRE_PET_STATUS:
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
         break;
-      case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.HiredTimeNot24Hours:
+      case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.FAILURE_NOT_SETTING_BOSS_PET:
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
         break;
-      case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.BadCharacterState:
+      case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.FAILURE_NOT_HIRE_PET:
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer);
         break;
-      case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.BadHireCount:
+      case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.FAILURE_NOT_SEIZER_INIT:
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer);
         break;
-      case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.UsedBattleData:
+      case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.FAILURE_UNKNOWN:
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer);
         break;
       // Values outside the nine named members throw after the header has been written.

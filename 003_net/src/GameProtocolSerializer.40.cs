@@ -7,7 +7,7 @@ using System.Collections.Generic;
 public sealed partial class GameProtocolSerializer : TypeModel {
   /// <summary>
   /// Maps a wire integer to a sell-pet result code. Only 0 to 8 are accepted. Any other value
-  /// throws through the reader instead of falling back to RC_OK, so a new code from the peer needs
+  /// throws through the reader instead of falling back to SUCCESS, so a new code from the peer needs
   /// its own case here before it can be read.
   /// </summary>
   private static net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode x, ProtoReader source)
@@ -16,15 +16,15 @@ public sealed partial class GameProtocolSerializer : TypeModel {
     int value = source.ReadInt32();
     switch (value)
     {
-      case 0: result = net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.RC_OK; break;
-      case 1: result = net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.RC_INVALID_HIRE_PET_INOF; break;
-      case 2: result = net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.RC_INVALID_PET_INDEX; break;
-      case 3: result = net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.RC_INVALID_SELL_PRICE; break;
-      case 4: result = net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.RC_ADD_REWARD_FAILED; break;
-      case 5: result = net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.RC_USE_REWARD_FAILED; break;
-      case 6: result = net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.RC_ADD_STATISTICS_FAILED; break;
-      case 7: result = net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.RC_ALREADY_SELL; break;
-      case 8: result = net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.RC_NOT_ENOUGH_ENERGY; break;
+      case 0: result = net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.SUCCESS; break;
+      case 1: result = net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.FAILURE_NOT_FOUND_TOWER; break;
+      case 2: result = net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.FAILURE_NOT_FOUND_TOWER_PET; break;
+      case 3: result = net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.FAILURE_NOT_SETTING_HIRE_PET; break;
+      case 4: result = net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.FAILURE_NOT_SETTING_HIRE_PET_STATUS; break;
+      case 5: result = net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.FAILURE_NOT_SETTING_BOSS_PET; break;
+      case 6: result = net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.FAILURE_NOT_HIRE_PET; break;
+      case 7: result = net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.FAILURE_NOT_SEIZER_INIT; break;
+      case 8: result = net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.FAILURE_UNKNOWN; break;
       default: source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode), value); break;
     }
     return result;
@@ -264,11 +264,11 @@ public sealed partial class GameProtocolSerializer : TypeModel {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch(obj)
     {
-      case net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode.RC_OK: ProtoWriter.WriteInt32(0, dest); break;
-      case net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode.RC_NORMAL_MAIL_OVER: ProtoWriter.WriteInt32(1, dest); break;
-      case net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode.RC_URGENT_MAIL_OVER: ProtoWriter.WriteInt32(2, dest); break;
-      case net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode.RC_USER_NOT_REGISTER: ProtoWriter.WriteInt32(3, dest); break;
-      case net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode.RC_ALL_FAIL: ProtoWriter.WriteInt32(4, dest); break;
+      case net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode.SUCCESS: ProtoWriter.WriteInt32(0, dest); break;
+      case net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode.FAILURE_ALREADY_SEND: ProtoWriter.WriteInt32(1, dest); break;
+      case net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode.FAILURE_MAX_MAIL: ProtoWriter.WriteInt32(2, dest); break;
+      case net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode.FAILURE_INVALID_UID: ProtoWriter.WriteInt32(3, dest); break;
+      case net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode.FAILURE_UNKNOWN: ProtoWriter.WriteInt32(4, dest); break;
       default: ProtoWriter.ThrowEnumException(dest, obj); break;
     }
   }
@@ -281,11 +281,11 @@ public sealed partial class GameProtocolSerializer : TypeModel {
     int value = source.ReadInt32();
     switch (value)
     {
-      case 0: result = net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode.RC_OK; break;
-      case 1: result = net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode.RC_NORMAL_MAIL_OVER; break;
-      case 2: result = net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode.RC_URGENT_MAIL_OVER; break;
-      case 3: result = net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode.RC_USER_NOT_REGISTER; break;
-      case 4: result = net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode.RC_ALL_FAIL; break;
+      case 0: result = net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode.SUCCESS; break;
+      case 1: result = net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode.FAILURE_ALREADY_SEND; break;
+      case 2: result = net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode.FAILURE_MAX_MAIL; break;
+      case 3: result = net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode.FAILURE_INVALID_UID; break;
+      case 4: result = net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode.FAILURE_UNKNOWN; break;
       default: source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode), value); break;
     }
     return result;
@@ -447,13 +447,13 @@ public sealed partial class GameProtocolSerializer : TypeModel {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch(obj)
     {
-      case net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.RC_OK: ProtoWriter.WriteInt32(0, dest); break;
-      case net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.RC_INVALID_SEIZER_INFO: ProtoWriter.WriteInt32(1, dest); break;
-      case net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.RC_GUILD_SEIZER_TOWER_COMPLETED: ProtoWriter.WriteInt32(2, dest); break;
-      case net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.RC_USE_REWARD_FAILED: ProtoWriter.WriteInt32(3, dest); break;
-      case net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.RC_ADD_STATISTICS_FAILED: ProtoWriter.WriteInt32(4, dest); break;
-      case net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.RC_INVALID_ABILITY: ProtoWriter.WriteInt32(5, dest); break;
-      case net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.RC_ALREADY_USE: ProtoWriter.WriteInt32(6, dest); break;
+      case net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.SUCCESS: ProtoWriter.WriteInt32(0, dest); break;
+      case net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.FAILURE_NOT_JOIN_GUILD: ProtoWriter.WriteInt32(1, dest); break;
+      case net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.FAILURE_NOT_FOUND_DONATE_USER: ProtoWriter.WriteInt32(2, dest); break;
+      case net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.FAILURE_FINISH_UPGRADE_TOWER: ProtoWriter.WriteInt32(3, dest); break;
+      case net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.FAILURE_ALREADY_DONATE: ProtoWriter.WriteInt32(4, dest); break;
+      case net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.FAILURE_NOT_ENOUGH_HEART: ProtoWriter.WriteInt32(5, dest); break;
+      case net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.FAILURE_UNKNOWN: ProtoWriter.WriteInt32(6, dest); break;
       default: ProtoWriter.ThrowEnumException(dest, obj); break;
     }
   }
@@ -466,13 +466,13 @@ public sealed partial class GameProtocolSerializer : TypeModel {
     int value = source.ReadInt32();
     switch (value)
     {
-      case 0: result = net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.RC_OK; break;
-      case 1: result = net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.RC_INVALID_SEIZER_INFO; break;
-      case 2: result = net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.RC_GUILD_SEIZER_TOWER_COMPLETED; break;
-      case 3: result = net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.RC_USE_REWARD_FAILED; break;
-      case 4: result = net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.RC_ADD_STATISTICS_FAILED; break;
-      case 5: result = net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.RC_INVALID_ABILITY; break;
-      case 6: result = net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.RC_ALREADY_USE; break;
+      case 0: result = net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.SUCCESS; break;
+      case 1: result = net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.FAILURE_NOT_JOIN_GUILD; break;
+      case 2: result = net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.FAILURE_NOT_FOUND_DONATE_USER; break;
+      case 3: result = net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.FAILURE_FINISH_UPGRADE_TOWER; break;
+      case 4: result = net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.FAILURE_ALREADY_DONATE; break;
+      case 5: result = net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.FAILURE_NOT_ENOUGH_HEART; break;
+      case 6: result = net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode.FAILURE_UNKNOWN; break;
       default: source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode), value); break;
     }
     return result;

@@ -3,7 +3,7 @@
 /// numbers and wire types for its type. Both halves of a pair must change together, or the other
 /// end misreads the message.
 /// </summary>
-public sealed class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes resultCode as field 1, then each notification as field 2, then any unknown fields
@@ -133,19 +133,19 @@ public sealed class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         // reordering the enum leaves them unchanged. Any member not listed here throws instead of
         // being written.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        if(obj == net.fenreto.dradatec.proto.Proto_SetMemoResult.ResultCode.OK)
+        if(obj == net.fenreto.dradatec.proto.Proto_SetMemoResult.ResultCode.SUCCESS)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int)(0), dest);
         }
         else
         {
-            if(obj == net.fenreto.dradatec.proto.Proto_SetMemoResult.ResultCode.FAIL)
+            if(obj == net.fenreto.dradatec.proto.Proto_SetMemoResult.ResultCode.FAILURE_CONFIRM_ERROR)
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1), dest);
             }
             else
             {
-                if(obj == net.fenreto.dradatec.proto.Proto_SetMemoResult.ResultCode.FAIL_DATABASE)
+                if(obj == net.fenreto.dradatec.proto.Proto_SetMemoResult.ResultCode.FAILURE_UNKNOWN)
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int)(2), dest);
                 }
@@ -168,22 +168,22 @@ public sealed class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         {
             case 0:
             {
-                result = net.fenreto.dradatec.proto.Proto_SetMemoResult.ResultCode.OK;
+                result = net.fenreto.dradatec.proto.Proto_SetMemoResult.ResultCode.SUCCESS;
                 break;
             }
             case 1:
             {
-                result = net.fenreto.dradatec.proto.Proto_SetMemoResult.ResultCode.FAIL;
+                result = net.fenreto.dradatec.proto.Proto_SetMemoResult.ResultCode.FAILURE_CONFIRM_ERROR;
                 break;
             }
             case 2:
             {
-                result = net.fenreto.dradatec.proto.Proto_SetMemoResult.ResultCode.FAIL_DATABASE;
+                result = net.fenreto.dradatec.proto.Proto_SetMemoResult.ResultCode.FAILURE_UNKNOWN;
                 break;
             }
             default:
             {
-                // An unknown number throws rather than falling back to OK, so a code added on one
+                // An unknown number throws rather than falling back to SUCCESS, so a code added on one
                 // side fails the read on the other until both tables match. The default assigned
                 // above is only a placeholder and is never returned for an unknown value.
                 source.ThrowEnumException(typeof (net.fenreto.dradatec.proto.Proto_SetMemoResult.ResultCode), value);

@@ -305,7 +305,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 
 	/// <summary>
 	/// Maps each ResultCode member to a fixed wire number, 0 to 14. The encoding is plain Variant,
-	/// not zigzag, so ERR_AMENDMENT_NEEDED encodes as the single byte 0x0E. A member added to the
+	/// not zigzag, so FAILURE_DUPLICATE_PET encodes as the single byte 0x0E. A member added to the
 	/// enum needs a branch here and in the matching Read.
 	/// </summary>
 	private static void Write(net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode obj, global::ProtoBuf.ProtoWriter writer)
@@ -313,33 +313,33 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.SUCCESS)
 		{
-			if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_TOWER_INFO_NOT_EXIST)
+			if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD)
 			{
-				if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_CHARACTER_INFO_NOT_EXIST)
+				if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_SETTING_PET_ARRAY)
 				{
-					if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_TOWER_NOT_OPEN)
+					if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_NOT_FOUND_CHARACTER)
 					{
-						if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_TIME_OVER)
+						if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_NOT_FOUND_PET)
 						{
-							if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_DAYS_REMAIN)
+							if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_DUPLICATE_EQUIP)
 							{
-								if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_PET_NOT_EXIST)
+								if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_NOT_FOUND_TOWER_ID)
 								{
-									if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_SEIZER_PARTY_PET_NOT_EXIST)
+									if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_NOT_SETTING_PET_TOWER)
 									{
-										if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_CHARACTER_PARTY_ARRAY_INDEX)
+										if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_NOT_SETTING_PET_STATS_TOWER)
 										{
-											if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_PET_PARTY_INDEX)
+											if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_USED_PET)
 											{
-												if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_SEIZER_PARTY_PET_PARTY_INDEX)
+												if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_NOT_REMOVE_HIRE_PET)
 												{
-													if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_USER_WRONG)
+													if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_NOT_SEIZER_INIT)
 													{
-														if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_INTERNAL)
+														if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_TOWER_STATE)
 														{
-															if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_PARAMETER_WRONG)
+															if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_UNKNOWN)
 															{
-																if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_AMENDMENT_NEEDED)
+																if (obj != global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_DUPLICATE_PET)
 																{
 																	// Any value outside the listed members throws
 																	// instead of writing a number the peer cannot map.
@@ -468,72 +468,72 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 																}
 																else
 																{
-																	result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_AMENDMENT_NEEDED;
+																	result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_DUPLICATE_PET;
 																}
 															}
 															else
 															{
-																result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_PARAMETER_WRONG;
+																result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_UNKNOWN;
 															}
 														}
 														else
 														{
-															result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_INTERNAL;
+															result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_TOWER_STATE;
 														}
 													}
 													else
 													{
-														result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_USER_WRONG;
+														result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_NOT_SEIZER_INIT;
 													}
 												}
 												else
 												{
-													result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_SEIZER_PARTY_PET_PARTY_INDEX;
+													result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_NOT_REMOVE_HIRE_PET;
 												}
 											}
 											else
 											{
-												result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_PET_PARTY_INDEX;
+												result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_USED_PET;
 											}
 										}
 										else
 										{
-											result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_CHARACTER_PARTY_ARRAY_INDEX;
+											result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_NOT_SETTING_PET_STATS_TOWER;
 										}
 									}
 									else
 									{
-										result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_SEIZER_PARTY_PET_NOT_EXIST;
+										result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_NOT_SETTING_PET_TOWER;
 									}
 								}
 								else
 								{
-									result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_PET_NOT_EXIST;
+									result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_NOT_FOUND_TOWER_ID;
 								}
 							}
 							else
 							{
-								result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_DAYS_REMAIN;
+								result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_DUPLICATE_EQUIP;
 							}
 						}
 						else
 						{
-							result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_TIME_OVER;
+							result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_NOT_FOUND_PET;
 						}
 					}
 					else
 					{
-						result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_TOWER_NOT_OPEN;
+						result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_NOT_FOUND_CHARACTER;
 					}
 				}
 				else
 				{
-					result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_CHARACTER_INFO_NOT_EXIST;
+					result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_SETTING_PET_ARRAY;
 				}
 			}
 			else
 			{
-				result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.ERR_TOWER_INFO_NOT_EXIST;
+				result = global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD;
 			}
 		}
 		else

@@ -247,34 +247,34 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(instance)
     {
-      case global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILED:
+      case global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.SUCCESS:
       global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
       break;
-      case global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.SUCCESS:
+      case global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILURE_NOT_FOUND_CHARACTER:
       global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
       break;
-      case global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILED_NOT_REGISTERED:
+      case global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILURE_NOT_ENOUGH_ENERGY:
       global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
       break;
-      case global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILED_ALREADY_RECEIVED:
+      case global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILURE_ALREADY_OWN:
       global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
       break;
-      case global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILED_NOT_ENOUGH_TIME:
+      case global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILURE_NOT_ATTACK_TOWER:
       global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
       break;
-      case global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILED_UPDATED:
+      case global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILURE_NOT_ATTACK_STATUS_TOWER:
       global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
       break;
-      case global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILED_TICKET_NOT_ENOUGH:
+      case global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILURE_NOT_FINISH_UNDER_ATTACK:
       global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
       break;
-      case global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILED_TOWER_TICKET_NOT_ENOUGH:
+      case global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILURE_NOT_SEIZER_INIT:
       global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
       break;
-      case global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.ADMIN_CLOSED:
+      case global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILURE_NOT_GUILD_USER_USE_PET_TIME:
       global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
       break;
-      case global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.ADMIN_CLOSED_DANGER:
+      case global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILURE_UNKNOWN:
       global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
       break;
       // A value outside the named members is rejected instead of being written as its raw number.
@@ -296,34 +296,34 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     switch(wireValue)
     {
       case 0:
-      value = global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILED;
-      break;
-      case 1:
       value = global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.SUCCESS;
       break;
+      case 1:
+      value = global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILURE_NOT_FOUND_CHARACTER;
+      break;
       case 2:
-      value = global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILED_NOT_REGISTERED;
+      value = global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILURE_NOT_ENOUGH_ENERGY;
       break;
       case 3:
-      value = global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILED_ALREADY_RECEIVED;
+      value = global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILURE_ALREADY_OWN;
       break;
       case 4:
-      value = global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILED_NOT_ENOUGH_TIME;
+      value = global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILURE_NOT_ATTACK_TOWER;
       break;
       case 5:
-      value = global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILED_UPDATED;
+      value = global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILURE_NOT_ATTACK_STATUS_TOWER;
       break;
       case 6:
-      value = global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILED_TICKET_NOT_ENOUGH;
+      value = global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILURE_NOT_FINISH_UNDER_ATTACK;
       break;
       case 7:
-      value = global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILED_TOWER_TICKET_NOT_ENOUGH;
+      value = global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILURE_NOT_SEIZER_INIT;
       break;
       case 8:
-      value = global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.ADMIN_CLOSED;
+      value = global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILURE_NOT_GUILD_USER_USE_PET_TIME;
       break;
       case 9:
-      value = global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.ADMIN_CLOSED_DANGER;
+      value = global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode.FAILURE_UNKNOWN;
       break;
       default:
       source.ThrowEnumException(typeof(global::net.fenreto.dradatec.proto.Proto_StartBattleSeizerResult.ResultCode), wireValue);

@@ -8,8 +8,8 @@ public sealed partial class GameProtocolSerializer : TypeModel {
   /// <summary>
   /// Maps the wire integer 0 to 6 onto the quest result code. Any other number goes to
   /// ThrowEnumException, which throws, so an unknown code is never returned as the enum's default
-  /// value. These numbers belong to this enum only: NOT_ENOUGH_ENERGY is 5 here but 3 in the
-  /// rank-battle codes.
+  /// value. These numbers belong to this enum only: 5 is FAILURE_UNKNOWN here but
+  /// FAILURE_NOT_UNDER_ATTACK_STATUS_TOWER in the defence codes.
   /// </summary>
   private static net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode x, ProtoReader source) {
     net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode val = default(net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode);
@@ -19,22 +19,22 @@ public sealed partial class GameProtocolSerializer : TypeModel {
       val = net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.SUCCESS;
       break;
     case 1:
-      val = net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.HAVE;
+      val = net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.FAILURE_CAN_NOT_BE_QUEST;
       break;
     case 2:
-      val = net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.ALREADY_COMPLETE;
+      val = net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.FAILURE_CONFIRM_ERROR;
       break;
     case 3:
-      val = net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.NOT_CHALLENGE_EXIST;
+      val = net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.FAILURE_NOT_EXIST_INDEX;
       break;
     case 4:
-      val = net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.LIMIT_CHALLENGE_COUNT;
+      val = net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.FAILURE_NOT_ENOUGH_ACTIVITY;
       break;
     case 5:
-      val = net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.NOT_ENOUGH_ENERGY;
+      val = net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.FAILURE_UNKNOWN;
       break;
     case 6:
-      val = net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.TOUCH_LIMITED;
+      val = net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.FAILURE_NOT_BUDDY_USER_USE_PET_TIME;
       break;
     default:
       source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode), raw);
@@ -188,7 +188,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
   }
   /// <summary>
   /// Rank-battle codes run 0 to 5 and are numbered apart from the quest and defence enums, so one
-  /// name can carry different numbers. TOUCH_LIMITED is 5 here, 6 for quests and 9 for defence.
+  /// name can carry different numbers. FAILURE_UNKNOWN is 5 here and for quests, but 9 for defence.
   /// Renumbering a member changes what every peer decodes.
   /// </summary>
   private static void Write(net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode x, ProtoWriter dest) {
@@ -199,19 +199,19 @@ public sealed partial class GameProtocolSerializer : TypeModel {
       case net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode.SUCCESS:
         ProtoWriter.WriteInt32(0, dest);
         break;
-      case net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode.ALREADY_COMPLETE:
+      case net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode.FAILURE_NOT_FOUND_MATCH_USER_INFO:
         ProtoWriter.WriteInt32(1, dest);
         break;
-      case net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode.NOT_CHALLENGE_EXIST:
+      case net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode.FAILURE_NOT_FOUND_CHARACTER:
         ProtoWriter.WriteInt32(2, dest);
         break;
-      case net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode.NOT_ENOUGH_ENERGY:
+      case net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode.FAILURE_NOT_ENOUGH_ENERGY:
         ProtoWriter.WriteInt32(3, dest);
         break;
-      case net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode.LIMIT_CHALLENGE_COUNT:
+      case net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode.FAILURE_NOT_SEIZER_INIT:
         ProtoWriter.WriteInt32(4, dest);
         break;
-      case net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode.TOUCH_LIMITED:
+      case net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode.FAILURE_UNKNOWN:
         ProtoWriter.WriteInt32(5, dest);
         break;
       default:
@@ -231,19 +231,19 @@ public sealed partial class GameProtocolSerializer : TypeModel {
       val = net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode.SUCCESS;
       break;
     case 1:
-      val = net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode.ALREADY_COMPLETE;
+      val = net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode.FAILURE_NOT_FOUND_MATCH_USER_INFO;
       break;
     case 2:
-      val = net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode.NOT_CHALLENGE_EXIST;
+      val = net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode.FAILURE_NOT_FOUND_CHARACTER;
       break;
     case 3:
-      val = net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode.NOT_ENOUGH_ENERGY;
+      val = net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode.FAILURE_NOT_ENOUGH_ENERGY;
       break;
     case 4:
-      val = net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode.LIMIT_CHALLENGE_COUNT;
+      val = net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode.FAILURE_NOT_SEIZER_INIT;
       break;
     case 5:
-      val = net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode.TOUCH_LIMITED;
+      val = net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode.FAILURE_UNKNOWN;
       break;
     default:
       source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode), raw);
@@ -436,7 +436,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
     return obj;
   }
   /// <summary>
-  /// Defence codes run 0 to 9. NOT_ENOUGH_ENERGY is 5 here but 3 in the rank-battle enum, so
+  /// Defence codes run 0 to 9. FAILURE_NOT_ENOUGH_ENERGY is 2 here but 3 in the rank-battle enum, so
   /// numbers cannot be copied between these enums. Any unmapped member throws instead of being
   /// written.
   /// </summary>
@@ -446,31 +446,31 @@ public sealed partial class GameProtocolSerializer : TypeModel {
       case net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.SUCCESS:
         ProtoWriter.WriteInt32(0, dest);
         break;
-      case net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.TICKET_USED_UP:
+      case net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.FAILURE_NOT_FOUND_CHARACTER:
         ProtoWriter.WriteInt32(1, dest);
         break;
-      case net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.TOWEL_NOT_ENOUGH:
+      case net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.FAILURE_NOT_ENOUGH_ENERGY:
         ProtoWriter.WriteInt32(2, dest);
         break;
-      case net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.ALREADY_COMPLETE:
+      case net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.FAILURE_NOT_UNDER_ATTACK:
         ProtoWriter.WriteInt32(3, dest);
         break;
-      case net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.NOT_CHALLENGE_EXIST:
+      case net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.FAILURE_NOT_UNDER_ATTACK_TOWER:
         ProtoWriter.WriteInt32(4, dest);
         break;
-      case net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.NOT_ENOUGH_ENERGY:
+      case net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.FAILURE_NOT_UNDER_ATTACK_STATUS_TOWER:
         ProtoWriter.WriteInt32(5, dest);
         break;
-      case net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.NOT_EXIST_HERO_INVENTORY:
+      case net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.FAILURE_FINISH_UNDER_ATTACK_TIME:
         ProtoWriter.WriteInt32(6, dest);
         break;
-      case net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.ALREADY_UNDER_ATTACK:
+      case net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.FAILURE_NOT_SEIZER_INIT:
         ProtoWriter.WriteInt32(7, dest);
         break;
-      case net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.NOT_EXIST_PET:
+      case net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.FAILURE_NOT_GUILD_USER_USE_PET_TIME:
         ProtoWriter.WriteInt32(8, dest);
         break;
-      case net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.TOUCH_LIMITED:
+      case net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.FAILURE_UNKNOWN:
         ProtoWriter.WriteInt32(9, dest);
         break;
       default:
@@ -486,31 +486,31 @@ public sealed partial class GameProtocolSerializer : TypeModel {
       val = net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.SUCCESS;
       break;
     case 1:
-      val = net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.TICKET_USED_UP;
+      val = net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.FAILURE_NOT_FOUND_CHARACTER;
       break;
     case 2:
-      val = net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.TOWEL_NOT_ENOUGH;
+      val = net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.FAILURE_NOT_ENOUGH_ENERGY;
       break;
     case 3:
-      val = net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.ALREADY_COMPLETE;
+      val = net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.FAILURE_NOT_UNDER_ATTACK;
       break;
     case 4:
-      val = net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.NOT_CHALLENGE_EXIST;
+      val = net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.FAILURE_NOT_UNDER_ATTACK_TOWER;
       break;
     case 5:
-      val = net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.NOT_ENOUGH_ENERGY;
+      val = net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.FAILURE_NOT_UNDER_ATTACK_STATUS_TOWER;
       break;
     case 6:
-      val = net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.NOT_EXIST_HERO_INVENTORY;
+      val = net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.FAILURE_FINISH_UNDER_ATTACK_TIME;
       break;
     case 7:
-      val = net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.ALREADY_UNDER_ATTACK;
+      val = net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.FAILURE_NOT_SEIZER_INIT;
       break;
     case 8:
-      val = net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.NOT_EXIST_PET;
+      val = net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.FAILURE_NOT_GUILD_USER_USE_PET_TIME;
       break;
     case 9:
-      val = net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.TOUCH_LIMITED;
+      val = net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.FAILURE_UNKNOWN;
       break;
     default:
       source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode), raw);

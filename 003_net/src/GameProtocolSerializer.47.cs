@@ -198,31 +198,31 @@ public sealed partial class GameProtocolSerializer : TypeModel
 	private static void Write( Proto_UnlimitedPetEquipResult .ResultCode resultCode, ProtoWriter protoWritter)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWritter);
-		if (resultCode == Proto_UnlimitedPetEquipResult .ResultCode.eRESULT_OK)
+		if (resultCode == Proto_UnlimitedPetEquipResult .ResultCode.SUCCESS)
 		{
 			ProtoWriter.WriteInt32(0, protoWritter);
 		}
-		else if (resultCode == Proto_UnlimitedPetEquipResult .ResultCode.ePROTOCOL_ERROR_ALREADY_EQUIP)
+		else if (resultCode == Proto_UnlimitedPetEquipResult .ResultCode.FAILURE_PET_UID)
 		{
 			ProtoWriter.WriteInt32(1, protoWritter);
 		}
-		else if (resultCode == Proto_UnlimitedPetEquipResult .ResultCode.ePROTOCOL_ERROR_MINIMUM_EQUIP)
+		else if (resultCode == Proto_UnlimitedPetEquipResult .ResultCode.FAILURE_PET_INDEX)
 		{
 			ProtoWriter.WriteInt32(2, protoWritter);
 		}
-		else if (resultCode == Proto_UnlimitedPetEquipResult .ResultCode.ePROTOCOL_ERROR_NOT_JOIN)
+		else if (resultCode == Proto_UnlimitedPetEquipResult .ResultCode.FAILURE_INVALID_EQUIP_PET)
 		{
 			ProtoWriter.WriteInt32(3, protoWritter);
 		}
-		else if (resultCode == Proto_UnlimitedPetEquipResult .ResultCode.ePROTOCOL_ERROR_DISTANCE)
+		else if (resultCode == Proto_UnlimitedPetEquipResult .ResultCode.FAILURE_UNKNOWN)
 		{
 			ProtoWriter.WriteInt32(4, protoWritter);
 		}
-		else if (resultCode == Proto_UnlimitedPetEquipResult .ResultCode.ePROTOCOL_ERROR_PET_NONE)
+		else if (resultCode == Proto_UnlimitedPetEquipResult .ResultCode.FAILURE_DUPLICATE_PET)
 		{
 			ProtoWriter.WriteInt32(5, protoWritter);
 		}
-		else if (resultCode == Proto_UnlimitedPetEquipResult .ResultCode.ePROTOCOL_ERROR_EQUIP_AXTION)
+		else if (resultCode == Proto_UnlimitedPetEquipResult .ResultCode.FAILURE_NOT_FOUND_PET_INFO)
 		{
 			ProtoWriter.WriteInt32(6, protoWritter);
 		}
@@ -246,25 +246,25 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = Proto_UnlimitedPetEquipResult.ResultCode.eRESULT_OK;
+			result = Proto_UnlimitedPetEquipResult.ResultCode.SUCCESS;
 			break;
 		case 1:
-			result = Proto_UnlimitedPetEquipResult.ResultCode.ePROTOCOL_ERROR_ALREADY_EQUIP;
+			result = Proto_UnlimitedPetEquipResult.ResultCode.FAILURE_PET_UID;
 			break;
 		case 2:
-			result = Proto_UnlimitedPetEquipResult.ResultCode.ePROTOCOL_ERROR_MINIMUM_EQUIP;
+			result = Proto_UnlimitedPetEquipResult.ResultCode.FAILURE_PET_INDEX;
 			break;
 		case 3:
-			result = Proto_UnlimitedPetEquipResult.ResultCode.ePROTOCOL_ERROR_NOT_JOIN;
+			result = Proto_UnlimitedPetEquipResult.ResultCode.FAILURE_INVALID_EQUIP_PET;
 			break;
 		case 4:
-			result = Proto_UnlimitedPetEquipResult.ResultCode.ePROTOCOL_ERROR_DISTANCE;
+			result = Proto_UnlimitedPetEquipResult.ResultCode.FAILURE_UNKNOWN;
 			break;
 		case 5:
-			result = Proto_UnlimitedPetEquipResult.ResultCode.ePROTOCOL_ERROR_PET_NONE;
+			result = Proto_UnlimitedPetEquipResult.ResultCode.FAILURE_DUPLICATE_PET;
 			break;
 		case 6:
-			result = Proto_UnlimitedPetEquipResult.ResultCode.ePROTOCOL_ERROR_EQUIP_AXTION;
+			result = Proto_UnlimitedPetEquipResult.ResultCode.FAILURE_NOT_FOUND_PET_INFO;
 			break;
 		default:
 			protoReader.ThrowEnumException(typeof(Proto_UnlimitedPetEquipResult.ResultCode), num);
@@ -442,31 +442,31 @@ public sealed partial class GameProtocolSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// The wire numbers 0 to 4 are fixed here. ePROTOCOL_ERROR_NO_AUTHORITY is 1 and
-	/// ePROTOCOL_ERROR_NOT_GUILD_JOIN is 3, while the auto-join result sends
-	/// ePROTOCOL_ERROR_NOT_GUILD_JOIN as 2. The numbers therefore belong to each message and are
+	/// The wire numbers 0 to 4 are fixed here. FAILURE_GUILD_UID is 1 and
+	/// FAILURE_AUTHORITY is 3, while the auto-join result sends
+	/// FAILURE_AUTHORITY as 2. The numbers therefore belong to each message and are
 	/// not shared.
 	/// </summary>
 	private static void Write( Proto_UpdateGuildAuthorityResult .ResultCode resultCode, ProtoWriter protoWritter)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWritter);
-		if (resultCode == Proto_UpdateGuildAuthorityResult .ResultCode.eRESULT_OK)
+		if (resultCode == Proto_UpdateGuildAuthorityResult .ResultCode.SUCCESS)
 		{
 			ProtoWriter.WriteInt32(0, protoWritter);
 		}
-		else if (resultCode == Proto_UpdateGuildAuthorityResult .ResultCode.ePROTOCOL_ERROR_NO_AUTHORITY)
+		else if (resultCode == Proto_UpdateGuildAuthorityResult .ResultCode.FAILURE_GUILD_UID)
 		{
 			ProtoWriter.WriteInt32(1, protoWritter);
 		}
-		else if (resultCode == Proto_UpdateGuildAuthorityResult .ResultCode.ePROTOCOL_ERROR_LIMIT_MASTER)
+		else if (resultCode == Proto_UpdateGuildAuthorityResult .ResultCode.FAILURE_USER_UID)
 		{
 			ProtoWriter.WriteInt32(2, protoWritter);
 		}
-		else if (resultCode == Proto_UpdateGuildAuthorityResult .ResultCode.ePROTOCOL_ERROR_NOT_GUILD_JOIN)
+		else if (resultCode == Proto_UpdateGuildAuthorityResult .ResultCode.FAILURE_AUTHORITY)
 		{
 			ProtoWriter.WriteInt32(3, protoWritter);
 		}
-		else if (resultCode == Proto_UpdateGuildAuthorityResult .ResultCode.ePROTOCOL_ERROR_LIMIT_COUNT)
+		else if (resultCode == Proto_UpdateGuildAuthorityResult .ResultCode.FAILURE_UNKNOWN)
 		{
 			ProtoWriter.WriteInt32(4, protoWritter);
 		}
@@ -487,19 +487,19 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = Proto_UpdateGuildAuthorityResult.ResultCode.eRESULT_OK;
+			result = Proto_UpdateGuildAuthorityResult.ResultCode.SUCCESS;
 			break;
 		case 1:
-			result = Proto_UpdateGuildAuthorityResult.ResultCode.ePROTOCOL_ERROR_NO_AUTHORITY;
+			result = Proto_UpdateGuildAuthorityResult.ResultCode.FAILURE_GUILD_UID;
 			break;
 		case 2:
-			result = Proto_UpdateGuildAuthorityResult.ResultCode.ePROTOCOL_ERROR_LIMIT_MASTER;
+			result = Proto_UpdateGuildAuthorityResult.ResultCode.FAILURE_USER_UID;
 			break;
 		case 3:
-			result = Proto_UpdateGuildAuthorityResult.ResultCode.ePROTOCOL_ERROR_NOT_GUILD_JOIN;
+			result = Proto_UpdateGuildAuthorityResult.ResultCode.FAILURE_AUTHORITY;
 			break;
 		case 4:
-			result = Proto_UpdateGuildAuthorityResult.ResultCode.ePROTOCOL_ERROR_LIMIT_COUNT;
+			result = Proto_UpdateGuildAuthorityResult.ResultCode.FAILURE_UNKNOWN;
 			break;
 		default:
 			protoReader.ThrowEnumException(typeof(Proto_UpdateGuildAuthorityResult.ResultCode), num);
@@ -663,19 +663,19 @@ public sealed partial class GameProtocolSerializer : TypeModel
 	private static void Write( Proto_UpdateGuildAutoJoinResult .ResultCode resultCode, ProtoWriter protoWritter)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWritter);
-		if (resultCode == Proto_UpdateGuildAutoJoinResult .ResultCode.eRESULT_OK)
+		if (resultCode == Proto_UpdateGuildAutoJoinResult .ResultCode.SUCCESS)
 		{
 			ProtoWriter.WriteInt32(0, protoWritter);
 		}
-		else if (resultCode == Proto_UpdateGuildAutoJoinResult .ResultCode.ePROTOCOL_ERROR_NO_AUTHORITY)
+		else if (resultCode == Proto_UpdateGuildAutoJoinResult .ResultCode.FAILURE_GUILD_UID)
 		{
 			ProtoWriter.WriteInt32(1, protoWritter);
 		}
-		else if (resultCode == Proto_UpdateGuildAutoJoinResult .ResultCode.ePROTOCOL_ERROR_NOT_GUILD_JOIN)
+		else if (resultCode == Proto_UpdateGuildAutoJoinResult .ResultCode.FAILURE_AUTHORITY)
 		{
 			ProtoWriter.WriteInt32(2, protoWritter);
 		}
-		else if (resultCode == Proto_UpdateGuildAutoJoinResult .ResultCode.ePROTOCOL_ERROR_UPDATE)
+		else if (resultCode == Proto_UpdateGuildAutoJoinResult .ResultCode.FAILURE_UNKNOWN)
 		{
 			ProtoWriter.WriteInt32(3, protoWritter);
 		}
@@ -696,16 +696,16 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = Proto_UpdateGuildAutoJoinResult.ResultCode.eRESULT_OK;
+			result = Proto_UpdateGuildAutoJoinResult.ResultCode.SUCCESS;
 			break;
 		case 1:
-			result = Proto_UpdateGuildAutoJoinResult.ResultCode.ePROTOCOL_ERROR_NO_AUTHORITY;
+			result = Proto_UpdateGuildAutoJoinResult.ResultCode.FAILURE_GUILD_UID;
 			break;
 		case 2:
-			result = Proto_UpdateGuildAutoJoinResult.ResultCode.ePROTOCOL_ERROR_NOT_GUILD_JOIN;
+			result = Proto_UpdateGuildAutoJoinResult.ResultCode.FAILURE_AUTHORITY;
 			break;
 		case 3:
-			result = Proto_UpdateGuildAutoJoinResult.ResultCode.ePROTOCOL_ERROR_UPDATE;
+			result = Proto_UpdateGuildAutoJoinResult.ResultCode.FAILURE_UNKNOWN;
 			break;
 		default:
 			protoReader.ThrowEnumException(typeof(Proto_UpdateGuildAutoJoinResult.ResultCode), num);

@@ -97,10 +97,10 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
             case net.fenreto.dradatec.proto.Proto_UpdateGuildNoticeResult.ResultCode.SUCCESS:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case net.fenreto.dradatec.proto.Proto_UpdateGuildNoticeResult.ResultCode.CANT_FIND_REWORD_USER:
+            case net.fenreto.dradatec.proto.Proto_UpdateGuildNoticeResult.ResultCode.FAILURE_INVALID_NOTICE:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case net.fenreto.dradatec.proto.Proto_UpdateGuildNoticeResult.ResultCode.INVALID_PARAMETER:
+            case net.fenreto.dradatec.proto.Proto_UpdateGuildNoticeResult.ResultCode.FAILURE_AUTHORITY:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
@@ -125,10 +125,10 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                 resultCode = net.fenreto.dradatec.proto.Proto_UpdateGuildNoticeResult.ResultCode.SUCCESS;
                 break;
             case 1:
-                resultCode = net.fenreto.dradatec.proto.Proto_UpdateGuildNoticeResult.ResultCode.CANT_FIND_REWORD_USER;
+                resultCode = net.fenreto.dradatec.proto.Proto_UpdateGuildNoticeResult.ResultCode.FAILURE_INVALID_NOTICE;
                 break;
             case 2:
-                resultCode = net.fenreto.dradatec.proto.Proto_UpdateGuildNoticeResult.ResultCode.INVALID_PARAMETER;
+                resultCode = net.fenreto.dradatec.proto.Proto_UpdateGuildNoticeResult.ResultCode.FAILURE_AUTHORITY;
                 break;
             default:
                 source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_UpdateGuildNoticeResult.ResultCode), number);
@@ -341,40 +341,40 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
             case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.SUCCESS:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAIL_INVALID_TOWER_INFO:
+            case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAILURE_START_UPGRADE_STATUS:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAIL_NOT_MAX_LEVEL:
+            case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAILURE_NOT_ENOUGH_MITHRIL:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAIL_NOT_ENOUGH_CURRENCY:
+            case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAILURE_NOT_ENOUGH_GEM:
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAIL_NOT_ENOUGH_ENERGY:
+            case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAILURE_NOT_UPGRADE_TOWER:
                 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
-            case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAIL_NOT_CLEAR_LAST_TOWN:
+            case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAILURE_NOT_UPGRADE_STATUS_TOWER:
                 ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
-            case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAIL_MATERIAL_NEED:
+            case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAILURE_NOT_USE_GEM_UPGRADE:
                 ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
-            case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAIL_NOT_PASSED_PREVIOUS_TOWN:
+            case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAILURE_MAX_UPGRADE_TOWER_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
-            case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.ALREADY_BEST_TOWER:
+            case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAILURE_MAX_MARK_GRADE:
                 ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
-            case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAIL_ADD_EXP:
+            case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAILURE_NOT_SEIZER_INIT:
                 ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
-            case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAIL_UPDATE_TOWER_INFO:
+            case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAILURE_ALREDAY_UPGRADE_TOWER:
                 ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
-            case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAIL_UPDATE_CURRENCY:
+            case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAILURE_SAME_UPGRADE_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
-            case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAIL_USE_CASH_CURRENCY:
+            case net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAILURE_UNKNOWN:
                 ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                 break;
             default:
@@ -396,40 +396,40 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                 resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.SUCCESS;
                 break;
             case 1:
-                resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAIL_INVALID_TOWER_INFO;
+                resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAILURE_START_UPGRADE_STATUS;
                 break;
             case 2:
-                resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAIL_NOT_MAX_LEVEL;
+                resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAILURE_NOT_ENOUGH_MITHRIL;
                 break;
             case 3:
-                resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAIL_NOT_ENOUGH_CURRENCY;
+                resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAILURE_NOT_ENOUGH_GEM;
                 break;
             case 4:
-                resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAIL_NOT_ENOUGH_ENERGY;
+                resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAILURE_NOT_UPGRADE_TOWER;
                 break;
             case 5:
-                resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAIL_NOT_CLEAR_LAST_TOWN;
+                resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAILURE_NOT_UPGRADE_STATUS_TOWER;
                 break;
             case 6:
-                resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAIL_MATERIAL_NEED;
+                resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAILURE_NOT_USE_GEM_UPGRADE;
                 break;
             case 7:
-                resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAIL_NOT_PASSED_PREVIOUS_TOWN;
+                resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAILURE_MAX_UPGRADE_TOWER_LEVEL;
                 break;
             case 8:
-                resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.ALREADY_BEST_TOWER;
+                resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAILURE_MAX_MARK_GRADE;
                 break;
             case 9:
-                resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAIL_ADD_EXP;
+                resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAILURE_NOT_SEIZER_INIT;
                 break;
             case 10:
-                resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAIL_UPDATE_TOWER_INFO;
+                resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAILURE_ALREDAY_UPGRADE_TOWER;
                 break;
             case 11:
-                resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAIL_UPDATE_CURRENCY;
+                resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAILURE_SAME_UPGRADE_LEVEL;
                 break;
             case 12:
-                resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAIL_USE_CASH_CURRENCY;
+                resultCode = net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode.FAILURE_UNKNOWN;
                 break;
             default:
                 source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult.ResultCode), number);

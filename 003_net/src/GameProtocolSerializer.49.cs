@@ -2,7 +2,7 @@
 /// Hand-written read and write pairs for each message type. The field numbers and wire types in
 /// each pair must match each other and the peer's schema.
 /// </summary>
-public sealed class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 {
 	private static void Write(net.fenreto.dradatec.proto.Proto_UserWithdraw obj, ProtoBuf.ProtoWriter writer)
 	{

@@ -10,46 +10,46 @@ public sealed partial class GameProtocolSerializer : TypeModel
     /// </summary>
     static global::net.fenreto.dradatec.proto.NotifyType Read(global::net.fenreto.dradatec.proto.NotifyType value, global::ProtoBuf.ProtoReader source)
     {
-        // A NotifyType always travels as a plain varint. For example, NGS_PING (24) fits in one
-        // byte, and NGS_UPDATE_USER_FAIRY_FRIEND (35) does too.
+        // A NotifyType always travels as a plain varint. For example, UNIQUE_ITEM (24) fits in one
+        // byte, and ADD_BUFF (35) does too.
         int token = source.ReadInt32();
         switch(token)
         {
-            case 1: return global::net.fenreto.dradatec.proto.NotifyType.NGS_NOTICE;
-            case 2: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_USER_INFO;
-            case 3: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_USER_GAME;
-            case 4: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_USER_INVEN;
-            case 5: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_USER_PURCHASE;
-            case 6: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_USER_QUEST;
-            case 7: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_USER_CHARACTERS;
-            case 8: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_USER_EQUIPMENTS;
-            case 9: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_USER_EQUIPMENT_LEVELUP;
-            case 10: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_CHARACTER_SKILLS;
-            case 11: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_CHARACTER_SUBINFOS;
-            case 12: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_CHARACTER_INVEN;
-            case 13: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_CHARACTER_GAME;
-            case 14: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_USER_REST;
-            case 15: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_EQUIP_PRESETS;
-            case 16: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_CHARACTER_EQUIP_PRESET;
-            case 17: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_USER_ACHIEVES;
-            case 18: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_ACHIEVE;
-            case 19: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_CHARACTER_UNIQUE_ITEMS;
-            case 20: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_CHARACTER_UNIQUE_ITEM;
-            case 21: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_USER_BUFFES;
-            case 22: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_ALL_USER_BUFFS;
-            case 23: return global::net.fenreto.dradatec.proto.NotifyType.NGS_DISCONNECT;
-            case 24: return global::net.fenreto.dradatec.proto.NotifyType.NGS_PING;
-            case 25: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_USER_SEIZER;
-            case 26: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_USER_FAIRYS;
-            case 27: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_USER_FAIRY_INVEN;
-            case 28: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_USER_FAIRY_GAME;
-            case 29: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_USER_FAIRY_SKILLS;
-            case 30: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_USER_FAIRY_SUBINFOS;
-            case 31: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_WINGS;
-            case 32: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_WING_PROBABILITIES;
-            case 33: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_MIGRATION_INFO;
-            case 34: return global::net.fenreto.dradatec.proto.NotifyType.NGS_SEIZER_PAUSE;
-            case 35: return global::net.fenreto.dradatec.proto.NotifyType.NGS_UPDATE_USER_FAIRY_FRIEND;
+            case 1: return global::net.fenreto.dradatec.proto.NotifyType.INVEN;
+            case 2: return global::net.fenreto.dradatec.proto.NotifyType.WALLET;
+            case 3: return global::net.fenreto.dradatec.proto.NotifyType.CHARACTER_INFO;
+            case 4: return global::net.fenreto.dradatec.proto.NotifyType.MODIFY_PET;
+            case 5: return global::net.fenreto.dradatec.proto.NotifyType.MODIFY_ITEM;
+            case 6: return global::net.fenreto.dradatec.proto.NotifyType.GAME;
+            case 7: return global::net.fenreto.dradatec.proto.NotifyType.REMOVE_ITEM;
+            case 8: return global::net.fenreto.dradatec.proto.NotifyType.PETBOOK_MASTER;
+            case 9: return global::net.fenreto.dradatec.proto.NotifyType.REMOVE_PET;
+            case 10: return global::net.fenreto.dradatec.proto.NotifyType.ADD_ACHIEVE;
+            case 11: return global::net.fenreto.dradatec.proto.NotifyType.REMOVE_ACHIEVE;
+            case 12: return global::net.fenreto.dradatec.proto.NotifyType.UPDATE_ACHIEVE;
+            case 13: return global::net.fenreto.dradatec.proto.NotifyType.PETBOOK_NEW;
+            case 14: return global::net.fenreto.dradatec.proto.NotifyType.ADD_BUDDY;
+            case 15: return global::net.fenreto.dradatec.proto.NotifyType.ADD_MATERIAL_ITEM;
+            case 16: return global::net.fenreto.dradatec.proto.NotifyType.REMOVE_MATERIAL_ITEM;
+            case 17: return global::net.fenreto.dradatec.proto.NotifyType.ADD_EQUIP_ITEM;
+            case 18: return global::net.fenreto.dradatec.proto.NotifyType.BUFF_INFO;
+            case 19: return global::net.fenreto.dradatec.proto.NotifyType.LUCK_POINT;
+            case 20: return global::net.fenreto.dradatec.proto.NotifyType.ADD_SEIZER_TOWER;
+            case 21: return global::net.fenreto.dradatec.proto.NotifyType.MODIFY_GUILD;
+            case 22: return global::net.fenreto.dradatec.proto.NotifyType.GUILD_HEART;
+            case 23: return global::net.fenreto.dradatec.proto.NotifyType.GUILD_MEMBER;
+            case 24: return global::net.fenreto.dradatec.proto.NotifyType.UNIQUE_ITEM;
+            case 25: return global::net.fenreto.dradatec.proto.NotifyType.SEIZER_RANK_TOWER;
+            case 26: return global::net.fenreto.dradatec.proto.NotifyType.ADD_PET_MATERIAL_ITEM;
+            case 27: return global::net.fenreto.dradatec.proto.NotifyType.REMOVE_PET_MATERIAL_ITEM;
+            case 28: return global::net.fenreto.dradatec.proto.NotifyType.LOTTERY_GRADE;
+            case 29: return global::net.fenreto.dradatec.proto.NotifyType.SEIZER;
+            case 30: return global::net.fenreto.dradatec.proto.NotifyType.MODIFY_CHARACTER_ITEM;
+            case 31: return global::net.fenreto.dradatec.proto.NotifyType.MODIFY_PET_ITEM;
+            case 32: return global::net.fenreto.dradatec.proto.NotifyType.MODIFY_PURCHASE;
+            case 33: return global::net.fenreto.dradatec.proto.NotifyType.SEIZER_RANK;
+            case 34: return global::net.fenreto.dradatec.proto.NotifyType.MATERIAL_ITEM_INVEN;
+            case 35: return global::net.fenreto.dradatec.proto.NotifyType.ADD_BUFF;
             // ThrowEnumException does not return. The default(...) return only satisfies the
             // compiler's need for every path to return a value.
             default: source.ThrowEnumException(typeof(global::net.fenreto.dradatec.proto.NotifyType), token); return default(global::net.fenreto.dradatec.proto.NotifyType);
@@ -66,17 +66,17 @@ public sealed partial class GameProtocolSerializer : TypeModel
         if (valueOrDefault.GetType() != typeof(global::net.fenreto.dradatec.proto.NotifyUniqueItem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.NotifyUniqueItem), valueOrDefault.GetType());
         // Scalars are written even when they are zero, so every field is always present on the
         // wire. A negative Int32 is sign-extended to 64 bits, so -1 costs 10 bytes instead of 1.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, sink);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, sink);
         global::ProtoBuf.ProtoWriter.WriteInt32(valueOrDefault.itemType, sink);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, sink);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, sink);
         global::ProtoBuf.ProtoWriter.WriteInt64(valueOrDefault.characterUid, sink);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, sink);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, sink);
         global::ProtoBuf.ProtoWriter.WriteInt32(valueOrDefault.uniqueLevel, sink);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, sink);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, sink);
         global::ProtoBuf.ProtoWriter.WriteInt32(valueOrDefault.uniqueExp, sink);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, sink);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, sink);
         global::ProtoBuf.ProtoWriter.WriteInt64(valueOrDefault.uniqueSocket1, sink);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, sink);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, sink);
         global::ProtoBuf.ProtoWriter.WriteInt64(valueOrDefault.uniqueSocket2, sink);
 
         // This must stay last. It re-emits fields that an earlier Read did not recognise, so a
@@ -99,32 +99,32 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     // after creation so the reader's object tracking sees it before any nested
                     // reads.
                     if (value == null) { value = new global::net.fenreto.dradatec.proto.NotifyUniqueItem(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    source.Hint(global::ProtoBuf.WireType.Varint);
+                    source.Hint(global::ProtoBuf.WireType.Variant);
                     value.itemType = source.ReadInt32();
                     break;
                 case 2:
                     if (value == null) { value = new global::net.fenreto.dradatec.proto.NotifyUniqueItem(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    source.Hint(global::ProtoBuf.WireType.Varint);
+                    source.Hint(global::ProtoBuf.WireType.Variant);
                     value.characterUid = source.ReadInt64();
                     break;
                 case 3:
                     if (value == null) { value = new global::net.fenreto.dradatec.proto.NotifyUniqueItem(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    source.Hint(global::ProtoBuf.WireType.Varint);
+                    source.Hint(global::ProtoBuf.WireType.Variant);
                     value.uniqueLevel = source.ReadInt32();
                     break;
                 case 4:
                     if (value == null) { value = new global::net.fenreto.dradatec.proto.NotifyUniqueItem(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    source.Hint(global::ProtoBuf.WireType.Varint);
+                    source.Hint(global::ProtoBuf.WireType.Variant);
                     value.uniqueExp = source.ReadInt32();
                     break;
                 case 5:
                     if (value == null) { value = new global::net.fenreto.dradatec.proto.NotifyUniqueItem(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    source.Hint(global::ProtoBuf.WireType.Varint);
+                    source.Hint(global::ProtoBuf.WireType.Variant);
                     value.uniqueSocket1 = source.ReadInt64();
                     break;
                 case 6:
                     if (value == null) { value = new global::net.fenreto.dradatec.proto.NotifyUniqueItem(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    source.Hint(global::ProtoBuf.WireType.Varint);
+                    source.Hint(global::ProtoBuf.WireType.Variant);
                     value.uniqueSocket2 = source.ReadInt64();
                     break;
                 default:
@@ -146,9 +146,9 @@ public sealed partial class GameProtocolSerializer : TypeModel
     static void Write(global::net.fenreto.dradatec.proto.NotifyUpdateAchieve valueOrDefault, global::ProtoBuf.ProtoWriter sink)
     {
         if (valueOrDefault.GetType() != typeof(global::net.fenreto.dradatec.proto.NotifyUpdateAchieve)) TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.NotifyUpdateAchieve), valueOrDefault.GetType());
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, sink);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, sink);
         global::ProtoBuf.ProtoWriter.WriteInt32(valueOrDefault.achieveId, sink);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, sink);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, sink);
         global::ProtoBuf.ProtoWriter.WriteInt32(valueOrDefault.count, sink);
 
         global::ProtoBuf.ProtoWriter.AppendExtensionData(valueOrDefault, sink);
@@ -164,12 +164,12 @@ public sealed partial class GameProtocolSerializer : TypeModel
             {
                 case 1:
                     if (value == null) { value = new global::net.fenreto.dradatec.proto.NotifyUpdateAchieve(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    source.Hint(global::ProtoBuf.WireType.Varint);
+                    source.Hint(global::ProtoBuf.WireType.Variant);
                     value.achieveId = source.ReadInt32();
                     break;
                 case 2:
                     if (value == null) { value = new global::net.fenreto.dradatec.proto.NotifyUpdateAchieve(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    source.Hint(global::ProtoBuf.WireType.Varint);
+                    source.Hint(global::ProtoBuf.WireType.Variant);
                     value.count = source.ReadInt32();
                     break;
                 default:
@@ -355,11 +355,11 @@ public sealed partial class GameProtocolSerializer : TypeModel
         if (valueOrDefault.GetType() != typeof(global::net.fenreto.dradatec.proto.NotifyWallet)) TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.NotifyWallet), valueOrDefault.GetType());
         // Each balance is a varint, so its size grows with magnitude. For example, 127 takes one
         // byte and 128 takes two.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, sink);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, sink);
         global::ProtoBuf.ProtoWriter.WriteInt32(valueOrDefault.gem, sink);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, sink);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, sink);
         global::ProtoBuf.ProtoWriter.WriteInt32(valueOrDefault.gold, sink);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, sink);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, sink);
         global::ProtoBuf.ProtoWriter.WriteInt32(valueOrDefault.heart, sink);
 
         global::ProtoBuf.ProtoWriter.AppendExtensionData(valueOrDefault, sink);
@@ -375,17 +375,17 @@ public sealed partial class GameProtocolSerializer : TypeModel
             {
                 case 1:
                     if (value == null) { value = new global::net.fenreto.dradatec.proto.NotifyWallet(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    source.Hint(global::ProtoBuf.WireType.Varint);
+                    source.Hint(global::ProtoBuf.WireType.Variant);
                     value.gem = source.ReadInt32();
                     break;
                 case 2:
                     if (value == null) { value = new global::net.fenreto.dradatec.proto.NotifyWallet(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    source.Hint(global::ProtoBuf.WireType.Varint);
+                    source.Hint(global::ProtoBuf.WireType.Variant);
                     value.gold = source.ReadInt32();
                     break;
                 case 3:
                     if (value == null) { value = new global::net.fenreto.dradatec.proto.NotifyWallet(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    source.Hint(global::ProtoBuf.WireType.Varint);
+                    source.Hint(global::ProtoBuf.WireType.Variant);
                     value.heart = source.ReadInt32();
                     break;
                 default:

@@ -7,7 +7,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     /// InvalidCastException before anything reaches dest. For the enum keys, a null value throws on
     /// unboxing.
     /// </summary>
-    protected internal void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
     {
         // There is no default branch. A key outside 0 to 576, such as -1 or 577, matches no case,
         // so the method returns with nothing written and no exception. A caller that mixes up keys

@@ -473,30 +473,30 @@ public sealed partial class GameProtocolSerializer : TypeModel
   /// </summary>
   private static void Write(global::net.fenreto.dradatec.proto.PetAreaTypeP x, ProtoWriter writer)
   {
-    // This is a plain Variant, not zigzag. The -1 for INVALID_AREA_TYPE_P is sign-extended to 64
+    // This is a plain Variant, not zigzag. The -1 for None is sign-extended to 64
     // bits and takes ten bytes, while 0 to 13 take one byte each.
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-    if (x == PetAreaTypeP.INVALID_AREA_TYPE_P)
+    if (x == PetAreaTypeP.None)
       ProtoWriter.WriteInt32(-1, writer);
-    else if (x == PetAreaTypeP.PET_MISSION_AREA)
+    else if (x == PetAreaTypeP.DRAGON)
       ProtoWriter.WriteInt32(0, writer);
-    else if (x == PetAreaTypeP.BOSS_SIEGE_AREA)
+    else if (x == PetAreaTypeP.FOREST)
       ProtoWriter.WriteInt32(1, writer);
-    else if (x == PetAreaTypeP.PVP_AREA)
+    else if (x == PetAreaTypeP.DESERT)
       ProtoWriter.WriteInt32(2, writer);
-    else if (x == PetAreaTypeP.EIGHTBIT_RAID_AREA)
+    else if (x == PetAreaTypeP.LAVA)
       ProtoWriter.WriteInt32(3, writer);
-    else if (x == PetAreaTypeP.AUTO_RAID_AREA)
+    else if (x == PetAreaTypeP.GLACIER)
       ProtoWriter.WriteInt32(4, writer);
-    else if (x == PetAreaTypeP.GUILD_PHRASE_MATCH_AREA)
+    else if (x == PetAreaTypeP.DUNGEON)
       ProtoWriter.WriteInt32(5, writer);
-    else if (x == PetAreaTypeP.GUILD_PHRASE_EXPEDITION_AREA)
+    else if (x == PetAreaTypeP.KINGDOM)
       ProtoWriter.WriteInt32(6, writer);
-    else if (x == PetAreaTypeP.DREAM_CYCLE_BOSS)
+    else if (x == PetAreaTypeP.DARK)
       ProtoWriter.WriteInt32(7, writer);
-    else if (x == PetAreaTypeP.EXPEDITION_BOSS_AREA)
+    else if (x == PetAreaTypeP.SOUL)
       ProtoWriter.WriteInt32(8, writer);
-    else if (x == PetAreaTypeP.GUILD_PHRASE_PVP_AREA)
+    else if (x == PetAreaTypeP.ALL)
       ProtoWriter.WriteInt32(13, writer);
     else
       ProtoWriter.ThrowEnumException(writer, (object) x);
@@ -514,37 +514,37 @@ public sealed partial class GameProtocolSerializer : TypeModel
     switch (value)
     {
       case -1:
-        petAreaTypeP = PetAreaTypeP.INVALID_AREA_TYPE_P;
+        petAreaTypeP = PetAreaTypeP.None;
         break;
       case 0:
-        petAreaTypeP = PetAreaTypeP.PET_MISSION_AREA;
+        petAreaTypeP = PetAreaTypeP.DRAGON;
         break;
       case 1:
-        petAreaTypeP = PetAreaTypeP.BOSS_SIEGE_AREA;
+        petAreaTypeP = PetAreaTypeP.FOREST;
         break;
       case 2:
-        petAreaTypeP = PetAreaTypeP.PVP_AREA;
+        petAreaTypeP = PetAreaTypeP.DESERT;
         break;
       case 3:
-        petAreaTypeP = PetAreaTypeP.EIGHTBIT_RAID_AREA;
+        petAreaTypeP = PetAreaTypeP.LAVA;
         break;
       case 4:
-        petAreaTypeP = PetAreaTypeP.AUTO_RAID_AREA;
+        petAreaTypeP = PetAreaTypeP.GLACIER;
         break;
       case 5:
-        petAreaTypeP = PetAreaTypeP.GUILD_PHRASE_MATCH_AREA;
+        petAreaTypeP = PetAreaTypeP.DUNGEON;
         break;
       case 6:
-        petAreaTypeP = PetAreaTypeP.GUILD_PHRASE_EXPEDITION_AREA;
+        petAreaTypeP = PetAreaTypeP.KINGDOM;
         break;
       case 7:
-        petAreaTypeP = PetAreaTypeP.DREAM_CYCLE_BOSS;
+        petAreaTypeP = PetAreaTypeP.DARK;
         break;
       case 8:
-        petAreaTypeP = PetAreaTypeP.EXPEDITION_BOSS_AREA;
+        petAreaTypeP = PetAreaTypeP.SOUL;
         break;
       case 13:
-        petAreaTypeP = PetAreaTypeP.GUILD_PHRASE_PVP_AREA;
+        petAreaTypeP = PetAreaTypeP.ALL;
         break;
       default:
         reader.ThrowEnumException(typeof (global::net.fenreto.dradatec.proto.PetAreaTypeP), value);

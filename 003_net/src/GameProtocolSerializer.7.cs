@@ -408,31 +408,31 @@ public sealed partial class GameProtocolSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch ((int)obj)
         {
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_SUCCESS:
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.SUCCESS:
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_FAIL_NOT_MEMBER:
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_GUILD_UID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_FAIL_NO_AUTH:
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_USER_UID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_FAIL_NO_JOIN_REQUEST_USER:
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_GUILD_AUTHORITY:
                 ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_FAIL_FULL_COUNT:
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_ALREADY_GUILD:
                 ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_FAIL_DB_REGIST_ERROR:
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_DAILY_RE_JOIN_GUILD:
                 ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_FAIL_DB_SELECT_ERROR:
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_NOT_FOUND:
                 ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_GUILD_MATCHING_USER_LOGOUT:
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_MAX_MEMBER_COUNT:
                 ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_FAIL_PLANET_CN_USER_REJECT:
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_UNKNOWN:
                 ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                 break;
             default:
@@ -454,32 +454,32 @@ public sealed partial class GameProtocolSerializer : TypeModel
         // Write gives it.
         switch (value)
         {
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_SUCCESS:
-                result = net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_SUCCESS;
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.SUCCESS:
+                result = net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.SUCCESS;
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_FAIL_NOT_MEMBER:
-                result = net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_FAIL_NOT_MEMBER;
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_GUILD_UID:
+                result = net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_GUILD_UID;
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_FAIL_NO_AUTH:
-                result = net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_FAIL_NO_AUTH;
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_USER_UID:
+                result = net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_USER_UID;
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_FAIL_NO_JOIN_REQUEST_USER:
-                result = net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_FAIL_NO_JOIN_REQUEST_USER;
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_GUILD_AUTHORITY:
+                result = net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_GUILD_AUTHORITY;
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_FAIL_FULL_COUNT:
-                result = net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_FAIL_FULL_COUNT;
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_ALREADY_GUILD:
+                result = net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_ALREADY_GUILD;
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_FAIL_DB_REGIST_ERROR:
-                result = net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_FAIL_DB_REGIST_ERROR;
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_DAILY_RE_JOIN_GUILD:
+                result = net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_DAILY_RE_JOIN_GUILD;
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_FAIL_DB_SELECT_ERROR:
-                result = net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_FAIL_DB_SELECT_ERROR;
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_NOT_FOUND:
+                result = net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_NOT_FOUND;
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_GUILD_MATCHING_USER_LOGOUT:
-                result = net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_GUILD_MATCHING_USER_LOGOUT;
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_MAX_MEMBER_COUNT:
+                result = net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_MAX_MEMBER_COUNT;
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_FAIL_PLANET_CN_USER_REJECT:
-                result = net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.RET_FAIL_PLANET_CN_USER_REJECT;
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_UNKNOWN:
+                result = net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_UNKNOWN;
                 break;
             default:
                 // An unknown wire value throws. A code added on the sending side must also be
@@ -747,28 +747,28 @@ public sealed partial class GameProtocolSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch ((int)obj)
         {
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.RET_SUCCESS:
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.SUCCESS:
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.RET_FAIL_NOT_INVITE_USER:
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_GUILD_UID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.RET_FAIL_NO_GUILD:
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_USER_UID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.RET_FAIL_REJOIN_WAIT_TIME:
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_ALREADY_GUILD:
                 ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.RET_FAIL_FULL_COUNT:
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_DAILY_RE_JOIN_GUILD:
                 ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.RET_FAIL_DB_REGIST_ERROR:
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_NOT_FOUND:
                 ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.RET_GUILD_JOIN_BAN:
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_MAX_MEMBER_COUNT:
                 ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.RET_FAIL_DB_DELETE_ERROR:
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_UNKNOWN:
                 ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                 break;
             default:
@@ -787,29 +787,29 @@ public sealed partial class GameProtocolSerializer : TypeModel
         // member to survive a round trip.
         switch (value)
         {
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.RET_SUCCESS:
-                result = net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.RET_SUCCESS;
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.SUCCESS:
+                result = net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.SUCCESS;
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.RET_FAIL_NOT_INVITE_USER:
-                result = net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.RET_FAIL_NOT_INVITE_USER;
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_GUILD_UID:
+                result = net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_GUILD_UID;
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.RET_FAIL_NO_GUILD:
-                result = net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.RET_FAIL_NO_GUILD;
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_USER_UID:
+                result = net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_USER_UID;
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.RET_FAIL_REJOIN_WAIT_TIME:
-                result = net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.RET_FAIL_REJOIN_WAIT_TIME;
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_ALREADY_GUILD:
+                result = net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_ALREADY_GUILD;
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.RET_FAIL_FULL_COUNT:
-                result = net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.RET_FAIL_FULL_COUNT;
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_DAILY_RE_JOIN_GUILD:
+                result = net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_DAILY_RE_JOIN_GUILD;
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.RET_FAIL_DB_REGIST_ERROR:
-                result = net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.RET_FAIL_DB_REGIST_ERROR;
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_NOT_FOUND:
+                result = net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_NOT_FOUND;
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.RET_GUILD_JOIN_BAN:
-                result = net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.RET_GUILD_JOIN_BAN;
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_MAX_MEMBER_COUNT:
+                result = net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_MAX_MEMBER_COUNT;
                 break;
-            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.RET_FAIL_DB_DELETE_ERROR:
-                result = net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.RET_FAIL_DB_DELETE_ERROR;
+            case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_UNKNOWN:
+                result = net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_UNKNOWN;
                 break;
             default:
                 // Unknown codes throw, so both sides need the same member list.

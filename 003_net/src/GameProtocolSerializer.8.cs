@@ -702,33 +702,33 @@ public sealed partial class GameProtocolSerializer : TypeModel
 	private static void Write(net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode type, global::ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.COMPLETE)
+		if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.SUCCESS)
 		{
-			if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.INSUFFICIENT_CASH)
+			if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_INIT)
 			{
-				if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.ALREADY_BOUGHT)
+				if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_NOT_REGISTER)
 				{
-					if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.INITIALIZED)
+					if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_PURCHASE_COUNT)
 					{
-						if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.INVALID_STATE)
+						if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_BILLING_SERVICE_CLOSE)
 						{
-							if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.INVALID_MARKET)
+							if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_RECEIVE_GIFT_LIMIT)
 							{
-								if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.NOT_INITIALIZED)
+								if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_SEND_GIFT_LIMIT)
 								{
-									if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.INVALID_ORDERID)
+									if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_PAYMENT_LIMIT)
 									{
-										if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.INVALID_PRODUCT)
+										if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_UNKNOWN)
 										{
-											if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.INVALID_USER_IP)
+											if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_EVENT)
 											{
-												if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.REQUIRE_USER_IP)
+												if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_PURCHASE_DOLLER)
 												{
-													if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.SYSTEM_ERROR)
+													if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_PURCHASE_HIGH_GROUP)
 													{
-														if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.PENDING_PURCHASE_EXIST)
+														if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_MARBLE_BILLING_CLOSE)
 														{
-															if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.PENDING_TRANSACTION_EXIST)
+															if (type != net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_MARBLE_BILLING_TIME_OUT)
 															{
 																// A member not listed here throws rather than
 																// writing an unmapped number.
@@ -847,72 +847,72 @@ public sealed partial class GameProtocolSerializer : TypeModel
 															}
 															else
 															{
-																result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.PENDING_TRANSACTION_EXIST;
+																result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_MARBLE_BILLING_TIME_OUT;
 															}
 														}
 														else
 														{
-															result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.PENDING_PURCHASE_EXIST;
+															result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_MARBLE_BILLING_CLOSE;
 														}
 													}
 													else
 													{
-														result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.SYSTEM_ERROR;
+														result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_PURCHASE_HIGH_GROUP;
 													}
 												}
 												else
 												{
-													result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.REQUIRE_USER_IP;
+													result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_PURCHASE_DOLLER;
 												}
 											}
 											else
 											{
-												result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.INVALID_USER_IP;
+												result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_EVENT;
 											}
 										}
 										else
 										{
-											result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.INVALID_PRODUCT;
+											result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_UNKNOWN;
 										}
 									}
 									else
 									{
-										result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.INVALID_ORDERID;
+										result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_PAYMENT_LIMIT;
 									}
 								}
 								else
 								{
-									result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.NOT_INITIALIZED;
+									result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_SEND_GIFT_LIMIT;
 								}
 							}
 							else
 							{
-								result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.INVALID_MARKET;
+								result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_RECEIVE_GIFT_LIMIT;
 							}
 						}
 						else
 						{
-							result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.INVALID_STATE;
+							result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_BILLING_SERVICE_CLOSE;
 						}
 					}
 					else
 					{
-						result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.INITIALIZED;
+						result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_PURCHASE_COUNT;
 					}
 				}
 				else
 				{
-					result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.ALREADY_BOUGHT;
+					result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_NOT_REGISTER;
 				}
 			}
 			else
 			{
-				result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.INSUFFICIENT_CASH;
+				result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.FAILURE_INIT;
 			}
 		}
 		else
 		{
-			result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.COMPLETE;
+			result2 = net.fenreto.dradatec.proto.Proto_BillingInitResult.ResultCode.SUCCESS;
 		}
 		return result2;
 	}

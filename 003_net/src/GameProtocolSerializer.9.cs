@@ -234,23 +234,23 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     // Plain Variant here, not zigzag, because every mapped number is non-negative.
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     // A value outside the mapped members throws instead of writing a raw number.
-    if (value == net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.ProductBuyLimitDayOver)
+    if (value == net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.SUCCESS)
       ProtoBuf.ProtoWriter.WriteInt32(0, dest);
-    else if (value == net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.ProductBuyLimitWeekOver)
+    else if (value == net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.FAILURE_NOT_REGISTER)
       ProtoBuf.ProtoWriter.WriteInt32(1, dest);
-    else if (value == net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.ProductBuyLimitUserTotalOver)
+    else if (value == net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.FAILURE_CONSUME_ERROR)
       ProtoBuf.ProtoWriter.WriteInt32(2, dest);
-    else if (value == net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.ServerUnderMaintenance)
+    else if (value == net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.FAILURE_PARAM)
       ProtoBuf.ProtoWriter.WriteInt32(3, dest);
-    else if (value == net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.CreditLimitPurchaseByMonthWarning)
+    else if (value == net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.FAILURE_ITEM_PROVIDE)
       ProtoBuf.ProtoWriter.WriteInt32(4, dest);
-    else if (value == net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.CreditLimitPurchaseByMonthPaymentStop)
+    else if (value == net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.FAILURE_BILLING_SERVICE_CLOSE)
       ProtoBuf.ProtoWriter.WriteInt32(5, dest);
-    else if (value == net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.CreditLimitPurchaseTotalWarning)
+    else if (value == net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.FAILURE_UNKNOWN)
       ProtoBuf.ProtoWriter.WriteInt32(6, dest);
-    else if (value == net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.CreditLimitPurchaseTotalPaymentStop)
+    else if (value == net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.FAILURE_INVALID_TRANSACTION_ID)
       ProtoBuf.ProtoWriter.WriteInt32(7, dest);
-    else if (value == net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.ProductBuyLimitDaily)
+    else if (value == net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.FAILURE_MARBLE_BILLING_TIME_OUT)
       ProtoBuf.ProtoWriter.WriteInt32(8, dest);
     else
       ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) value);
@@ -268,23 +268,23 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     switch (number)
     {
       case 0:
-        return net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.ProductBuyLimitDayOver;
+        return net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.SUCCESS;
       case 1:
-        return net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.ProductBuyLimitWeekOver;
+        return net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.FAILURE_NOT_REGISTER;
       case 2:
-        return net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.ProductBuyLimitUserTotalOver;
+        return net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.FAILURE_CONSUME_ERROR;
       case 3:
-        return net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.ServerUnderMaintenance;
+        return net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.FAILURE_PARAM;
       case 4:
-        return net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.CreditLimitPurchaseByMonthWarning;
+        return net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.FAILURE_ITEM_PROVIDE;
       case 5:
-        return net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.CreditLimitPurchaseByMonthPaymentStop;
+        return net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.FAILURE_BILLING_SERVICE_CLOSE;
       case 6:
-        return net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.CreditLimitPurchaseTotalWarning;
+        return net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.FAILURE_UNKNOWN;
       case 7:
-        return net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.CreditLimitPurchaseTotalPaymentStop;
+        return net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.FAILURE_INVALID_TRANSACTION_ID;
       case 8:
-        return net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.ProductBuyLimitDaily;
+        return net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.FAILURE_MARBLE_BILLING_TIME_OUT;
       default:
         // A number with no mapped member throws, including negatives and codes added by a newer
         // server.

@@ -1,5 +1,3 @@
-namespace Fenreto
-{
 	using System;
 	using ProtoBuf;
 	using ProtoBuf.Meta;
@@ -14,14 +12,14 @@ namespace Fenreto
 			// Wire numbers come from explicit comparisons, not from casting, so they stay fixed
 			// even if the enum members are reordered. Changing a number breaks compatibility with
 			// the peer. Any other value throws instead of writing an undefined number.
-			if(value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.OK) ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.INVALID_TOWERID) ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.NOT_QUEUE) ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.NOT_REMAIN_SEIZERCOUNT) ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.NULL_CHARACTER) ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.ERROR) ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.NOT_SEIZER) ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.NOT_ACTIVATED) ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+			if(value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.SUCCESS) ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_TOWER_ID) ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_NOT_PRODUCT_TOWER) ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_NOT_PRODUCT_STATS_TOWER_PET) ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_NOT_ENOUGH_GEM) ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_ALREAY_PRODUCT_FAST) ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_NOT_SEIZER_INIT) ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_UNKNOWN) ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
 			else ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 		}
 		private static net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode value, ProtoReader source)
@@ -32,14 +30,14 @@ namespace Fenreto
 			// sending a newer code fails here.
 			switch(wireValue)
 			{
-				case 0: value = net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.OK; break;
-				case 1: value = net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.INVALID_TOWERID; break;
-				case 2: value = net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.NOT_QUEUE; break;
-				case 3: value = net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.NOT_REMAIN_SEIZERCOUNT; break;
-				case 4: value = net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.NULL_CHARACTER; break;
-				case 5: value = net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.ERROR; break;
-				case 6: value = net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.NOT_SEIZER; break;
-				case 7: value = net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.NOT_ACTIVATED; break;
+				case 0: value = net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.SUCCESS; break;
+				case 1: value = net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_TOWER_ID; break;
+				case 2: value = net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_NOT_PRODUCT_TOWER; break;
+				case 3: value = net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_NOT_PRODUCT_STATS_TOWER_PET; break;
+				case 4: value = net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_NOT_ENOUGH_GEM; break;
+				case 5: value = net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_ALREAY_PRODUCT_FAST; break;
+				case 6: value = net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_NOT_SEIZER_INIT; break;
+				case 7: value = net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_UNKNOWN; break;
 				default: source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode), wireValue); break;
 			}
 			return value;
@@ -363,13 +361,13 @@ namespace Fenreto
 		private static void Write(net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode value, ProtoWriter dest)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			if(value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.OK) ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.ERROR) ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.NOT_DONATE_USER) ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.NOT_FOUND_TOWER) ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.NOT_DONATE_BELL) ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.NOT_EXIST_NOTIFY) ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.NOT_EXIST_DONATE_USER) ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+			if(value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.SUCCESS) ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.FAILURE_FINISH_UPGRADE_TOWER) ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.FAILURE_NOT_JOIN_GUILD) ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.FAILURE_NOT_FOUND_DONATE_USER) ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.FAILURE_NOT_FOUND_UPGRADE_TOWER) ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.FAILURE_ALREADY_RECEIVE_DONATE) ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.FAILURE_UNKNOWN) ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
 			else ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 		}
 		/// <summary>
@@ -380,13 +378,13 @@ namespace Fenreto
 			int wireValue = source.ReadInt32();
 			switch(wireValue)
 			{
-				case 0: value = net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.OK; break;
-				case 1: value = net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.ERROR; break;
-				case 2: value = net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.NOT_DONATE_USER; break;
-				case 3: value = net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.NOT_FOUND_TOWER; break;
-				case 4: value = net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.NOT_DONATE_BELL; break;
-				case 5: value = net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.NOT_EXIST_NOTIFY; break;
-				case 6: value = net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.NOT_EXIST_DONATE_USER; break;
+				case 0: value = net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.SUCCESS; break;
+				case 1: value = net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.FAILURE_FINISH_UPGRADE_TOWER; break;
+				case 2: value = net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.FAILURE_NOT_JOIN_GUILD; break;
+				case 3: value = net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.FAILURE_NOT_FOUND_DONATE_USER; break;
+				case 4: value = net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.FAILURE_NOT_FOUND_UPGRADE_TOWER; break;
+				case 5: value = net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.FAILURE_ALREADY_RECEIVE_DONATE; break;
+				case 6: value = net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.FAILURE_UNKNOWN; break;
 				default: source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode), wireValue); break;
 			}
 			return value;
@@ -451,4 +449,3 @@ namespace Fenreto
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 	}
-}

@@ -4,8 +4,7 @@ using System;
 using System.Collections.Generic;
 
 #pragma warning disable CS1591, CS0612, CS3021
-namespace net.fenreto.dradatec.proto
-{
+using net.fenreto.dradatec.proto;
   public sealed partial class GameProtocolSerializer : TypeModel
   {
     /// <summary>
@@ -143,19 +142,19 @@ namespace net.fenreto.dradatec.proto
         case Proto_TakeAchieveRewardResult.ResultCode.SUCCESS:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case Proto_TakeAchieveRewardResult.ResultCode.FAIL_HAS_NOT_COMPLETED:
+        case Proto_TakeAchieveRewardResult.ResultCode.FAILURE_NOT_FOUND_BE_PLAYING_ACHIEVE_INFO:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case Proto_TakeAchieveRewardResult.ResultCode.FAIL_HAS_NO_REWARD_QUEST:
+        case Proto_TakeAchieveRewardResult.ResultCode.FAILURE_NOT_FOUND_BE_ACHIEVE_DATA_INFO:
           ProtoWriter.WriteInt32(2, dest);
           break;
-        case Proto_TakeAchieveRewardResult.ResultCode.FAIL_RECEIVING_FAIL:
+        case Proto_TakeAchieveRewardResult.ResultCode.FAILURE_ALREADY_TIME_OUT_FOR_REWARD:
           ProtoWriter.WriteInt32(3, dest);
           break;
-        case Proto_TakeAchieveRewardResult.ResultCode.FAIL_TAKE_ACHIEVE_REWARD:
+        case Proto_TakeAchieveRewardResult.ResultCode.FAILURE_NOT_COMPLETED_PURPOSE_COUNT:
           ProtoWriter.WriteInt32(4, dest);
           break;
-        case Proto_TakeAchieveRewardResult.ResultCode.FAIL_HAS_ALREADY_TAKE_REWARD:
+        case Proto_TakeAchieveRewardResult.ResultCode.FAILURE_DB_ERROR:
           ProtoWriter.WriteInt32(5, dest);
           break;
         // Any value outside the listed members throws, so an undefined cast value is never sent.
@@ -178,15 +177,15 @@ namespace net.fenreto.dradatec.proto
         case 0:
           return Proto_TakeAchieveRewardResult.ResultCode.SUCCESS;
         case 1:
-          return Proto_TakeAchieveRewardResult.ResultCode.FAIL_HAS_NOT_COMPLETED;
+          return Proto_TakeAchieveRewardResult.ResultCode.FAILURE_NOT_FOUND_BE_PLAYING_ACHIEVE_INFO;
         case 2:
-          return Proto_TakeAchieveRewardResult.ResultCode.FAIL_HAS_NO_REWARD_QUEST;
+          return Proto_TakeAchieveRewardResult.ResultCode.FAILURE_NOT_FOUND_BE_ACHIEVE_DATA_INFO;
         case 3:
-          return Proto_TakeAchieveRewardResult.ResultCode.FAIL_RECEIVING_FAIL;
+          return Proto_TakeAchieveRewardResult.ResultCode.FAILURE_ALREADY_TIME_OUT_FOR_REWARD;
         case 4:
-          return Proto_TakeAchieveRewardResult.ResultCode.FAIL_TAKE_ACHIEVE_REWARD;
+          return Proto_TakeAchieveRewardResult.ResultCode.FAILURE_NOT_COMPLETED_PURPOSE_COUNT;
         case 5:
-          return Proto_TakeAchieveRewardResult.ResultCode.FAIL_HAS_ALREADY_TAKE_REWARD;
+          return Proto_TakeAchieveRewardResult.ResultCode.FAILURE_DB_ERROR;
         default:
           source.ThrowEnumException(typeof (Proto_TakeAchieveRewardResult.ResultCode), num);
           break;
@@ -389,16 +388,16 @@ namespace net.fenreto.dradatec.proto
         case Proto_TakeEnergyMailResult.ResultCode.SUCCESS:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case Proto_TakeEnergyMailResult.ResultCode.FAILED_SYSTEM_ERROR:
+        case Proto_TakeEnergyMailResult.ResultCode.FAILURE_NOT_FOUND:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case Proto_TakeEnergyMailResult.ResultCode.FAILED_INVALID_SESSION:
+        case Proto_TakeEnergyMailResult.ResultCode.FAILURE_MAX_INVENTORY_HEART:
           ProtoWriter.WriteInt32(2, dest);
           break;
-        case Proto_TakeEnergyMailResult.ResultCode.FAILED_INVALID_PARAM:
+        case Proto_TakeEnergyMailResult.ResultCode.FAILURE_MAX_DAILY_TAKE_ENERGY_MAIL:
           ProtoWriter.WriteInt32(3, dest);
           break;
-        case Proto_TakeEnergyMailResult.ResultCode.FAIL_NOT_EXIST_MAIL:
+        case Proto_TakeEnergyMailResult.ResultCode.FAILURE_UNKNOWN:
           ProtoWriter.WriteInt32(4, dest);
           break;
         default:
@@ -420,13 +419,13 @@ namespace net.fenreto.dradatec.proto
         case 0:
           return Proto_TakeEnergyMailResult.ResultCode.SUCCESS;
         case 1:
-          return Proto_TakeEnergyMailResult.ResultCode.FAILED_SYSTEM_ERROR;
+          return Proto_TakeEnergyMailResult.ResultCode.FAILURE_NOT_FOUND;
         case 2:
-          return Proto_TakeEnergyMailResult.ResultCode.FAILED_INVALID_SESSION;
+          return Proto_TakeEnergyMailResult.ResultCode.FAILURE_MAX_INVENTORY_HEART;
         case 3:
-          return Proto_TakeEnergyMailResult.ResultCode.FAILED_INVALID_PARAM;
+          return Proto_TakeEnergyMailResult.ResultCode.FAILURE_MAX_DAILY_TAKE_ENERGY_MAIL;
         case 4:
-          return Proto_TakeEnergyMailResult.ResultCode.FAIL_NOT_EXIST_MAIL;
+          return Proto_TakeEnergyMailResult.ResultCode.FAILURE_UNKNOWN;
         default:
           source.ThrowEnumException(typeof (Proto_TakeEnergyMailResult.ResultCode), num);
           break;
@@ -761,4 +760,3 @@ namespace net.fenreto.dradatec.proto
       return instance;
     }
   }
-}

@@ -6,7 +6,7 @@
 #region Designer generated code
 
 using pb = global::ProtoBuf;
-namespace net.fenreto.dradatec.proto {
+using net.fenreto.dradatec.proto;
   #region Messages
 
   public sealed partial class GameProtocolSerializer : pb::Meta.TypeModel {
@@ -109,14 +109,14 @@ namespace net.fenreto.dradatec.proto {
     }
 
     /// <summary>
-    /// Writes the result code enum as field 1, as a plain varint without zigzag. Only Ok and Error
-    /// map to 0 and 1; any other value throws.
+    /// Writes the result code enum as field 1, as a plain varint without zigzag. Only SUCCESS and
+    /// FAILURE_UNKNOWN map to 0 and 1; any other value throws.
     /// </summary>
     private static void Write(global::net.fenreto.dradatec.proto.Proto_GetMercenaryBonusResult.ResultCode a, global::ProtoBuf.ProtoWriter b) {
       pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, b);
       switch (a) {
-        case global::net.fenreto.dradatec.proto.Proto_GetMercenaryBonusResult.ResultCode.Ok: pb::ProtoWriter.WriteInt32(0, b); break;
-        case global::net.fenreto.dradatec.proto.Proto_GetMercenaryBonusResult.ResultCode.Error: pb::ProtoWriter.WriteInt32(1, b); break;
+        case global::net.fenreto.dradatec.proto.Proto_GetMercenaryBonusResult.ResultCode.SUCCESS: pb::ProtoWriter.WriteInt32(0, b); break;
+        case global::net.fenreto.dradatec.proto.Proto_GetMercenaryBonusResult.ResultCode.FAILURE_UNKNOWN: pb::ProtoWriter.WriteInt32(1, b); break;
         default: pb::ProtoWriter.ThrowEnumException(b, a); break;
       }
     }
@@ -128,8 +128,8 @@ namespace net.fenreto.dradatec.proto {
       global::net.fenreto.dradatec.proto.Proto_GetMercenaryBonusResult.ResultCode result = default(global::net.fenreto.dradatec.proto.Proto_GetMercenaryBonusResult.ResultCode);
       var val = b.ReadInt32();
       switch (val) {
-        case (int)0: result = global::net.fenreto.dradatec.proto.Proto_GetMercenaryBonusResult.ResultCode.Ok; break;
-        case (int)1: result = global::net.fenreto.dradatec.proto.Proto_GetMercenaryBonusResult.ResultCode.Error; break;
+        case (int)0: result = global::net.fenreto.dradatec.proto.Proto_GetMercenaryBonusResult.ResultCode.SUCCESS; break;
+        case (int)1: result = global::net.fenreto.dradatec.proto.Proto_GetMercenaryBonusResult.ResultCode.FAILURE_UNKNOWN; break;
         default: b.ThrowEnumException(typeof(global::net.fenreto.dradatec.proto.Proto_GetMercenaryBonusResult.ResultCode), val); break;
       }
       return result;
@@ -487,13 +487,13 @@ namespace net.fenreto.dradatec.proto {
     }
 
     /// <summary>
-    /// Same mapping as the other result codes: Ok is 0, Error is 1, other values throw.
+    /// Same mapping as the other result codes: SUCCESS is 0, FAILURE_UNKNOWN is 1, other values throw.
     /// </summary>
     private static void Write(global::net.fenreto.dradatec.proto.Proto_GetPetBookResult.ResultCode a, global::ProtoBuf.ProtoWriter b) {
       pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, b);
       switch (a) {
-        case global::net.fenreto.dradatec.proto.Proto_GetPetBookResult.ResultCode.Ok: pb::ProtoWriter.WriteInt32(0, b); break;
-        case global::net.fenreto.dradatec.proto.Proto_GetPetBookResult.ResultCode.Error: pb::ProtoWriter.WriteInt32(1, b); break;
+        case global::net.fenreto.dradatec.proto.Proto_GetPetBookResult.ResultCode.SUCCESS: pb::ProtoWriter.WriteInt32(0, b); break;
+        case global::net.fenreto.dradatec.proto.Proto_GetPetBookResult.ResultCode.FAILURE_UNKNOWN: pb::ProtoWriter.WriteInt32(1, b); break;
         default: pb::ProtoWriter.ThrowEnumException(b, a); break;
       }
     }
@@ -504,8 +504,8 @@ namespace net.fenreto.dradatec.proto {
       global::net.fenreto.dradatec.proto.Proto_GetPetBookResult.ResultCode result = default(global::net.fenreto.dradatec.proto.Proto_GetPetBookResult.ResultCode);
       var val = b.ReadInt32();
       switch (val) {
-        case (int)0: result = global::net.fenreto.dradatec.proto.Proto_GetPetBookResult.ResultCode.Ok; break;
-        case (int)1: result = global::net.fenreto.dradatec.proto.Proto_GetPetBookResult.ResultCode.Error; break;
+        case (int)0: result = global::net.fenreto.dradatec.proto.Proto_GetPetBookResult.ResultCode.SUCCESS; break;
+        case (int)1: result = global::net.fenreto.dradatec.proto.Proto_GetPetBookResult.ResultCode.FAILURE_UNKNOWN; break;
         default: b.ThrowEnumException(typeof(global::net.fenreto.dradatec.proto.Proto_GetPetBookResult.ResultCode), val); break;
       }
       return result;
@@ -550,6 +550,5 @@ namespace net.fenreto.dradatec.proto {
 
   #endregion
 
-}
 
 #endregion Designer generated code

@@ -1,5 +1,4 @@
-namespace net.fenreto.dradatec.proto.serializer
-{
+using net.fenreto.dradatec.proto;
 	public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
@@ -140,37 +139,37 @@ namespace net.fenreto.dradatec.proto.serializer
 			// This is a plain Variant, not zigzag, so the number is written unchanged: 3 becomes
 			// the single byte 0x03.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.RESULT_CODE_OK)
+			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.SUCCESS)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				return;
 			}
-			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.ERROR_AUTH_INVALID_SESSION)
+			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.FAILURE_NOT_FOUND_MATCH_USER_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				return;
 			}
-			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.ERROR_COMMON_DB)
+			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.FAILURE_NOT_FOUND_CHARACTER)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				return;
 			}
-			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.ERROR_COMMON_PARAMETER)
+			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.FAILURE_NOT_ENOUGH_ENERGY)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				return;
 			}
-			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.ERROR_COMMON_WORK)
+			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.FAILURE_NOT_SEIZER_INIT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				return;
 			}
-			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.ERROR_CONTENTS_COMMUNITY_ALREADY_JOINED)
+			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.FAILURE_NOT_GUILD_USER_USE_PET_TIME)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				return;
 			}
-			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.ERROR_CONTENTS_COMMUNITY_ALREADY_USE_NAME)
+			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.FAILURE_UNKNOWN)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				return;
@@ -188,26 +187,26 @@ namespace net.fenreto.dradatec.proto.serializer
 			int num = reader.ReadInt32();
 			switch (num)
 			{
-				case 0: // RESULT_CODE_OK
-					result = global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.RESULT_CODE_OK;
+				case 0: // SUCCESS
+					result = global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.SUCCESS;
 					break;
-				case 1: // ERROR_AUTH_INVALID_SESSION
-					result = global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.ERROR_AUTH_INVALID_SESSION;
+				case 1: // FAILURE_NOT_FOUND_MATCH_USER_INFO
+					result = global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.FAILURE_NOT_FOUND_MATCH_USER_INFO;
 					break;
-				case 2: // ERROR_COMMON_DB
-					result = global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.ERROR_COMMON_DB;
+				case 2: // FAILURE_NOT_FOUND_CHARACTER
+					result = global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.FAILURE_NOT_FOUND_CHARACTER;
 					break;
-				case 3: // ERROR_COMMON_PARAMETER
-					result = global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.ERROR_COMMON_PARAMETER;
+				case 3: // FAILURE_NOT_ENOUGH_ENERGY
+					result = global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.FAILURE_NOT_ENOUGH_ENERGY;
 					break;
-				case 4: // ERROR_COMMON_WORK
-					result = global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.ERROR_COMMON_WORK;
+				case 4: // FAILURE_NOT_SEIZER_INIT
+					result = global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.FAILURE_NOT_SEIZER_INIT;
 					break;
-				case 5: // ERROR_CONTENTS_COMMUNITY_ALREADY_JOINED
-					result = global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.ERROR_CONTENTS_COMMUNITY_ALREADY_JOINED;
+				case 5: // FAILURE_NOT_GUILD_USER_USE_PET_TIME
+					result = global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.FAILURE_NOT_GUILD_USER_USE_PET_TIME;
 					break;
-				case 6: // ERROR_CONTENTS_COMMUNITY_ALREADY_USE_NAME
-					result = global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.ERROR_CONTENTS_COMMUNITY_ALREADY_USE_NAME;
+				case 6: // FAILURE_UNKNOWN
+					result = global::net.fenreto.dradatec.proto.Proto_StartPlunderSeizerResult.ResultCode.FAILURE_UNKNOWN;
 					break;
 				default:
 					// Any number outside 0–6, including negatives, ends the read with an
@@ -450,38 +449,38 @@ namespace net.fenreto.dradatec.proto.serializer
 		}
 
 		/// <summary>
-		/// Wire numbers are defined per result type. Here 5 means ERROR_NOT_ENOUGH_ITEM, while the
-		/// plunder and quest result codes use 5 for ERROR_CONTENTS_COMMUNITY_ALREADY_JOINED.
+		/// Wire numbers are defined per result type. Here 5 means FAILURE_UNKNOWN, while the
+		/// plunder result codes use 5 for FAILURE_NOT_GUILD_USER_USE_PET_TIME.
 		/// </summary>
 		private static void Write(global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode obj, global::ProtoBuf.ProtoWriter writer)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode.RESULT_CODE_OK)
+			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode.SUCCESS)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				return;
 			}
-			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode.ERROR_AUTH_INVALID_SESSION)
+			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode.FAILURE_ALREADY_BEFORE_START_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				return;
 			}
-			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode.ERROR_COMMON_DB)
+			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode.FAILURE_NOT_ENOUGH_CHALLENGE_COUNT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				return;
 			}
-			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode.ERROR_COMMON_PARAMETER)
+			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode.FAILURE_CONFIRM_ERROR)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				return;
 			}
-			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode.ERROR_COMMON_WORK)
+			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode.FAILURE_EMPTY_OPPONENT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				return;
 			}
-			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode.ERROR_NOT_ENOUGH_ITEM)
+			if (obj == global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode.FAILURE_UNKNOWN)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				return;
@@ -499,23 +498,23 @@ namespace net.fenreto.dradatec.proto.serializer
 			int num = reader.ReadInt32();
 			switch (num)
 			{
-				case 0: // RESULT_CODE_OK
-					result = global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode.RESULT_CODE_OK;
+				case 0: // SUCCESS
+					result = global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode.SUCCESS;
 					break;
-				case 1: // ERROR_AUTH_INVALID_SESSION
-					result = global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode.ERROR_AUTH_INVALID_SESSION;
+				case 1: // FAILURE_ALREADY_BEFORE_START_INFO
+					result = global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode.FAILURE_ALREADY_BEFORE_START_INFO;
 					break;
-				case 2: // ERROR_COMMON_DB
-					result = global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode.ERROR_COMMON_DB;
+				case 2: // FAILURE_NOT_ENOUGH_CHALLENGE_COUNT
+					result = global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode.FAILURE_NOT_ENOUGH_CHALLENGE_COUNT;
 					break;
-				case 3: // ERROR_COMMON_PARAMETER
-					result = global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode.ERROR_COMMON_PARAMETER;
+				case 3: // FAILURE_CONFIRM_ERROR
+					result = global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode.FAILURE_CONFIRM_ERROR;
 					break;
-				case 4: // ERROR_COMMON_WORK
-					result = global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode.ERROR_COMMON_WORK;
+				case 4: // FAILURE_EMPTY_OPPONENT
+					result = global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode.FAILURE_EMPTY_OPPONENT;
 					break;
-				case 5: // ERROR_NOT_ENOUGH_ITEM
-					result = global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode.ERROR_NOT_ENOUGH_ITEM;
+				case 5: // FAILURE_UNKNOWN
+					result = global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode.FAILURE_UNKNOWN;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(global::net.fenreto.dradatec.proto.Proto_StartPvpExResult.ResultCode), num);
@@ -809,37 +808,37 @@ namespace net.fenreto.dradatec.proto.serializer
 		private static void Write(global::net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode obj, global::ProtoBuf.ProtoWriter writer)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			if (obj == global::net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.RESULT_CODE_OK)
+			if (obj == global::net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.SUCCESS)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				return;
 			}
-			if (obj == global::net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.ERROR_AUTH_INVALID_SESSION)
+			if (obj == global::net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.FAILURE_CAN_NOT_BE_QUEST)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				return;
 			}
-			if (obj == global::net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.ERROR_COMMON_DB)
+			if (obj == global::net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.FAILURE_CONFIRM_ERROR)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				return;
 			}
-			if (obj == global::net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.ERROR_COMMON_PARAMETER)
+			if (obj == global::net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.FAILURE_NOT_EXIST_INDEX)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				return;
 			}
-			if (obj == global::net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.ERROR_COMMON_WORK)
+			if (obj == global::net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.FAILURE_NOT_ENOUGH_ACTIVITY)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				return;
 			}
-			if (obj == global::net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.ERROR_CONTENTS_COMMUNITY_ALREADY_JOINED)
+			if (obj == global::net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.FAILURE_UNKNOWN)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				return;
 			}
-			if (obj == global::net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.ERROR_CONTENTS_COMMUNITY_ALREADY_USE_NAME)
+			if (obj == global::net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode.FAILURE_NOT_BUDDY_USER_USE_PET_TIME)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				return;
@@ -847,4 +846,3 @@ namespace net.fenreto.dradatec.proto.serializer
 			global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
 		}
 	}
-}
