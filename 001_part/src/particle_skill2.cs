@@ -97,7 +97,7 @@ public class particle_skill2 : MonoBehaviour
 			effectObject = (GameObject)current;
 			// Destroyed copies stay listed in repeating mode and compare equal to null.
 			if (effectObject == null) continue;
-			effectObject.transform.position = effectObject.transform.position + (effectObject.transform.position - target) * Time.deltaTime * speed;
+			effectObject.transform.position = effectObject.transform.position - (effectObject.transform.position - target) * Time.deltaTime * speed;
 			UnityScript.Lang.UnityRuntimeServices.Update(enumerator, effectObject);
 			distance = Vector3.Distance(effectObject.transform.position, target);
 			UnityScript.Lang.UnityRuntimeServices.Update(enumerator, effectObject);
