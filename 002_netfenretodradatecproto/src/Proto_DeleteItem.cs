@@ -19,9 +19,8 @@ namespace net.fenreto.dradatec.proto
         public global::System.Collections.Generic.List<long> itemUid
         {
             get { return _itemUid; }
-            // The setter appends rather than replaces, so setting this twice keeps both sets of
-            // UIDs, duplicates included, and a null value throws.
-            set { _itemUid.AddRange(value); }
+            // The setter replaces the current UIDs with the given ones, and a null value throws.
+            set { if (!ReferenceEquals(value, _itemUid)) { _itemUid.Clear(); _itemUid.AddRange(value); } }
         }
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
