@@ -14,7 +14,7 @@ namespace net.fenreto.dradatec.proto
     {
         private bool _isAccept;
         /// <summary>
-        /// Not readonly: the setter below must always append to this same list instance.
+        /// Not readonly: the setter below replaces this list instance.
         /// </summary>
         private List<long>  _userUidList = new List<long>();
         [ProtoMember(1, IsRequired = true, Name = @"isAccept", DataFormat = DataFormat.Default)]
@@ -31,9 +31,9 @@ namespace net.fenreto.dradatec.proto
         public List<long> userUidList
         {
             get { return _userUidList; }
-            // The setter appends rather than replaces, so assigning a list twice concatenates.
-            // Duplicates are kept: assigning [1, 2] then [2] gives [1, 2, 2].
-            set { _userUidList.AddRange(value); }
+            // The setter replaces the list, so assigning a list twice keeps only the last one.
+            // Assigning [1, 2] then [2] gives [2].
+            set { _userUidList = value; }
         }
 
         private IExtension extensionObject;
