@@ -18,9 +18,8 @@ namespace net.fenreto.dradatec.proto
         public System.Collections.Generic.List<int> completeStep
         {
             get { return _completeStep; }
-            // The setter appends to the list and does not replace it, so a repeated assignment
-            // adds more steps.
-            set { _completeStep.AddRange(value); }
+            // The setter replaces the contents of the list; assigning the list itself keeps it as is.
+            set { if (!ReferenceEquals(value, _completeStep)) { _completeStep.Clear(); _completeStep.AddRange(value); } }
         }
 
 			private bool _isCancel;
