@@ -14,14 +14,14 @@ namespace net.fenreto.dradatec.proto {
     }
     
     /// <summary>
-    /// The setter appends rather than replaces. Assigning a list twice concatenates, and assigning
-    /// the same list to itself doubles it. The list may be empty.
+    /// The setter replaces the list's contents; assigning the list to itself keeps it as is. The
+    /// list may be empty.
     /// </summary>
     private readonly global::System.Collections.Generic.List<long> _materialItemUid = new global::System.Collections.Generic.List<long>();
     [global::ProtoBuf.ProtoMember(2, Name=@"materialItemUid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<long> materialItemUid {
       get { return _materialItemUid; }
-      set { _materialItemUid.AddRange(value); }
+      set { if (!ReferenceEquals(value, _materialItemUid)) { _materialItemUid.Clear(); _materialItemUid.AddRange(value); } }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

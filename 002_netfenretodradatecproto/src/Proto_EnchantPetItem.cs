@@ -21,13 +21,13 @@ namespace net.fenreto.dradatec.proto {
     }
     
     /// <summary>
-    /// Appending setter. Repeated assignment concatenates the lists.
+    /// The setter replaces the list's contents.
     /// </summary>
     private readonly global::System.Collections.Generic.List<long> _materialItemUid = new global::System.Collections.Generic.List<long>();
     [global::ProtoBuf.ProtoMember(3, Name=@"materialItemUid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<long> materialItemUid {
       get { return _materialItemUid; }
-      set { _materialItemUid.AddRange(value); }
+      set { if (!ReferenceEquals(value, _materialItemUid)) { _materialItemUid.Clear(); _materialItemUid.AddRange(value); } }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

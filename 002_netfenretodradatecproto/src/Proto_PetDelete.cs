@@ -16,9 +16,9 @@ namespace net.fenreto.dradatec.proto {
     [global::ProtoBuf.ProtoMember(1, Name=@"petUID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<long> petUID {
       get { return _petUID; }
-      // Setter appends rather than replaces, so assigning twice sends the union; assigning null
+      // Setter replaces the list's contents, so assigning twice sends the last list; assigning null
       // throws from AddRange.
-      set { _petUID.AddRange(value); }
+      set { if (!ReferenceEquals(value, _petUID)) { _petUID.Clear(); _petUID.AddRange(value); } }
     }
     
     private global::ProtoBuf.IExtension extensionObject;

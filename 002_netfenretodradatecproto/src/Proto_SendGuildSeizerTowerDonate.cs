@@ -14,9 +14,8 @@ namespace net.fenreto.dradatec.proto
         public System.Collections.Generic.List<long> donateUserId
         {
             get { return _donateUserId; }
-            // The setter appends to the list instead of replacing it, so assigning twice keeps the
-            // ids from both.
-            set { _donateUserId.AddRange(value); }
+            // The setter replaces the list's contents, so assigning twice keeps the last ids.
+            set { if (!ReferenceEquals(value, _donateUserId)) { _donateUserId.Clear(); _donateUserId.AddRange(value); } }
         }
     private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
