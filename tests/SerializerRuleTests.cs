@@ -83,6 +83,16 @@ public class SerializerRuleTests
     }
 
     [Fact]
+    public void AReusedRequestSendsOnlyTheListAssignedLast()
+    {
+        var request = new Proto_DeleteItem { itemUid = { 1, 2 } };
+        request.itemUid = new System.Collections.Generic.List<long> { 3 };
+        request.itemUid = request.itemUid;
+        var sent = (Proto_DeleteItem)SerializerRoundTripTests.Decode(SerializerRoundTripTests.Encode(request), typeof(Proto_DeleteItem));
+        Assert.Equal(new long[] { 3 }, sent.itemUid);
+    }
+
+    [Fact]
     public void AnEmptyMessageDecodesToADefaultInstance()
     {
         foreach (var t in SerializerRoundTripTests.ModelTypes.Where(IsMessage))
