@@ -1,5 +1,5 @@
 // Stand-in for Boo.Lang.Runtime, the runtime library that UnityScript compiles against: the
-// coercion helper that the scripts in 001_part call, doing that work in plain .NET.
+// coercion helper that the scripts in UnityScripts call, doing that work in plain .NET.
 using System;
 
 namespace Boo.Lang.Runtime

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's scripting API (UnityEngine), written for the scripts in 001_part:
+// Stand-in for the Unity engine's scripting API (UnityEngine), written for the scripts in UnityScripts:
 // only the members they call, doing that work in plain .NET. It is not the engine; the engine's own
 // loop, which adds scripts and steps frames, is in Engine.cs.
 using System;

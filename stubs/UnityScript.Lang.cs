@@ -1,5 +1,5 @@
 // Stand-in for UnityScript.Lang, the runtime library of Unity's JavaScript dialect: the dynamic
-// Array and the enumerator helpers that the scripts in 001_part call, doing that work in plain .NET.
+// Array and the enumerator helpers that the scripts in UnityScripts call, doing that work in plain .NET.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// The scripts of 001_part, driven frame by frame as the engine would drive them.
+// The scripts of UnityScripts, driven frame by frame as the engine would drive them.
 public class UnityScriptTests
 {
     const float Frame = 0.05f;
