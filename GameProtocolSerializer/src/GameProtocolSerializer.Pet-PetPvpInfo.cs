@@ -471,35 +471,35 @@ public sealed partial class GameProtocolSerializer : TypeModel
   /// Wire numbers come from this table, not from the enum's underlying values. The numbers jump
   /// from 8 to 13, so 9–12 have no member. Any value not listed throws instead of being written.
   /// </summary>
-  private static void Write(global::net.fenreto.dradatec.proto.PetAreaTypeP x, ProtoWriter writer)
+  private static void Write(global::net.fenreto.dradatec.proto.PetAreaTypeP value, ProtoWriter writer)
   {
     // This is a plain Variant, not zigzag. The -1 for None is sign-extended to 64
     // bits and takes ten bytes, while 0 to 13 take one byte each.
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-    if (x == PetAreaTypeP.None)
+    if (value == PetAreaTypeP.None)
       ProtoWriter.WriteInt32(-1, writer);
-    else if (x == PetAreaTypeP.DRAGON)
+    else if (value == PetAreaTypeP.DRAGON)
       ProtoWriter.WriteInt32(0, writer);
-    else if (x == PetAreaTypeP.FOREST)
+    else if (value == PetAreaTypeP.FOREST)
       ProtoWriter.WriteInt32(1, writer);
-    else if (x == PetAreaTypeP.DESERT)
+    else if (value == PetAreaTypeP.DESERT)
       ProtoWriter.WriteInt32(2, writer);
-    else if (x == PetAreaTypeP.LAVA)
+    else if (value == PetAreaTypeP.LAVA)
       ProtoWriter.WriteInt32(3, writer);
-    else if (x == PetAreaTypeP.GLACIER)
+    else if (value == PetAreaTypeP.GLACIER)
       ProtoWriter.WriteInt32(4, writer);
-    else if (x == PetAreaTypeP.DUNGEON)
+    else if (value == PetAreaTypeP.DUNGEON)
       ProtoWriter.WriteInt32(5, writer);
-    else if (x == PetAreaTypeP.KINGDOM)
+    else if (value == PetAreaTypeP.KINGDOM)
       ProtoWriter.WriteInt32(6, writer);
-    else if (x == PetAreaTypeP.DARK)
+    else if (value == PetAreaTypeP.DARK)
       ProtoWriter.WriteInt32(7, writer);
-    else if (x == PetAreaTypeP.SOUL)
+    else if (value == PetAreaTypeP.SOUL)
       ProtoWriter.WriteInt32(8, writer);
-    else if (x == PetAreaTypeP.ALL)
+    else if (value == PetAreaTypeP.ALL)
       ProtoWriter.WriteInt32(13, writer);
     else
-      ProtoWriter.ThrowEnumException(writer, (object) x);
+      ProtoWriter.ThrowEnumException(writer, (object) value);
   }
 
   /// <summary>
@@ -507,7 +507,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
   /// number outside the table, such as 9–12 or 14, throws rather than being kept. Message types
   /// keep unknown fields instead.
   /// </summary>
-  private static global::net.fenreto.dradatec.proto.PetAreaTypeP Read(global::net.fenreto.dradatec.proto.PetAreaTypeP x, ProtoReader reader)
+  private static global::net.fenreto.dradatec.proto.PetAreaTypeP Read(global::net.fenreto.dradatec.proto.PetAreaTypeP existing, ProtoReader reader)
   {
     global::net.fenreto.dradatec.proto.PetAreaTypeP petAreaTypeP = default (global::net.fenreto.dradatec.proto.PetAreaTypeP);
     int value = reader.ReadInt32();

@@ -4,10 +4,10 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 {
 
 	/// <summary>
-	/// Fills _ from the reader, or a new instance when _ is null. Field 1 is towerId and field 2 is
+	/// Fills instance from the reader, or a new instance when instance is null. Field 1 is towerId and field 2 is
 	/// buyCount, both zigzag int32. Any other field number is kept as extension data, not skipped.
 	/// </summary>
-	private static global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuard Read(global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuard _, global::ProtoBuf.ProtoReader source)
+	private static global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuard Read(global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuard instance, global::ProtoBuf.ProtoReader source)
 	{
 		int num;
 		// ReadFieldHeader returns 0 at the end of the message or the current sub-item, so the loop
@@ -22,56 +22,56 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 				if (num != 2)
 				{
 					// The instance is created on the first field that needs it, so a
-					// caller-supplied _ is merged into rather than replaced.
-					if (_ == null)
+					// caller-supplied instance is merged into rather than replaced.
+					if (instance == null)
 					{
 						global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuard proto_BuySeizerTowerGuard = new global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuard();
 						// NoteObject registers the new instance with the reader before any of its
 						// fields are read.
 						global::ProtoBuf.ProtoReader.NoteObject(proto_BuySeizerTowerGuard, source);
-						_ = proto_BuySeizerTowerGuard;
+						instance = proto_BuySeizerTowerGuard;
 					}
 					// Unknown field numbers are stored on the object and Write appends them back,
 					// so fields this code does not know survive a read-then-write round trip.
-					source.AppendExtensionData(_);
+					source.AppendExtensionData(instance);
 				}
 				else
 				{
-					if (_ == null)
+					if (instance == null)
 					{
 						global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuard proto_BuySeizerTowerGuard2 = new global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuard();
 						global::ProtoBuf.ProtoReader.NoteObject(proto_BuySeizerTowerGuard2, source);
-						_ = proto_BuySeizerTowerGuard2;
+						instance = proto_BuySeizerTowerGuard2;
 					}
 					// The writer uses zigzag, so 1 arrives as 2 and -1 as 1. The hint must come
 					// before ReadInt32 so those raw varints are decoded back.
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
 					towerId = source.ReadInt32();
-					_.buyCount = towerId;
+					instance.buyCount = towerId;
 				}
 			}
 			else
 			{
-				if (_ == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuard proto_BuySeizerTowerGuard3 = new global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuard();
 					global::ProtoBuf.ProtoReader.NoteObject(proto_BuySeizerTowerGuard3, source);
-					_ = proto_BuySeizerTowerGuard3;
+					instance = proto_BuySeizerTowerGuard3;
 				}
 				source.Hint(global::ProtoBuf.WireType.SignedVariant);
 				towerId = source.ReadInt32();
-				_.towerId = towerId;
+				instance.towerId = towerId;
 			}
 		}
 		// A message with no fields never enters the loop, yet a non-null default instance is still
 		// returned.
-		if (_ == null)
+		if (instance == null)
 		{
 			global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuard proto_BuySeizerTowerGuard4 = new global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuard();
 			global::ProtoBuf.ProtoReader.NoteObject(proto_BuySeizerTowerGuard4, source);
-			_ = proto_BuySeizerTowerGuard4;
+			instance = proto_BuySeizerTowerGuard4;
 		}
-		return _;
+		return instance;
 	}
 
 	/// <summary>
@@ -116,7 +116,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 	/// Reads a Proto_BuySeizerTowerGuardResult: field 1 is the zigzag int32 resultCode, field 2 a
 	/// run of NotifyInfo entries, and anything else is kept as extension data.
 	/// </summary>
-	private static global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult Read(global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult _, global::ProtoBuf.ProtoReader source)
+	private static global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult Read(global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult instance, global::ProtoBuf.ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -126,23 +126,23 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			{
 				if (num != 2)
 				{
-					if (_ == null)
+					if (instance == null)
 					{
 						global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult proto_BuySeizerTowerGuardResult = new global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult();
 						global::ProtoBuf.ProtoReader.NoteObject(proto_BuySeizerTowerGuardResult, source);
-						_ = proto_BuySeizerTowerGuardResult;
+						instance = proto_BuySeizerTowerGuardResult;
 					}
-					source.AppendExtensionData(_);
+					source.AppendExtensionData(instance);
 				}
 				else
 				{
-					if (_ == null)
+					if (instance == null)
 					{
 						global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult proto_BuySeizerTowerGuardResult2 = new global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult();
 						global::ProtoBuf.ProtoReader.NoteObject(proto_BuySeizerTowerGuardResult2, source);
-						_ = proto_BuySeizerTowerGuardResult2;
+						instance = proto_BuySeizerTowerGuardResult2;
 					}
-					List<global::net.fenreto.dradatec.proto.NotifyInfo> list = _.notifyList;
+					List<global::net.fenreto.dradatec.proto.NotifyInfo> list = instance.notifyList;
 					if (list == null)
 					{
 						list = new List<global::net.fenreto.dradatec.proto.NotifyInfo>();
@@ -167,25 +167,25 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			}
 			else
 			{
-				if (_ == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult proto_BuySeizerTowerGuardResult3 = new global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult();
 					global::ProtoBuf.ProtoReader.NoteObject(proto_BuySeizerTowerGuardResult3, source);
-					_ = proto_BuySeizerTowerGuardResult3;
+					instance = proto_BuySeizerTowerGuardResult3;
 				}
 				// The zigzag hint matches the SignedVariant header the writer puts on resultCode.
 				source.Hint(global::ProtoBuf.WireType.SignedVariant);
 				num2 = source.ReadInt32();
-				_.resultCode = num2;
+				instance.resultCode = num2;
 			}
 		}
-		if (_ == null)
+		if (instance == null)
 		{
 			global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult proto_BuySeizerTowerGuardResult4 = new global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult();
 			global::ProtoBuf.ProtoReader.NoteObject(proto_BuySeizerTowerGuardResult4, source);
-			_ = proto_BuySeizerTowerGuardResult4;
+			instance = proto_BuySeizerTowerGuardResult4;
 		}
-		return _;
+		return instance;
 	}
 
 	/// <summary>
@@ -243,7 +243,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 	/// Wire values 0 to 7 map to the members in the same order the writer uses. Any other number
 	/// throws, so the default result is never returned for unknown input.
 	/// </summary>
-	private static global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode Read(global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode _, global::ProtoBuf.ProtoReader source)
+	private static global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode Read(global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode value, global::ProtoBuf.ProtoReader source)
 	{
 		global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode result = default(global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult.ResultCode);
 		int num = source.ReadInt32();
@@ -301,43 +301,43 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 	/// Field 1 is the zigzag int64 clientSave. Other fields are kept as extension data, and an
 	/// empty message still yields a non-null instance.
 	/// </summary>
-	private static global::net.fenreto.dradatec.proto.Proto_ClientSave Read(global::net.fenreto.dradatec.proto.Proto_ClientSave _, global::ProtoBuf.ProtoReader source)
+	private static global::net.fenreto.dradatec.proto.Proto_ClientSave Read(global::net.fenreto.dradatec.proto.Proto_ClientSave instance, global::ProtoBuf.ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
-				if (_ == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_ClientSave proto_ClientSave = new global::net.fenreto.dradatec.proto.Proto_ClientSave();
 					global::ProtoBuf.ProtoReader.NoteObject(proto_ClientSave, source);
-					_ = proto_ClientSave;
+					instance = proto_ClientSave;
 				}
-				source.AppendExtensionData(_);
+				source.AppendExtensionData(instance);
 			}
 			else
 			{
-				if (_ == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_ClientSave proto_ClientSave2 = new global::net.fenreto.dradatec.proto.Proto_ClientSave();
 					global::ProtoBuf.ProtoReader.NoteObject(proto_ClientSave2, source);
-					_ = proto_ClientSave2;
+					instance = proto_ClientSave2;
 				}
 				// The zigzag hint must precede ReadInt64 to match the SignedVariant header the
 				// writer uses.
 				source.Hint(global::ProtoBuf.WireType.SignedVariant);
 				long clientSave = source.ReadInt64();
-				_.clientSave = clientSave;
+				instance.clientSave = clientSave;
 			}
 		}
-		if (_ == null)
+		if (instance == null)
 		{
 			global::net.fenreto.dradatec.proto.Proto_ClientSave proto_ClientSave3 = new global::net.fenreto.dradatec.proto.Proto_ClientSave();
 			global::ProtoBuf.ProtoReader.NoteObject(proto_ClientSave3, source);
-			_ = proto_ClientSave3;
+			instance = proto_ClientSave3;
 		}
-		return _;
+		return instance;
 	}
 
 	/// <summary>
@@ -373,7 +373,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 	/// Mirrors the writer: field 1 resultCode, field 2 a run of NotifyInfo entries, and any other
 	/// number is kept.
 	/// </summary>
-	private static global::net.fenreto.dradatec.proto.Proto_ClientSaveResult Read(global::net.fenreto.dradatec.proto.Proto_ClientSaveResult _, global::ProtoBuf.ProtoReader source)
+	private static global::net.fenreto.dradatec.proto.Proto_ClientSaveResult Read(global::net.fenreto.dradatec.proto.Proto_ClientSaveResult instance, global::ProtoBuf.ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -383,23 +383,23 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			{
 				if (num != 2)
 				{
-					if (_ == null)
+					if (instance == null)
 					{
 						global::net.fenreto.dradatec.proto.Proto_ClientSaveResult proto_ClientSaveResult = new global::net.fenreto.dradatec.proto.Proto_ClientSaveResult();
 						global::ProtoBuf.ProtoReader.NoteObject(proto_ClientSaveResult, source);
-						_ = proto_ClientSaveResult;
+						instance = proto_ClientSaveResult;
 					}
-					source.AppendExtensionData(_);
+					source.AppendExtensionData(instance);
 				}
 				else
 				{
-					if (_ == null)
+					if (instance == null)
 					{
 						global::net.fenreto.dradatec.proto.Proto_ClientSaveResult proto_ClientSaveResult2 = new global::net.fenreto.dradatec.proto.Proto_ClientSaveResult();
 						global::ProtoBuf.ProtoReader.NoteObject(proto_ClientSaveResult2, source);
-						_ = proto_ClientSaveResult2;
+						instance = proto_ClientSaveResult2;
 					}
-					List<global::net.fenreto.dradatec.proto.NotifyInfo> list = _.notifyList;
+					List<global::net.fenreto.dradatec.proto.NotifyInfo> list = instance.notifyList;
 					if (list == null)
 					{
 						list = new List<global::net.fenreto.dradatec.proto.NotifyInfo>();
@@ -420,24 +420,24 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			}
 			else
 			{
-				if (_ == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_ClientSaveResult proto_ClientSaveResult3 = new global::net.fenreto.dradatec.proto.Proto_ClientSaveResult();
 					global::ProtoBuf.ProtoReader.NoteObject(proto_ClientSaveResult3, source);
-					_ = proto_ClientSaveResult3;
+					instance = proto_ClientSaveResult3;
 				}
 				source.Hint(global::ProtoBuf.WireType.SignedVariant);
 				num2 = source.ReadInt32();
-				_.resultCode = num2;
+				instance.resultCode = num2;
 			}
 		}
-		if (_ == null)
+		if (instance == null)
 		{
 			global::net.fenreto.dradatec.proto.Proto_ClientSaveResult proto_ClientSaveResult4 = new global::net.fenreto.dradatec.proto.Proto_ClientSaveResult();
 			global::ProtoBuf.ProtoReader.NoteObject(proto_ClientSaveResult4, source);
-			_ = proto_ClientSaveResult4;
+			instance = proto_ClientSaveResult4;
 		}
-		return _;
+		return instance;
 	}
 
 	/// <summary>
@@ -464,7 +464,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 	/// Only 0 and 1 are accepted on the wire. Any other number throws rather than returning the
 	/// default.
 	/// </summary>
-	private static global::net.fenreto.dradatec.proto.Proto_ClientSaveResult.ResultCode Read(global::net.fenreto.dradatec.proto.Proto_ClientSaveResult.ResultCode _, global::ProtoBuf.ProtoReader source)
+	private static global::net.fenreto.dradatec.proto.Proto_ClientSaveResult.ResultCode Read(global::net.fenreto.dradatec.proto.Proto_ClientSaveResult.ResultCode value, global::ProtoBuf.ProtoReader source)
 	{
 		global::net.fenreto.dradatec.proto.Proto_ClientSaveResult.ResultCode result = default(global::net.fenreto.dradatec.proto.Proto_ClientSaveResult.ResultCode);
 		int num = source.ReadInt32();
@@ -506,7 +506,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 	/// Field 1 goes to itemUid and field 2 to materialItemUid. Any other number is kept as
 	/// extension data.
 	/// </summary>
-	private static global::net.fenreto.dradatec.proto.Proto_CombineItem Read(global::net.fenreto.dradatec.proto.Proto_CombineItem _, global::ProtoBuf.ProtoReader source)
+	private static global::net.fenreto.dradatec.proto.Proto_CombineItem Read(global::net.fenreto.dradatec.proto.Proto_CombineItem instance, global::ProtoBuf.ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -518,47 +518,47 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			{
 				if (num != 2)
 				{
-					if (_ == null)
+					if (instance == null)
 					{
 						global::net.fenreto.dradatec.proto.Proto_CombineItem proto_CombineItem = new global::net.fenreto.dradatec.proto.Proto_CombineItem();
 						global::ProtoBuf.ProtoReader.NoteObject(proto_CombineItem, source);
-						_ = proto_CombineItem;
+						instance = proto_CombineItem;
 					}
-					source.AppendExtensionData(_);
+					source.AppendExtensionData(instance);
 				}
 				else
 				{
-					if (_ == null)
+					if (instance == null)
 					{
 						global::net.fenreto.dradatec.proto.Proto_CombineItem proto_CombineItem2 = new global::net.fenreto.dradatec.proto.Proto_CombineItem();
 						global::ProtoBuf.ProtoReader.NoteObject(proto_CombineItem2, source);
-						_ = proto_CombineItem2;
+						instance = proto_CombineItem2;
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
 					itemUid = source.ReadInt64();
-					_.materialItemUid = itemUid;
+					instance.materialItemUid = itemUid;
 				}
 			}
 			else
 			{
-				if (_ == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_CombineItem proto_CombineItem3 = new global::net.fenreto.dradatec.proto.Proto_CombineItem();
 					global::ProtoBuf.ProtoReader.NoteObject(proto_CombineItem3, source);
-					_ = proto_CombineItem3;
+					instance = proto_CombineItem3;
 				}
 				source.Hint(global::ProtoBuf.WireType.SignedVariant);
 				itemUid = source.ReadInt64();
-				_.itemUid = itemUid;
+				instance.itemUid = itemUid;
 			}
 		}
-		if (_ == null)
+		if (instance == null)
 		{
 			global::net.fenreto.dradatec.proto.Proto_CombineItem proto_CombineItem4 = new global::net.fenreto.dradatec.proto.Proto_CombineItem();
 			global::ProtoBuf.ProtoReader.NoteObject(proto_CombineItem4, source);
-			_ = proto_CombineItem4;
+			instance = proto_CombineItem4;
 		}
-		return _;
+		return instance;
 	}
 
 	/// <summary>
@@ -593,7 +593,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 	/// Mirrors the writer: field 1 resultCode, field 2 a run of NotifyInfo entries, and other
 	/// numbers are kept.
 	/// </summary>
-	private static global::net.fenreto.dradatec.proto.Proto_CombineItemResult Read(global::net.fenreto.dradatec.proto.Proto_CombineItemResult _, global::ProtoBuf.ProtoReader source)
+	private static global::net.fenreto.dradatec.proto.Proto_CombineItemResult Read(global::net.fenreto.dradatec.proto.Proto_CombineItemResult instance, global::ProtoBuf.ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -603,23 +603,23 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			{
 				if (num != 2)
 				{
-					if (_ == null)
+					if (instance == null)
 					{
 						global::net.fenreto.dradatec.proto.Proto_CombineItemResult proto_CombineItemResult = new global::net.fenreto.dradatec.proto.Proto_CombineItemResult();
 						global::ProtoBuf.ProtoReader.NoteObject(proto_CombineItemResult, source);
-						_ = proto_CombineItemResult;
+						instance = proto_CombineItemResult;
 					}
-					source.AppendExtensionData(_);
+					source.AppendExtensionData(instance);
 				}
 				else
 				{
-					if (_ == null)
+					if (instance == null)
 					{
 						global::net.fenreto.dradatec.proto.Proto_CombineItemResult proto_CombineItemResult2 = new global::net.fenreto.dradatec.proto.Proto_CombineItemResult();
 						global::ProtoBuf.ProtoReader.NoteObject(proto_CombineItemResult2, source);
-						_ = proto_CombineItemResult2;
+						instance = proto_CombineItemResult2;
 					}
-					List<global::net.fenreto.dradatec.proto.NotifyInfo> list = _.notifyList;
+					List<global::net.fenreto.dradatec.proto.NotifyInfo> list = instance.notifyList;
 					if (list == null)
 					{
 						list = new List<global::net.fenreto.dradatec.proto.NotifyInfo>();
@@ -640,24 +640,24 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			}
 			else
 			{
-				if (_ == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_CombineItemResult proto_CombineItemResult3 = new global::net.fenreto.dradatec.proto.Proto_CombineItemResult();
 					global::ProtoBuf.ProtoReader.NoteObject(proto_CombineItemResult3, source);
-					_ = proto_CombineItemResult3;
+					instance = proto_CombineItemResult3;
 				}
 				source.Hint(global::ProtoBuf.WireType.SignedVariant);
 				num2 = source.ReadInt32();
-				_.resultCode = num2;
+				instance.resultCode = num2;
 			}
 		}
-		if (_ == null)
+		if (instance == null)
 		{
 			global::net.fenreto.dradatec.proto.Proto_CombineItemResult proto_CombineItemResult4 = new global::net.fenreto.dradatec.proto.Proto_CombineItemResult();
 			global::ProtoBuf.ProtoReader.NoteObject(proto_CombineItemResult4, source);
-			_ = proto_CombineItemResult4;
+			instance = proto_CombineItemResult4;
 		}
-		return _;
+		return instance;
 	}
 
 	/// <summary>
@@ -720,7 +720,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 	/// Only wire values 0 to 9 are accepted; anything else throws, so the default result is never
 	/// returned for unknown input.
 	/// </summary>
-	private static global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode Read(global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode _, global::ProtoBuf.ProtoReader source)
+	private static global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode Read(global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode value, global::ProtoBuf.ProtoReader source)
 	{
 		global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode result = default(global::net.fenreto.dradatec.proto.Proto_CombineItemResult.ResultCode);
 		int num = source.ReadInt32();
@@ -786,7 +786,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 	/// Field 1 is itemIndex and field 2 is combineCount. Other numbers are kept, and an empty
 	/// message still yields a non-null instance.
 	/// </summary>
-	private static global::net.fenreto.dradatec.proto.Proto_CombineMaterialItem Read(global::net.fenreto.dradatec.proto.Proto_CombineMaterialItem _, global::ProtoBuf.ProtoReader source)
+	private static global::net.fenreto.dradatec.proto.Proto_CombineMaterialItem Read(global::net.fenreto.dradatec.proto.Proto_CombineMaterialItem instance, global::ProtoBuf.ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -797,46 +797,46 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			{
 				if (num != 2)
 				{
-					if (_ == null)
+					if (instance == null)
 					{
 						global::net.fenreto.dradatec.proto.Proto_CombineMaterialItem proto_CombineMaterialItem = new global::net.fenreto.dradatec.proto.Proto_CombineMaterialItem();
 						global::ProtoBuf.ProtoReader.NoteObject(proto_CombineMaterialItem, source);
-						_ = proto_CombineMaterialItem;
+						instance = proto_CombineMaterialItem;
 					}
-					source.AppendExtensionData(_);
+					source.AppendExtensionData(instance);
 				}
 				else
 				{
-					if (_ == null)
+					if (instance == null)
 					{
 						global::net.fenreto.dradatec.proto.Proto_CombineMaterialItem proto_CombineMaterialItem2 = new global::net.fenreto.dradatec.proto.Proto_CombineMaterialItem();
 						global::ProtoBuf.ProtoReader.NoteObject(proto_CombineMaterialItem2, source);
-						_ = proto_CombineMaterialItem2;
+						instance = proto_CombineMaterialItem2;
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
 					num2 = source.ReadInt32();
-					_.combineCount = num2;
+					instance.combineCount = num2;
 				}
 			}
 			else
 			{
-				if (_ == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_CombineMaterialItem proto_CombineMaterialItem3 = new global::net.fenreto.dradatec.proto.Proto_CombineMaterialItem();
 					global::ProtoBuf.ProtoReader.NoteObject(proto_CombineMaterialItem3, source);
-					_ = proto_CombineMaterialItem3;
+					instance = proto_CombineMaterialItem3;
 				}
 				source.Hint(global::ProtoBuf.WireType.SignedVariant);
 				num2 = source.ReadInt32();
-				_.itemIndex = num2;
+				instance.itemIndex = num2;
 			}
 		}
-		if (_ == null)
+		if (instance == null)
 		{
 			global::net.fenreto.dradatec.proto.Proto_CombineMaterialItem proto_CombineMaterialItem4 = new global::net.fenreto.dradatec.proto.Proto_CombineMaterialItem();
 			global::ProtoBuf.ProtoReader.NoteObject(proto_CombineMaterialItem4, source);
-			_ = proto_CombineMaterialItem4;
+			instance = proto_CombineMaterialItem4;
 		}
-		return _;
+		return instance;
 	}
 }

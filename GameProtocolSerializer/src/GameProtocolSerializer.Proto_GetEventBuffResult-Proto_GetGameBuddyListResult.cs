@@ -158,10 +158,10 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     /// equal to the enum's numeric values, because the Read side matches the number against those
     /// values.
     /// </summary>
-    private static void Write(net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode x, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode value, global::ProtoBuf.ProtoWriter dest)
     {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        switch (x)
+        switch (value)
         {
         case net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.SUCCESS:
                 {
@@ -191,7 +191,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         // written.
         default:
                 {
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                     break;
                 }
         }
@@ -202,36 +202,36 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     /// matching member throws, so an unrecognised code fails here rather than producing an
     /// undefined enum value.
     /// </summary>
-    private static net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode x, global::ProtoBuf.ProtoReader source)
+    private static net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode value, global::ProtoBuf.ProtoReader source)
     {
         global::System.Int32 t = source.ReadInt32();
         switch (t)
         {
         case (int)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.SUCCESS:
                 {
-                    x = (net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.SUCCESS; break;
+                    value = (net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.SUCCESS; break;
                 }
 
         case (int)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_COOLTIME:
                 {
-                    x = (net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_COOLTIME; break;
+                    value = (net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_COOLTIME; break;
                 }
 
         case (int)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_BUFFINOF:
                 {
-                    x = (net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_BUFFINOF; break;
+                    value = (net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_BUFFINOF; break;
                 }
 
         case (int)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_UNKNOWN:
                 {
-                    x = (net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_UNKNOWN; break;
+                    value = (net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_UNKNOWN; break;
                 }
 
         default:
                     source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode), t); break;
         }
 
-        return x;
+        return value;
     }
 
     /// <summary>
@@ -426,10 +426,10 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     /// <summary>
     /// Only codes 0 and 1 are valid for this reply. Any other value throws.
     /// </summary>
-    private static void Write(net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode x, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode value, global::ProtoBuf.ProtoWriter dest)
     {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        switch (x)
+        switch (value)
         {
         case net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode.SUCCESS:
                 {
@@ -445,7 +445,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 
         default:
                 {
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                     break;
                 }
         }
@@ -454,26 +454,26 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     /// <summary>
     /// The number read must equal the numeric value of one of the two members, or the read throws.
     /// </summary>
-    private static net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode x, global::ProtoBuf.ProtoReader source)
+    private static net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode value, global::ProtoBuf.ProtoReader source)
     {
         global::System.Int32 t = source.ReadInt32();
         switch (t)
         {
         case (int)net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode.SUCCESS:
                 {
-                    x = (net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode.SUCCESS; break;
+                    value = (net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode.SUCCESS; break;
                 }
 
         case (int)net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode.FAILURE_UNKNOWN:
                 {
-                    x = (net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode.FAILURE_UNKNOWN; break;
+                    value = (net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode.FAILURE_UNKNOWN; break;
                 }
 
         default:
                     source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode), t); break;
         }
 
-        return x;
+        return value;
     }
 
     /// <summary>
@@ -621,10 +621,10 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     /// <summary>
     /// SUCCESS is the only code this writer accepts. Every other value throws.
     /// </summary>
-    private static void Write(net.fenreto.dradatec.proto.Proto_GetExistMailResult.ResultCode x, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(net.fenreto.dradatec.proto.Proto_GetExistMailResult.ResultCode value, global::ProtoBuf.ProtoWriter dest)
     {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        switch (x)
+        switch (value)
         {
         case net.fenreto.dradatec.proto.Proto_GetExistMailResult.ResultCode.SUCCESS:
                 {
@@ -634,7 +634,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 
         default:
                 {
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                     break;
                 }
         }
@@ -643,21 +643,21 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     /// <summary>
     /// Only the numeric value of SUCCESS is accepted. Any other number throws.
     /// </summary>
-    private static net.fenreto.dradatec.proto.Proto_GetExistMailResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_GetExistMailResult.ResultCode x, global::ProtoBuf.ProtoReader source)
+    private static net.fenreto.dradatec.proto.Proto_GetExistMailResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_GetExistMailResult.ResultCode value, global::ProtoBuf.ProtoReader source)
     {
         global::System.Int32 t = source.ReadInt32();
         switch (t)
         {
         case (int)net.fenreto.dradatec.proto.Proto_GetExistMailResult.ResultCode.SUCCESS:
                 {
-                    x = (net.fenreto.dradatec.proto.Proto_GetExistMailResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetExistMailResult.ResultCode.SUCCESS; break;
+                    value = (net.fenreto.dradatec.proto.Proto_GetExistMailResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetExistMailResult.ResultCode.SUCCESS; break;
                 }
 
         default:
                     source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_GetExistMailResult.ResultCode), t); break;
         }
 
-        return x;
+        return value;
     }
 
     /// <summary>
@@ -708,10 +708,10 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     /// Same rule as the other success-only codes: only SUCCESS is written as 0, and anything else
     /// throws.
     /// </summary>
-    private static void Write(net.fenreto.dradatec.proto.Proto_GetGameBuddyList.ResultCode x, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(net.fenreto.dradatec.proto.Proto_GetGameBuddyList.ResultCode value, global::ProtoBuf.ProtoWriter dest)
     {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        switch (x)
+        switch (value)
         {
         case net.fenreto.dradatec.proto.Proto_GetGameBuddyList.ResultCode.SUCCESS:
                 {
@@ -721,7 +721,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 
         default:
                 {
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                     break;
                 }
         }
@@ -730,21 +730,21 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     /// <summary>
     /// Only the numeric value of SUCCESS is accepted here.
     /// </summary>
-    private static net.fenreto.dradatec.proto.Proto_GetGameBuddyList.ResultCode Read(net.fenreto.dradatec.proto.Proto_GetGameBuddyList.ResultCode x, global::ProtoBuf.ProtoReader source)
+    private static net.fenreto.dradatec.proto.Proto_GetGameBuddyList.ResultCode Read(net.fenreto.dradatec.proto.Proto_GetGameBuddyList.ResultCode value, global::ProtoBuf.ProtoReader source)
     {
         global::System.Int32 t = source.ReadInt32();
         switch (t)
         {
         case (int)net.fenreto.dradatec.proto.Proto_GetGameBuddyList.ResultCode.SUCCESS:
                 {
-                    x = (net.fenreto.dradatec.proto.Proto_GetGameBuddyList.ResultCode)net.fenreto.dradatec.proto.Proto_GetGameBuddyList.ResultCode.SUCCESS; break;
+                    value = (net.fenreto.dradatec.proto.Proto_GetGameBuddyList.ResultCode)net.fenreto.dradatec.proto.Proto_GetGameBuddyList.ResultCode.SUCCESS; break;
                 }
 
         default:
                     source.ThrowEnumException(typeof(net.fenreto.dradatec.proto.Proto_GetGameBuddyList.ResultCode), t); break;
         }
 
-        return x;
+        return value;
     }
 
     /// <summary>
@@ -887,10 +887,10 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     /// <summary>
     /// Only SUCCESS, written as 0, is valid. Any other value throws.
     /// </summary>
-    private static void Write(net.fenreto.dradatec.proto.Proto_GetGameBuddyListResult.ResultCode x, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(net.fenreto.dradatec.proto.Proto_GetGameBuddyListResult.ResultCode value, global::ProtoBuf.ProtoWriter dest)
     {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        switch (x)
+        switch (value)
         {
         case net.fenreto.dradatec.proto.Proto_GetGameBuddyListResult.ResultCode.SUCCESS:
                 {
@@ -900,7 +900,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 
         default:
                 {
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                     break;
                 }
         }

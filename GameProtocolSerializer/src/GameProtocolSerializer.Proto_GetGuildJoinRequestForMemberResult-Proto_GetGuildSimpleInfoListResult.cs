@@ -2,7 +2,7 @@
 using ProtoBuf;
 
 public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
-        static net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult Read(net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult _, global::ProtoBuf.ProtoReader reader)
+        static net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult Read(net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult instance, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item,
@@ -16,17 +16,17 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                         // The instance is created only when the first field arrives, and it is
                         // registered with the reader at once through NoteObject. A caller-supplied
                         // instance is kept instead, and fields read here overwrite its values.
-                        if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult(); global::ProtoBuf.ProtoReader.NoteObject(_, reader); }
+                        if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
                         // SignedVariant means zigzag decoding, which must match the SignedVariant
                         // header on the write side: -1 travels as 1, 1 as 2 and 0 as 0. Read as a
                         // plain varint, the 1 would come back as 1 instead of -1.
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
                         int num2 = reader.ReadInt32();
-                        _.resultCode = (int)num2;
+                        instance.resultCode = (int)num2;
                         break;
                     case 2:
-                        if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult(); global::ProtoBuf.ProtoReader.NoteObject(_, reader); }
-                        var list = _.notifyList;
+                        if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
+                        var list = instance.notifyList;
                         if (list == null) list = new global::System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo>();
                         var fieldNumber = reader.FieldNumber;
                         // The do/while drains consecutive entries that share this field number in
@@ -36,38 +36,38 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                         do { var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader); var buffered = Read(default(net.fenreto.dradatec.proto.NotifyInfo), reader); global::ProtoBuf.ProtoReader.EndSubItem(tok, reader); ((global::System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo>)list).Add(buffered); } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     case 3:
-                        if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult(); global::ProtoBuf.ProtoReader.NoteObject(_, reader); }
-                        var list2 = _.list;
+                        if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
+                        var list2 = instance.list;
                         if (list2 == null) list2 = new global::System.Collections.Generic.List<net.fenreto.dradatec.proto.GuildJoinRequestInfo>();
                         var fieldNumber2 = reader.FieldNumber;
                         do { var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader); var buffered = Read(default(net.fenreto.dradatec.proto.GuildJoinRequestInfo), reader); global::ProtoBuf.ProtoReader.EndSubItem(tok, reader); ((global::System.Collections.Generic.List<net.fenreto.dradatec.proto.GuildJoinRequestInfo>)list2).Add(buffered); } while (reader.TryReadFieldHeader(fieldNumber2));
                         break;
                     default:
-                        if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult(); global::ProtoBuf.ProtoReader.NoteObject(_, reader); }
+                        if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
                         // Unknown field numbers are not an error. Their raw bytes are kept on the
                         // object so a later Write can emit them again.
-                        reader.AppendExtensionData(_);
+                        reader.AppendExtensionData(instance);
                         break;
                 }
             }
             // Input with no fields still yields a new object, never null, with every field left as
             // constructed.
-            if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult(); global::ProtoBuf.ProtoReader.NoteObject(_, reader); }
-            return _;
+            if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
+            return instance;
         }
 
-        static void Write(net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult.ResultCode _, global::ProtoBuf.ProtoWriter writer)
+        static void Write(net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult.ResultCode value, global::ProtoBuf.ProtoWriter writer)
         {
             // Only SUCCESS is mapped, and it goes out as 0. Any other value throws, and by then
             // the field header has already been written.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            switch (_)
+            switch (value)
             {
                 case net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult.ResultCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-                default: ProtoWriter.ThrowEnumException(writer, _); break;
+                default: ProtoWriter.ThrowEnumException(writer, value); break;
             }
         }
-        static net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult.ResultCode _, global::ProtoBuf.ProtoReader reader)
+        static net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult.ResultCode value, global::ProtoBuf.ProtoReader reader)
         {
             net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult.ResultCode result = default;
             var val = reader.ReadInt32();
@@ -80,17 +80,17 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
             }
             return result;
         }
-        static void Write(net.fenreto.dradatec.proto.Proto_GetGuildMemberList _, global::ProtoBuf.ProtoWriter writer)
+        static void Write(net.fenreto.dradatec.proto.Proto_GetGuildMemberList instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)_).GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildMemberList)) ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildMemberList), ((object)_).GetType());
-            var field = _.guildUid;
+            if (((object)instance).GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildMemberList)) ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildMemberList), ((object)instance).GetType());
+            var field = instance.guildUid;
             // guildUid is written even when it is zero, so a reader always sees field 1 for this
             // request.
             ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
             ProtoWriter.WriteInt64(field, writer);
-            ProtoWriter.AppendExtensionData(_, writer);
+            ProtoWriter.AppendExtensionData(instance, writer);
         }
-        static net.fenreto.dradatec.proto.Proto_GetGuildMemberList Read(net.fenreto.dradatec.proto.Proto_GetGuildMemberList _, global::ProtoBuf.ProtoReader reader)
+        static net.fenreto.dradatec.proto.Proto_GetGuildMemberList Read(net.fenreto.dradatec.proto.Proto_GetGuildMemberList instance, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -98,43 +98,43 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                 switch (num)
                 {
                     case 1:
-                        if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildMemberList(); ProtoReader.NoteObject(_, reader); }
+                        if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildMemberList(); ProtoReader.NoteObject(instance, reader); }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
                         var num2 = reader.ReadInt64();
-                        _.guildUid = (long)num2;
+                        instance.guildUid = (long)num2;
                         break;
                     default:
-                        if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildMemberList(); ProtoReader.NoteObject(_, reader); }
-                        reader.AppendExtensionData(_);
+                        if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildMemberList(); ProtoReader.NoteObject(instance, reader); }
+                        reader.AppendExtensionData(instance);
                         break;
                 }
             }
-            if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildMemberList(); ProtoReader.NoteObject(_, reader); }
-            return _;
+            if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildMemberList(); ProtoReader.NoteObject(instance, reader); }
+            return instance;
         }
-        static void Write(net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult _, global::ProtoBuf.ProtoWriter writer)
+        static void Write(net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult instance, global::ProtoBuf.ProtoWriter writer)
         {
             // A subclass instance is rejected rather than written as this type. Only this type's
             // fields would reach the wire, so the subclass data would otherwise be dropped without
             // notice.
-            if (((object)_).GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult)) ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult), ((object)_).GetType());
-            var field = _.resultCode;
+            if (((object)instance).GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult)) ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult), ((object)instance).GetType());
+            var field = instance.resultCode;
             // resultCode is always written, even when it is 0, unlike the optional fields of the
             // notify result.
             ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
             ProtoWriter.WriteInt32((int)field, writer);
-            var list = _.notifyList;
+            var list = instance.notifyList;
             // A null list and an empty list both produce no bytes, so the reader cannot tell them
             // apart. Each element gets its own field-2 header and length prefix, with StartSubItem
             // and EndSubItem bracketing its body.
             if(list != null) foreach(var subItem in list) { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); var tok = ProtoWriter.StartSubItem(subItem, writer); Write(subItem, writer); ProtoWriter.EndSubItem(tok, writer); }
-            var list2 = _.memberList;
+            var list2 = instance.memberList;
             if(list2 != null) foreach(var subItem in list2) { ProtoWriter.WriteFieldHeader(3, WireType.String, writer); var tok = ProtoWriter.StartSubItem(subItem, writer); Write(subItem, writer); ProtoWriter.EndSubItem(tok, writer); }
             // Extension data captured on read goes out after the known fields. Fields from a peer
             // with a newer schema therefore survive a read-then-write round trip.
-            ProtoWriter.AppendExtensionData(_, writer);
+            ProtoWriter.AppendExtensionData(instance, writer);
         }
-        static net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult Read(net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult _, global::ProtoBuf.ProtoReader reader)
+        static net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult Read(net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult instance, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -142,47 +142,47 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                 switch (num)
                 {
                     case 1:
-                        if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult(); global::ProtoBuf.ProtoReader.NoteObject(_, reader); }
+                        if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
                         var num2 = reader.ReadInt32();
-                        _.resultCode = (int)num2;
+                        instance.resultCode = (int)num2;
                         break;
                     case 2:
-                        if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult(); global::ProtoBuf.ProtoReader.NoteObject(_, reader); }
-                        var list = _.notifyList;
+                        if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
+                        var list = instance.notifyList;
                         if (list == null) list = new global::System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo>();
                         var fieldNumber = reader.FieldNumber;
                         do { var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader); var buffered = Read(default(net.fenreto.dradatec.proto.NotifyInfo), reader); global::ProtoBuf.ProtoReader.EndSubItem(tok, reader); ((global::System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo>)list).Add(buffered); } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     case 3:
-                        if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult(); global::ProtoBuf.ProtoReader.NoteObject(_, reader); }
-                        var list2 = _.memberList;
+                        if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
+                        var list2 = instance.memberList;
                         if (list2 == null) list2 = new global::System.Collections.Generic.List<net.fenreto.dradatec.proto.GuildMemberInfo>();
                         var fieldNumber2 = reader.FieldNumber;
                         do { var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader); var buffered = Read(default(net.fenreto.dradatec.proto.GuildMemberInfo), reader); global::ProtoBuf.ProtoReader.EndSubItem(tok, reader); ((global::System.Collections.Generic.List<net.fenreto.dradatec.proto.GuildMemberInfo>)list2).Add(buffered); } while (reader.TryReadFieldHeader(fieldNumber2));
                         break;
                     default:
-                        if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult(); global::ProtoBuf.ProtoReader.NoteObject(_, reader); }
-                        reader.AppendExtensionData(_);
+                        if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
+                        reader.AppendExtensionData(instance);
                         break;
                 }
             }
-            if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult(); global::ProtoBuf.ProtoReader.NoteObject(_, reader); }
-            return _;
+            if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
+            return instance;
         }
 
-        static void Write(net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult.ResultCode _, global::ProtoBuf.ProtoWriter writer)
+        static void Write(net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult.ResultCode value, global::ProtoBuf.ProtoWriter writer)
         {
             // Same rule as the other ResultCode writers: only SUCCESS is written, as 0, and
             // anything else throws.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            switch (_)
+            switch (value)
             {
                 case net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult.ResultCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-                default: ProtoWriter.ThrowEnumException(writer, _); break;
+                default: ProtoWriter.ThrowEnumException(writer, value); break;
             }
         }
-        static net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult.ResultCode _, global::ProtoBuf.ProtoReader reader)
+        static net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult.ResultCode value, global::ProtoBuf.ProtoReader reader)
         {
             net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult.ResultCode result = default;
             var val = reader.ReadInt32();
@@ -194,15 +194,15 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
             }
             return result;
         }
-        static void Write(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfo _, global::ProtoBuf.ProtoWriter writer)
+        static void Write(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfo instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)_).GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfo)) ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfo), ((object)_).GetType());
-            var field = _.guildUid;
+            if (((object)instance).GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfo)) ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfo), ((object)instance).GetType());
+            var field = instance.guildUid;
             ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
             ProtoWriter.WriteInt64(field, writer);
-            ProtoWriter.AppendExtensionData(_, writer);
+            ProtoWriter.AppendExtensionData(instance, writer);
         }
-        static net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfo Read(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfo _, global::ProtoBuf.ProtoReader reader)
+        static net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfo Read(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfo instance, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -210,39 +210,39 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                 switch (num)
                 {
                     case 1:
-                        if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfo(); ProtoReader.NoteObject(_, reader); }
+                        if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfo(); ProtoReader.NoteObject(instance, reader); }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
                         var num2 = reader.ReadInt64();
-                        _.guildUid = (long)num2;
+                        instance.guildUid = (long)num2;
                         break;
                     default:
-                        if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfo(); ProtoReader.NoteObject(_, reader); }
-                        reader.AppendExtensionData(_);
+                        if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfo(); ProtoReader.NoteObject(instance, reader); }
+                        reader.AppendExtensionData(instance);
                         break;
                 }
             }
-            if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfo(); ProtoReader.NoteObject(_, reader); }
-            return _;
+            if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfo(); ProtoReader.NoteObject(instance, reader); }
+            return instance;
         }
-        static void Write(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult _, global::ProtoBuf.ProtoWriter writer)
+        static void Write(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)_).GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult)) ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult), ((object)_).GetType());
-            var field = _.resultCode;
+            if (((object)instance).GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult)) ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult), ((object)instance).GetType());
+            var field = instance.resultCode;
             ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
             ProtoWriter.WriteInt32((int)field, writer);
-            var list = _.notifyList;
+            var list = instance.notifyList;
             if(list != null) foreach(var subItem in list) { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); var tok = ProtoWriter.StartSubItem(subItem, writer); Write(subItem, writer); ProtoWriter.EndSubItem(tok, writer); }
-            var field2 = _.memberUpdateTime;
+            var field2 = instance.memberUpdateTime;
             // A zero time or false flag is not written. The reader then never touches that field,
             // so it keeps whatever value a freshly built object starts with.
             if(field2 != default(long)) { ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, writer); ProtoWriter.WriteInt64((long)field2, writer); }
-            var field3 = _.noticeUpdateTime;
+            var field3 = instance.noticeUpdateTime;
             if(field3 != default(long)) { ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, writer); ProtoWriter.WriteInt64((long)field3, writer); }
-            var field4 = _.isExistGuildJoin;
+            var field4 = instance.isExistGuildJoin;
             if(field4 != default(bool)) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer); ProtoWriter.WriteBoolean(field4, writer); }
-            ProtoWriter.AppendExtensionData(_, writer);
+            ProtoWriter.AppendExtensionData(instance, writer);
         }
-        static net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult Read(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult _, global::ProtoBuf.ProtoReader reader)
+        static net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult Read(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult instance, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -250,14 +250,14 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                 switch (num)
                 {
                     case 1:
-                        if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult(); global::ProtoBuf.ProtoReader.NoteObject(_, reader); }
+                        if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
                         var num2 = reader.ReadInt32();
-                        _.resultCode = (int)num2;
+                        instance.resultCode = (int)num2;
                         break;
                     case 2:
-                        if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult(); global::ProtoBuf.ProtoReader.NoteObject(_, reader); }
-                        var list = _.notifyList;
+                        if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
+                        var list = instance.notifyList;
                         if (list == null) list = new global::System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo>();
                         var fieldNumber = reader.FieldNumber;
                         do { var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader); var buffered = Read(default(net.fenreto.dradatec.proto.NotifyInfo), reader); global::ProtoBuf.ProtoReader.EndSubItem(tok, reader); ((global::System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo>)list).Add(buffered); } while (reader.TryReadFieldHeader(fieldNumber));
@@ -265,44 +265,44 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                     case 3:
                         // Field 3 is an update time read as zigzag, matching the SignedVariant
                         // header its writer uses.
-                        if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult(); global::ProtoBuf.ProtoReader.NoteObject(_, reader); }
+                        if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
                         var num4 = reader.ReadInt64();
-                        _.memberUpdateTime = (long)num4;
+                        instance.memberUpdateTime = (long)num4;
                         break;
                     case 4:
-                        if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult(); global::ProtoBuf.ProtoReader.NoteObject(_, reader); }
+                        if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
                         var num6 = reader.ReadInt64();
-                        _.noticeUpdateTime = (long)num6;
+                        instance.noticeUpdateTime = (long)num6;
                         break;
                     case 5:
-                        if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult(); global::ProtoBuf.ProtoReader.NoteObject(_, reader); }
+                        if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
                         // The flag uses plain Variant, so no zigzag hint is given before reading
                         // it.
                         var val7 = reader.ReadBoolean();
-                        _.isExistGuildJoin = val7;
+                        instance.isExistGuildJoin = val7;
                         break;
                     default:
-                        if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult(); global::ProtoBuf.ProtoReader.NoteObject(_, reader); }
-                        reader.AppendExtensionData(_);
+                        if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
+                        reader.AppendExtensionData(instance);
                         break;
                 }
             }
-            if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult(); global::ProtoBuf.ProtoReader.NoteObject(_, reader); }
-            return _;
+            if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
+            return instance;
         }
 
-        static void Write(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult.ResultCode _, global::ProtoBuf.ProtoWriter writer)
+        static void Write(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult.ResultCode value, global::ProtoBuf.ProtoWriter writer)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            switch (_)
+            switch (value)
             {
                 case net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult.ResultCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-                default: ProtoWriter.ThrowEnumException(writer, _); break;
+                default: ProtoWriter.ThrowEnumException(writer, value); break;
             }
         }
-        static net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult.ResultCode _, global::ProtoBuf.ProtoReader reader)
+        static net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult.ResultCode value, global::ProtoBuf.ProtoReader reader)
         {
             net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult.ResultCode result = default;
             var val = reader.ReadInt32();
@@ -313,16 +313,16 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
             }
             return result;
         }
-        static void Write(net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoList _, global::ProtoBuf.ProtoWriter writer)
+        static void Write(net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoList instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)_).GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoList)) ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoList), ((object)_).GetType());
-            var list = _.guildUids;
+            if (((object)instance).GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoList)) ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoList), ((object)instance).GetType());
+            var list = instance.guildUids;
             // Each uid gets its own field-1 header, which is the unpacked form: three uids cost
             // three headers. The matching Read accepts this as well as the packed form.
             if(list != null) foreach(long val in list) { ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer); ProtoWriter.WriteInt64(val, writer); }
-            ProtoWriter.AppendExtensionData(_, writer);
+            ProtoWriter.AppendExtensionData(instance, writer);
         }
-        static net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoList Read(net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoList _, global::ProtoBuf.ProtoReader reader)
+        static net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoList Read(net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoList instance, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -332,8 +332,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                     case 1:
                         // Values are added to the list taken from guildUids, or to a new list when
                         // that is null.
-                        if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoList(); global::ProtoBuf.ProtoReader.NoteObject(_, reader); }
-                        var list = _.guildUids;
+                        if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoList(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
+                        var list = instance.guildUids;
                         if (list == null) list = new global::System.Collections.Generic.List<long>();
                         // A String wire type here means a packed block, where all uids share one
                         // length prefix and carry no headers of their own. Any other wire type is
@@ -354,28 +354,28 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                         }
                         break;
                     default:
-                        if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoList(); global::ProtoBuf.ProtoReader.NoteObject(_, reader); }
-                        reader.AppendExtensionData(_);
+                        if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoList(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
+                        reader.AppendExtensionData(instance);
                         break;
                 }
             }
-            if (_ == null) { _ = new net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoList(); global::ProtoBuf.ProtoReader.NoteObject(_, reader); }
-            return _;
+            if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoList(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
+            return instance;
         }
-        static void Write(net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoListResult _, global::ProtoBuf.ProtoWriter writer)
+        static void Write(net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoListResult instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)_).GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoListResult)) ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoListResult), ((object)_).GetType());
-            var field = _.resultCode;
+            if (((object)instance).GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoListResult)) ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoListResult), ((object)instance).GetType());
+            var field = instance.resultCode;
             ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
             ProtoWriter.WriteInt32((int)field, writer);
-            var list = _.notifyList;
+            var list = instance.notifyList;
             if(list != null) foreach(var subItem in list) { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); var tok = ProtoWriter.StartSubItem(subItem, writer); Write(subItem, writer); ProtoWriter.EndSubItem(tok, writer); }
-            var list2 = _.list;
+            var list2 = instance.list;
             // Entries of list go out as field 3 after notifyList as field 2, in ascending field
             // order. These numbers must stay in step with the field numbers the matching Read
             // switches on.
             if(list2 != null) foreach(var subItem in list2) { ProtoWriter.WriteFieldHeader(3, WireType.String, writer); var tok = ProtoWriter.StartSubItem(subItem, writer); Write(subItem, writer); ProtoWriter.EndSubItem(tok, writer); }
-            ProtoWriter.AppendExtensionData(_, writer);
+            ProtoWriter.AppendExtensionData(instance, writer);
         }
 }
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

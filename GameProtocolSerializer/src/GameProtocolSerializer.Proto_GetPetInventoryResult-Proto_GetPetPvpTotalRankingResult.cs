@@ -58,10 +58,10 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     }
 
     /// <summary>
-    /// Reads a pet inventory result. With a null __type the method creates the instance. With a
+    /// Reads a pet inventory result. With a null instance the method creates the instance. With a
     /// non-null one it merges, overwriting only the fields present on the wire.
     /// </summary>
-    private static global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult Read(global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult __type, global::ProtoBuf.ProtoReader reader)
+    private static global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult Read(global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult instance, global::ProtoBuf.ProtoReader reader)
     {
         int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
@@ -74,28 +74,28 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     {
                         // The instance is created when the first field is seen. It is registered
                         // with NoteObject before any of its members are filled.
-                        if (((object)__type) == null)
+                        if (((object)instance) == null)
                         {
-                            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+                            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         // Hint marks the field as zigzag, so the raw varint is decoded as signed:
                         // wire value 3 yields -2 and 4 yields 2.
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        __type.resultCode = reader.ReadInt32();
+                        instance.resultCode = reader.ReadInt32();
                         continue;
                     }
                 case 2:
                     {
-                        if (((object)__type) == null)
+                        if (((object)instance) == null)
                         {
-                            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+                            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         // Decoded items are appended to the list the instance already holds.
                         // Reading into a populated instance therefore adds notifications instead
                         // of replacing them.
-                        global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.NotifyInfo> __list = __type.notifyList;
+                        global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.NotifyInfo> __list = instance.notifyList;
                         if (__list == null) __list = new global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.NotifyInfo>();
                         // Consecutive elements with this field number are consumed by the
                         // do/while. An element that reappears after some other field comes back
@@ -113,25 +113,25 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     }
                 case 3:
                     {
-                        if (((object)__type) == null)
+                        if (((object)instance) == null)
                         {
-                            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+                            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        __type.userUid = reader.ReadInt64();
+                        instance.userUid = reader.ReadInt64();
                         continue;
                     }
                 case 4:
                     {
-                        if (((object)__type) == null)
+                        if (((object)instance) == null)
                         {
-                            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+                            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         // The rules for notifyList apply here too: items are appended to an
                         // existing petInventory, and each Pet is decoded fresh.
-                        global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.Pet> __list = __type.petInventory;
+                        global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.Pet> __list = instance.petInventory;
                         if (__list == null) __list = new global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.Pet>();
                         int __field = reader.FieldNumber;
                         do { global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.Pet> __n = __list;
@@ -146,23 +146,23 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                 // Write can emit them again.
                 default:
                     {
-                        if (((object)__type) == null)
+                        if (((object)instance) == null)
                         {
-                            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+                            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
-                        reader.AppendExtensionData(__type);
+                        reader.AppendExtensionData(instance);
                         continue;
                     }
             }
         }
         // A message with no fields still yields a new instance holding default values, never null.
-        if (((object)__type) == null)
+        if (((object)instance) == null)
         {
-            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult();
-            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
-        return __type;
+        return instance;
     }
 
     /// <summary>
@@ -225,7 +225,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     /// Every field number is unknown to this type, so all of them are kept as extension data for a
     /// later Write.
     /// </summary>
-    private static global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfo Read(global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfo __type, global::ProtoBuf.ProtoReader reader)
+    private static global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfo Read(global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfo instance, global::ProtoBuf.ProtoReader reader)
     {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -234,22 +234,22 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
             {
                 default:
                     {
-                        if (((object)__type) == null)
+                        if (((object)instance) == null)
                         {
-                            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfo();
-                            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+                            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
-                        reader.AppendExtensionData(__type);
+                        reader.AppendExtensionData(instance);
                         continue;
                     }
             }
         }
-        if (((object)__type) == null)
+        if (((object)instance) == null)
         {
-            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfo();
-            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfo();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
-        return __type;
+        return instance;
     }
 
     /// <summary>
@@ -344,7 +344,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     /// Reads the PvP info result with the same merge rules. Fields 3 to 14 are set independently,
     /// so their order on the wire does not matter. If a scalar arrives twice, the later value wins.
     /// </summary>
-    private static global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult Read(global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult __type, global::ProtoBuf.ProtoReader reader)
+    private static global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult Read(global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult instance, global::ProtoBuf.ProtoReader reader)
     {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -353,23 +353,23 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
             {
                 case 1:
                     {
-                        if (((object)__type) == null)
+                        if (((object)instance) == null)
                         {
-                            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+                            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        __type.resultCode = reader.ReadInt32();
+                        instance.resultCode = reader.ReadInt32();
                         continue;
                     }
                 case 2:
                     {
-                        if (((object)__type) == null)
+                        if (((object)instance) == null)
                         {
-                            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+                            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
-                        global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.NotifyInfo> __list = __type.notifyList;
+                        global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.NotifyInfo> __list = instance.notifyList;
                         if (__list == null) __list = new global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.NotifyInfo>();
                         int __field = reader.FieldNumber;
                         do { global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.NotifyInfo> __n = __list;
@@ -382,154 +382,154 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     }
                 case 3:
                     {
-                        if (((object)__type) == null)
+                        if (((object)instance) == null)
                         {
-                            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+                            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        __type.rank = reader.ReadInt32();
+                        instance.rank = reader.ReadInt32();
                         continue;
                     }
                 case 4:
                     {
-                        if (((object)__type) == null)
+                        if (((object)instance) == null)
                         {
-                            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+                            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        __type.rankTime = reader.ReadInt64();
+                        instance.rankTime = reader.ReadInt64();
                         continue;
                     }
                 case 5:
                     {
-                        if (((object)__type) == null)
+                        if (((object)instance) == null)
                         {
-                            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+                            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        __type.rankRate = reader.ReadInt32();
+                        instance.rankRate = reader.ReadInt32();
                         continue;
                     }
                 case 6:
                     {
-                        if (((object)__type) == null)
+                        if (((object)instance) == null)
                         {
-                            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+                            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        __type.totalCount = reader.ReadInt32();
+                        instance.totalCount = reader.ReadInt32();
                         continue;
                     }
                 case 7:
                     {
-                        if (((object)__type) == null)
+                        if (((object)instance) == null)
                         {
-                            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+                            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        __type.petPvpPoint = reader.ReadInt32();
+                        instance.petPvpPoint = reader.ReadInt32();
                         continue;
                     }
                 case 8:
                     {
-                        if (((object)__type) == null)
+                        if (((object)instance) == null)
                         {
-                            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+                            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         // No Hint here, because booleans are plain varints and not zigzag.
-                        __type.isLastGameWin = reader.ReadBoolean();
+                        instance.isLastGameWin = reader.ReadBoolean();
                         continue;
                     }
                 case 9:
                     {
-                        if (((object)__type) == null)
+                        if (((object)instance) == null)
                         {
-                            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+                            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        __type.lastUpdateDate = reader.ReadInt64();
+                        instance.lastUpdateDate = reader.ReadInt64();
                         continue;
                     }
                 case 10:
                     {
-                        if (((object)__type) == null)
+                        if (((object)instance) == null)
                         {
-                            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+                            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        __type.oldRank = reader.ReadInt32();
+                        instance.oldRank = reader.ReadInt32();
                         continue;
                     }
                 case 11:
                     {
-                        if (((object)__type) == null)
+                        if (((object)instance) == null)
                         {
-                            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+                            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        __type.oldRankRate = reader.ReadInt32();
+                        instance.oldRankRate = reader.ReadInt32();
                         continue;
                     }
                 case 12:
                     {
-                        if (((object)__type) == null)
+                        if (((object)instance) == null)
                         {
-                            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+                            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        __type.oldPetPvpPoint = reader.ReadInt32();
+                        instance.oldPetPvpPoint = reader.ReadInt32();
                         continue;
                     }
                 case 13:
                     {
-                        if (((object)__type) == null)
+                        if (((object)instance) == null)
                         {
-                            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+                            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        __type.sessionTotalMilliSec = reader.ReadInt64();
+                        instance.sessionTotalMilliSec = reader.ReadInt64();
                         continue;
                     }
                 case 14:
                     {
-                        if (((object)__type) == null)
+                        if (((object)instance) == null)
                         {
-                            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+                            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        __type.sessionFinishMilliSecLeft = reader.ReadInt64();
+                        instance.sessionFinishMilliSecLeft = reader.ReadInt64();
                         continue;
                     }
                 default:
                     {
-                        if (((object)__type) == null)
+                        if (((object)instance) == null)
                         {
-                            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+                            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
-                        reader.AppendExtensionData(__type);
+                        reader.AppendExtensionData(instance);
                         continue;
                     }
             }
         }
-        if (((object)__type) == null)
+        if (((object)instance) == null)
         {
-            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
-            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
-        return __type;
+        return instance;
     }
 
     /// <summary>
@@ -593,7 +593,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     /// If the wire carries no field 1, startRank keeps the target's current value, which is 0 for a
     /// fresh instance.
     /// </summary>
-    private static global::net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRanking Read(global::net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRanking __type, global::ProtoBuf.ProtoReader reader)
+    private static global::net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRanking Read(global::net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRanking instance, global::ProtoBuf.ProtoReader reader)
     {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -602,33 +602,33 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
             {
                 case 1:
                     {
-                        if (((object)__type) == null)
+                        if (((object)instance) == null)
                         {
-                            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRanking();
-                            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+                            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRanking();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        __type.startRank = reader.ReadInt32();
+                        instance.startRank = reader.ReadInt32();
                         continue;
                     }
                 default:
                     {
-                        if (((object)__type) == null)
+                        if (((object)instance) == null)
                         {
-                            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRanking();
-                            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+                            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRanking();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
-                        reader.AppendExtensionData(__type);
+                        reader.AppendExtensionData(instance);
                         continue;
                     }
             }
         }
-        if (((object)__type) == null)
+        if (((object)instance) == null)
         {
-            __type = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRanking();
-            global::ProtoBuf.ProtoReader.NoteObject(__type, reader);
+            instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRanking();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
-        return __type;
+        return instance;
     }
 
     private static void Write(global::net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRankingResult obj, global::ProtoBuf.ProtoWriter writer)

@@ -10,7 +10,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
   /// throws through the reader instead of falling back to SUCCESS, so a new code from the peer needs
   /// its own case here before it can be read.
   /// </summary>
-  private static net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode x, ProtoReader source)
+  private static net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode resultCode, ProtoReader source)
   {
     net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode result = default(net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode);
     int value = source.ReadInt32();
@@ -275,7 +275,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
   /// <summary>
   /// The inverse of the mapping above. Only 0 to 4 are accepted, and anything else throws.
   /// </summary>
-  private static net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode x, ProtoReader source)
+  private static net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode resultCode, ProtoReader source)
   {
     net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode result = default(net.fenreto.dradatec.proto.Proto_SendEnergyMailResult.ResultCode);
     int value = source.ReadInt32();
@@ -460,7 +460,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
   /// <summary>
   /// Only 0 to 6 are accepted. Any other wire value throws.
   /// </summary>
-  private static net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode x, ProtoReader source)
+  private static net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode resultCode, ProtoReader source)
   {
     net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode result = default(net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult.ResultCode);
     int value = source.ReadInt32();

@@ -11,7 +11,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
   /// value. These numbers belong to this enum only: 5 is FAILURE_UNKNOWN here but
   /// FAILURE_NOT_UNDER_ATTACK_STATUS_TOWER in the defence codes.
   /// </summary>
-  private static net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode x, ProtoReader source) {
+  private static net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode value, ProtoReader source) {
     net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode val = default(net.fenreto.dradatec.proto.Proto_StartQuestResult.ResultCode);
     int raw = source.ReadInt32();
     switch(raw) {
@@ -191,11 +191,11 @@ public sealed partial class GameProtocolSerializer : TypeModel {
   /// name can carry different numbers. FAILURE_UNKNOWN is 5 here and for quests, but 9 for defence.
   /// Renumbering a member changes what every peer decodes.
   /// </summary>
-  private static void Write(net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode x, ProtoWriter dest) {
+  private static void Write(net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode value, ProtoWriter dest) {
     // This writes a plain varint under field 1, but the resultCode field of the result messages is
     // written zigzag. Code 3 goes out as 3 here and as 6 there, so the two encodings do not mix.
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    switch(x) {
+    switch(value) {
       case net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode.SUCCESS:
         ProtoWriter.WriteInt32(0, dest);
         break;
@@ -217,11 +217,11 @@ public sealed partial class GameProtocolSerializer : TypeModel {
       default:
         // A member outside the mapped ones throws rather than putting a number on the wire that
         // the reader would reject.
-        ProtoWriter.ThrowEnumException(dest, (object) x);
+        ProtoWriter.ThrowEnumException(dest, (object) value);
         break;
     }
   }
-  private static net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode x, ProtoReader source) {
+  private static net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode value, ProtoReader source) {
     net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode val = default(net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult.ResultCode);
     // Reads the raw integer without a zigzag hint, matching the plain varint this enum's writer
     // emits. Unknown numbers throw.
@@ -440,9 +440,9 @@ public sealed partial class GameProtocolSerializer : TypeModel {
   /// numbers cannot be copied between these enums. Any unmapped member throws instead of being
   /// written.
   /// </summary>
-  private static void Write(net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode x, ProtoWriter dest) {
+  private static void Write(net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode value, ProtoWriter dest) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    switch(x) {
+    switch(value) {
       case net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode.SUCCESS:
         ProtoWriter.WriteInt32(0, dest);
         break;
@@ -474,11 +474,11 @@ public sealed partial class GameProtocolSerializer : TypeModel {
         ProtoWriter.WriteInt32(9, dest);
         break;
       default:
-        ProtoWriter.ThrowEnumException(dest, (object) x);
+        ProtoWriter.ThrowEnumException(dest, (object) value);
         break;
     }
   }
-  private static net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode x, ProtoReader source) {
+  private static net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode value, ProtoReader source) {
     net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode val = default(net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult.ResultCode);
     int raw = source.ReadInt32();
     switch(raw) {
