@@ -90,7 +90,7 @@ sealed public partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 						source.Hint(ProtoBuf.WireType.SignedVariant);
 						{
 							
-							long value_lv = ((long)((long)source.ReadInt64()));
+							long value_lv = source.ReadInt64();
 							
 							instance.itemUid = value_lv;
 						}
@@ -105,7 +105,7 @@ sealed public partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 						source.Hint(ProtoBuf.WireType.SignedVariant);
 						{
 							
-							int value_dl = ((int)((int)source.ReadInt32()));
+							int value_dl = source.ReadInt32();
 							
 							instance.index = value_dl;
 						}
@@ -120,7 +120,7 @@ sealed public partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 						source.Hint(ProtoBuf.WireType.SignedVariant);
 						{
 							
-							int value_dl = ((int)((int)source.ReadInt32()));
+							int value_dl = source.ReadInt32();
 							
 							instance.enchantPoint = value_dl;
 						}
@@ -135,7 +135,7 @@ sealed public partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 						source.Hint(ProtoBuf.WireType.SignedVariant);
 						{
 							
-							int value_dl = ((int)((int)source.ReadInt32()));
+							int value_dl = source.ReadInt32();
 							
 							instance.option1 = value_dl;
 						}
@@ -150,7 +150,7 @@ sealed public partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 						source.Hint(ProtoBuf.WireType.SignedVariant);
 						{
 							
-							int value_dl = ((int)((int)source.ReadInt32()));
+							int value_dl = source.ReadInt32();
 							
 							instance.option2 = value_dl;
 						}
@@ -165,7 +165,7 @@ sealed public partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 						source.Hint(ProtoBuf.WireType.SignedVariant);
 						{
 							
-							int value_dl = ((int)((int)source.ReadInt32()));
+							int value_dl = source.ReadInt32();
 							
 							instance.itemLock = value_dl;
 						}
@@ -284,7 +284,7 @@ sealed public partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 						source.Hint(ProtoBuf.WireType.SignedVariant);
 						{
 							
-							long value_lv = ((long)((long)source.ReadInt64()));
+							long value_lv = source.ReadInt64();
 							
 							instance.mailIdx = value_lv;
 						}
@@ -299,7 +299,7 @@ sealed public partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 						source.Hint(ProtoBuf.WireType.SignedVariant);
 						{
 							
-							long value_lv = ((long)((long)source.ReadInt64()));
+							long value_lv = source.ReadInt64();
 							
 							instance.fromUUID = value_lv;
 						}
@@ -332,7 +332,7 @@ sealed public partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 						source.Hint(ProtoBuf.WireType.SignedVariant);
 						{
 							
-							long value_lv = ((long)((long)source.ReadInt64()));
+							long value_lv = source.ReadInt64();
 							
 							instance.sendPassSec = value_lv;
 						}
@@ -347,7 +347,7 @@ sealed public partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 						source.Hint(ProtoBuf.WireType.SignedVariant);
 						{
 							
-							int value_dl = ((int)((int)source.ReadInt32()));
+							int value_dl = source.ReadInt32();
 							
 							instance.index = value_dl;
 						}
@@ -362,7 +362,7 @@ sealed public partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 						source.Hint(ProtoBuf.WireType.SignedVariant);
 						{
 							
-							int value_dl = ((int)((int)source.ReadInt32()));
+							int value_dl = source.ReadInt32();
 							
 							instance.count = value_dl;
 						}
@@ -377,7 +377,7 @@ sealed public partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 						source.Hint(ProtoBuf.WireType.SignedVariant);
 						{
 							
-							int value_dl = ((int)((int)source.ReadInt32()));
+							int value_dl = source.ReadInt32();
 							
 							instance.mailType = value_dl;
 						}
@@ -392,7 +392,7 @@ sealed public partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 						source.Hint(ProtoBuf.WireType.SignedVariant);
 						{
 							
-							int value_dl = ((int)((int)source.ReadInt32()));
+							int value_dl = source.ReadInt32();
 							
 							instance.expireMin = value_dl;
 						}
@@ -456,7 +456,7 @@ sealed public partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 						source.Hint(ProtoBuf.WireType.SignedVariant);
 						{
 							
-							int value_dl = ((int)((int)source.ReadInt32()));
+							int value_dl = source.ReadInt32();
 							
 							instance.index = value_dl;
 						}
@@ -471,7 +471,7 @@ sealed public partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 						source.Hint(ProtoBuf.WireType.SignedVariant);
 						{
 							
-							int value_dl = ((int)((int)source.ReadInt32()));
+							int value_dl = source.ReadInt32();
 							
 							instance.count = value_dl;
 						}
@@ -532,7 +532,7 @@ sealed public partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 						source.Hint(ProtoBuf.WireType.SignedVariant);
 						{
 							
-							int value_dl = ((int)((int)source.ReadInt32()));
+							int value_dl = source.ReadInt32();
 							
 							instance.achieveId = value_dl;
 						}
@@ -547,7 +547,7 @@ sealed public partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 						source.Hint(ProtoBuf.WireType.SignedVariant);
 						{
 							
-							int value_dl = ((int)((int)source.ReadInt32()));
+							int value_dl = source.ReadInt32();
 							
 							instance.count = value_dl;
 						}

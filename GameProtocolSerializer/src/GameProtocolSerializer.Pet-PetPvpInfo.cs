@@ -111,7 +111,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
     ProtoWriter.WriteInt32(petLock, writer);
     // Unknown fields kept during Read are written back after the known ones, so a Pet passed
     // through this code keeps fields this build has no member for.
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -133,7 +133,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
             // The new instance is registered with the reader as soon as it exists, before any
             // field is set, so reference tracking sees the same object that gets filled.
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           // Tells the reader to decode this varint as zigzag, matching the SignedVariant used when
@@ -146,7 +146,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -157,7 +157,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -168,7 +168,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -179,7 +179,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -190,7 +190,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -201,7 +201,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -212,7 +212,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -223,7 +223,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -234,7 +234,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -245,7 +245,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -256,7 +256,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -267,7 +267,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -278,7 +278,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -289,7 +289,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -300,7 +300,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -311,7 +311,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -322,7 +322,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -333,7 +333,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -344,7 +344,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -355,7 +355,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -366,7 +366,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -377,7 +377,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -388,7 +388,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -399,7 +399,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -410,7 +410,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -421,7 +421,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           // AppendBytes adds the incoming bytes to the current skillLevel. A repeated field 27, or
@@ -437,7 +437,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
           reader.Hint(WireType.SignedVariant);
@@ -450,10 +450,10 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-            ProtoReader.NoteObject((object) pet, reader);
+            ProtoReader.NoteObject(pet, reader);
             obj = pet;
           }
-          reader.AppendExtensionData((IExtensible) obj);
+          reader.AppendExtensionData(obj);
           break;
       }
     }
@@ -461,7 +461,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
     if (obj == null)
     {
       global::net.fenreto.dradatec.proto.Pet pet = new global::net.fenreto.dradatec.proto.Pet();
-      ProtoReader.NoteObject((object) pet, reader);
+      ProtoReader.NoteObject(pet, reader);
       obj = pet;
     }
     return obj;
@@ -499,7 +499,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
     else if (value == PetAreaTypeP.ALL)
       ProtoWriter.WriteInt32(13, writer);
     else
-      ProtoWriter.ThrowEnumException(writer, (object) value);
+      ProtoWriter.ThrowEnumException(writer, value);
   }
 
   /// <summary>
@@ -567,7 +567,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
     int count = obj.count;
     ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer);
     ProtoWriter.WriteInt32(count, writer);
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -585,7 +585,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.PetMaterialItem petMaterialItem = new global::net.fenreto.dradatec.proto.PetMaterialItem();
-            ProtoReader.NoteObject((object) petMaterialItem, reader);
+            ProtoReader.NoteObject(petMaterialItem, reader);
             obj = petMaterialItem;
           }
           reader.Hint(WireType.SignedVariant);
@@ -596,7 +596,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.PetMaterialItem petMaterialItem = new global::net.fenreto.dradatec.proto.PetMaterialItem();
-            ProtoReader.NoteObject((object) petMaterialItem, reader);
+            ProtoReader.NoteObject(petMaterialItem, reader);
             obj = petMaterialItem;
           }
           reader.Hint(WireType.SignedVariant);
@@ -607,17 +607,17 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.PetMaterialItem petMaterialItem = new global::net.fenreto.dradatec.proto.PetMaterialItem();
-            ProtoReader.NoteObject((object) petMaterialItem, reader);
+            ProtoReader.NoteObject(petMaterialItem, reader);
             obj = petMaterialItem;
           }
-          reader.AppendExtensionData((IExtensible) obj);
+          reader.AppendExtensionData(obj);
           break;
       }
     }
     if (obj == null)
     {
       global::net.fenreto.dradatec.proto.PetMaterialItem petMaterialItem = new global::net.fenreto.dradatec.proto.PetMaterialItem();
-      ProtoReader.NoteObject((object) petMaterialItem, reader);
+      ProtoReader.NoteObject(petMaterialItem, reader);
       obj = petMaterialItem;
     }
     return obj;
@@ -656,12 +656,12 @@ public sealed partial class GameProtocolSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
         // StartSubItem/EndSubItem wrap the nested Pet as length-delimited, with the length prefix
         // filled in once the Pet has been written.
-        SubItemToken token = ProtoWriter.StartSubItem((object) pet, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(pet, writer);
         GameProtocolSerializer.Write(pet, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static global::net.fenreto.dradatec.proto.PetPvpInfo Read(global::net.fenreto.dradatec.proto.PetPvpInfo obj, ProtoReader reader)
@@ -675,7 +675,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.PetPvpInfo petPvpInfo = new global::net.fenreto.dradatec.proto.PetPvpInfo();
-            ProtoReader.NoteObject((object) petPvpInfo, reader);
+            ProtoReader.NoteObject(petPvpInfo, reader);
             obj = petPvpInfo;
           }
           reader.Hint(WireType.SignedVariant);
@@ -686,7 +686,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.PetPvpInfo petPvpInfo = new global::net.fenreto.dradatec.proto.PetPvpInfo();
-            ProtoReader.NoteObject((object) petPvpInfo, reader);
+            ProtoReader.NoteObject(petPvpInfo, reader);
             obj = petPvpInfo;
           }
           // An absent name leaves the current value untouched, and a later field 2 overwrites an
@@ -702,7 +702,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.PetPvpInfo petPvpInfo = new global::net.fenreto.dradatec.proto.PetPvpInfo();
-            ProtoReader.NoteObject((object) petPvpInfo, reader);
+            ProtoReader.NoteObject(petPvpInfo, reader);
             obj = petPvpInfo;
           }
           reader.Hint(WireType.SignedVariant);
@@ -713,7 +713,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.PetPvpInfo petPvpInfo = new global::net.fenreto.dradatec.proto.PetPvpInfo();
-            ProtoReader.NoteObject((object) petPvpInfo, reader);
+            ProtoReader.NoteObject(petPvpInfo, reader);
             obj = petPvpInfo;
           }
           reader.Hint(WireType.SignedVariant);
@@ -724,7 +724,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.PetPvpInfo petPvpInfo = new global::net.fenreto.dradatec.proto.PetPvpInfo();
-            ProtoReader.NoteObject((object) petPvpInfo, reader);
+            ProtoReader.NoteObject(petPvpInfo, reader);
             obj = petPvpInfo;
           }
           // Each pass through case 5 reads a run of consecutive field-5 entries into petInfo.
@@ -750,12 +750,12 @@ public sealed partial class GameProtocolSerializer : TypeModel
           if (obj == null)
           {
             global::net.fenreto.dradatec.proto.PetPvpInfo petPvpInfo = new global::net.fenreto.dradatec.proto.PetPvpInfo();
-            ProtoReader.NoteObject((object) petPvpInfo, reader);
+            ProtoReader.NoteObject(petPvpInfo, reader);
             obj = petPvpInfo;
           }
           // Unknown field numbers are kept as extension data, so Write re-emits them after the
           // pets.
-          reader.AppendExtensionData((IExtensible) obj);
+          reader.AppendExtensionData(obj);
           break;
       }
     }
@@ -763,7 +763,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
     if (obj == null)
     {
       global::net.fenreto.dradatec.proto.PetPvpInfo petPvpInfo = new global::net.fenreto.dradatec.proto.PetPvpInfo();
-      ProtoReader.NoteObject((object) petPvpInfo, reader);
+      ProtoReader.NoteObject(petPvpInfo, reader);
       obj = petPvpInfo;
     }
     return obj;

@@ -11,7 +11,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
         System.Type type = instance.GetType();
         // Only the exact type is accepted. A subclass could carry fields this method does not
         // write, so it is rejected instead of being sent as the base type.
-        if ((object)type != (object)typeof(net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequest))
+        if (type != (object)typeof(net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequest))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequest), type);
         }
@@ -30,7 +30,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
                 System.Collections.Generic.List<long>.Enumerator enumerator = list.GetEnumerator();
                 while (enumerator.MoveNext())
                 {
-                    long valueToSerialize = (long)(enumerator.Current);
+                    long valueToSerialize = enumerator.Current;
                     // Each uid gets its own field-2 header (unpacked). SignedVariant is zigzag: 5
                     // becomes 10 and -1 becomes 1. With the header byte 16 ((2<<3)|0), uid 5 takes
                     // two bytes, whereas -1 as a plain varint would take ten.
@@ -105,7 +105,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
                                     // the writer used. Without it a wire value of 1 would decode
                                     // as 1 rather than -1.
                                     reader.Hint(ProtoBuf.WireType.SignedVariant);
-                                    actual.Add((long)(reader.ReadInt64()));
+                                    actual.Add(reader.ReadInt64());
 
                                 }
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
@@ -121,7 +121,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
                                     do
                                     {
                                         reader.Hint(ProtoBuf.WireType.SignedVariant);
-                                        actual.Add((long)(reader.ReadInt64()));
+                                        actual.Add(reader.ReadInt64());
 
                                     } while (reader.TryReadFieldHeader(field));
                                 }
@@ -131,7 +131,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
                             // passed-in instance is appended to, so reading into a populated
                             // object adds the uids to the ones already there instead of replacing
                             // them.
-                            if ((object)actual != (object)list) { instance.userUidList = actual; }
+                            if (actual != list) { instance.userUidList = actual; }
                             
                         }
                         continue;
@@ -170,7 +170,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult instance, ProtoBuf.ProtoWriter writer)
     {
         System.Type type = instance.GetType();
-        if ((object)type != (object)typeof(net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult))
+        if (type != (object)typeof(net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult), type);
         }
@@ -188,7 +188,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
                 System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo>.Enumerator enumerator = list.GetEnumerator();
                 while (enumerator.MoveNext())
                 {
-                        net.fenreto.dradatec.proto.NotifyInfo valueToSerialize = (net.fenreto.dradatec.proto.NotifyInfo)(enumerator.Current);
+                        net.fenreto.dradatec.proto.NotifyInfo valueToSerialize = enumerator.Current;
                         // Each NotifyInfo is its own length-delimited entry under field 2.
                         // StartSubItem and EndSubItem bracket it so its length prefix matches the
                         // bytes written between them.
@@ -222,7 +222,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
                 System.Collections.Generic.List<long>.Enumerator enumerator = list.GetEnumerator();
                 while (enumerator.MoveNext())
                 {
-                    long valueToSerialize = (long)(enumerator.Current);
+                    long valueToSerialize = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.SignedVariant, writer);
                     ProtoBuf.ProtoWriter.WriteInt64(valueToSerialize, writer);
                 }
@@ -353,7 +353,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
                                     while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.SignedVariant, reader))
                                     {
                                         reader.Hint(ProtoBuf.WireType.SignedVariant);
-                                        actual.Add((long)(reader.ReadInt64()));
+                                        actual.Add(reader.ReadInt64());
 
                                     }
                                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
@@ -367,7 +367,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
                                         do
                                         {
                                             reader.Hint(ProtoBuf.WireType.SignedVariant);
-                                            actual.Add((long)(reader.ReadInt64()));
+                                            actual.Add(reader.ReadInt64());
 
                                         } while (reader.TryReadFieldHeader(field));
                                     }
@@ -409,31 +409,31 @@ public sealed partial class GameProtocolSerializer : TypeModel
         switch ((int)obj)
         {
             case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.SUCCESS:
-                ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_GUILD_UID:
-                ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_USER_UID:
-                ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_GUILD_AUTHORITY:
-                ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_ALREADY_GUILD:
-                ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
             case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_DAILY_RE_JOIN_GUILD:
-                ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
             case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_NOT_FOUND:
-                ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
             case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_MAX_MEMBER_COUNT:
-                ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
             case (int)net.fenreto.dradatec.proto.Proto_AcceptGuildJoinRequestResult.ResultCode.FAILURE_UNKNOWN:
-                ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
             default:
                 // Any value that is not one of the named members throws instead of writing an
@@ -498,7 +498,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_AcceptInviteGuild instance, ProtoBuf.ProtoWriter writer)
     {
         System.Type type = instance.GetType();
-        if ((object)type != (object)typeof(net.fenreto.dradatec.proto.Proto_AcceptInviteGuild))
+        if (type != (object)typeof(net.fenreto.dradatec.proto.Proto_AcceptInviteGuild))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_AcceptInviteGuild), type);
         }
@@ -583,7 +583,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult instance, ProtoBuf.ProtoWriter writer)
     {
         System.Type type = instance.GetType();
-        if ((object)type != (object)typeof(net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult))
+        if (type != (object)typeof(net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult), type);
         }
@@ -599,7 +599,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
                 System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo>.Enumerator enumerator = list.GetEnumerator();
                 while (enumerator.MoveNext())
                 {
-                        net.fenreto.dradatec.proto.NotifyInfo valueToSerialize = (net.fenreto.dradatec.proto.NotifyInfo)(enumerator.Current);
+                        net.fenreto.dradatec.proto.NotifyInfo valueToSerialize = enumerator.Current;
                         // Each notification is written as its own length-delimited field-2 entry.
                         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(valueToSerialize, writer);
@@ -748,28 +748,28 @@ public sealed partial class GameProtocolSerializer : TypeModel
         switch ((int)obj)
         {
             case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.SUCCESS:
-                ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_GUILD_UID:
-                ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_USER_UID:
-                ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_ALREADY_GUILD:
-                ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_DAILY_RE_JOIN_GUILD:
-                ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
             case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_NOT_FOUND:
-                ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
             case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_MAX_MEMBER_COUNT:
-                ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
             case (int)net.fenreto.dradatec.proto.Proto_AcceptInviteGuildResult.ResultCode.FAILURE_UNKNOWN:
-                ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
             default:
                 // An unnamed value throws rather than reaching the wire.
@@ -826,7 +826,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_AddBuddy instance, ProtoBuf.ProtoWriter writer)
     {
         System.Type type = instance.GetType();
-        if ((object)type != (object)typeof(net.fenreto.dradatec.proto.Proto_AddBuddy))
+        if (type != (object)typeof(net.fenreto.dradatec.proto.Proto_AddBuddy))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_AddBuddy), type);
         }

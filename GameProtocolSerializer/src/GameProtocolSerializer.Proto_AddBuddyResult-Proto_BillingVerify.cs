@@ -17,7 +17,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		// codes stay short: 0 becomes 0, -1 becomes 1, 1 becomes 2. The reader hints SignedVariant
 		// for field 1, so both sides must change together.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)(obj.resultCode), writer);
+		global::ProtoBuf.ProtoWriter.WriteInt32(obj.resultCode, writer);
 		// A null list and an empty list both produce no field 2 on the wire, so a reader cannot
 		// tell them apart.
 		if (obj.notifyList != null)
@@ -32,13 +32,13 @@ public sealed partial class GameProtocolSerializer : TypeModel
 				// The token from StartSubItem must go back to the matching EndSubItem, which fills
 				// in the length prefix. Nested writes must close in reverse order of opening.
 				global::ProtoBuf.SubItemToken value = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
-				GameProtocolSerializer.Write((net.fenreto.dradatec.proto.NotifyInfo)current, writer);
+				GameProtocolSerializer.Write(current, writer);
 				global::ProtoBuf.ProtoWriter.EndSubItem(value, writer);
 			}
 		}
 		// Unknown fields kept from an earlier read are re-emitted last, after the known fields, so
 		// a message relayed through this client keeps data it does not understand.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -66,7 +66,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 						obj = created;
 					}
-					reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 				}
 				else
 				{
@@ -251,7 +251,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.ProtoWriter.WriteString(obj.playerToken, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static net.fenreto.dradatec.proto.Proto_BillingCoupon Read(net.fenreto.dradatec.proto.Proto_BillingCoupon obj, global::ProtoBuf.ProtoReader reader)
@@ -267,7 +267,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 			}
 			else
 			{
@@ -306,7 +306,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_BillingCouponResult), obj.GetType());
 		}
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)(obj.resultCode), writer);
+		global::ProtoBuf.ProtoWriter.WriteInt32(obj.resultCode, writer);
 		if (obj.notifyList != null)
 		{
 			global::System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = obj.notifyList;
@@ -315,11 +315,11 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
 				global::ProtoBuf.SubItemToken value = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
-				GameProtocolSerializer.Write((net.fenreto.dradatec.proto.NotifyInfo)current, writer);
+				GameProtocolSerializer.Write(current, writer);
 				global::ProtoBuf.ProtoWriter.EndSubItem(value, writer);
 			}
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static net.fenreto.dradatec.proto.Proto_BillingCouponResult Read(net.fenreto.dradatec.proto.Proto_BillingCouponResult obj, global::ProtoBuf.ProtoReader reader)
@@ -337,7 +337,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 						obj = created;
 					}
-					reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 				}
 				else
 				{
@@ -410,7 +410,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.ProtoWriter.WriteString(obj.userIp, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -433,7 +433,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
 						}
-						reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+						reader.AppendExtensionData(obj);
 					}
 					else
 					{
@@ -497,7 +497,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_BillingInitResult), obj.GetType());
 		}
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)(obj.resultCode), writer);
+		global::ProtoBuf.ProtoWriter.WriteInt32(obj.resultCode, writer);
 		if (obj.notifyList != null)
 		{
 			global::System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = obj.notifyList;
@@ -506,7 +506,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
 				global::ProtoBuf.SubItemToken value = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
-				GameProtocolSerializer.Write((net.fenreto.dradatec.proto.NotifyInfo)current, writer);
+				GameProtocolSerializer.Write(current, writer);
 				global::ProtoBuf.ProtoWriter.EndSubItem(value, writer);
 			}
 		}
@@ -539,7 +539,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.ProtoWriter.WriteString(obj.jsonRes, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -571,7 +571,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 											global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 											obj = created;
 										}
-										reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+										reader.AppendExtensionData(obj);
 									}
 									else
 									{
@@ -955,6 +955,6 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		}
 		// Extension data goes after field 4, so unknown fields carried on this object are sent
 		// last.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 }

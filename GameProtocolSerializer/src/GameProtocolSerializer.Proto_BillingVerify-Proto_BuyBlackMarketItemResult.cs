@@ -19,7 +19,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
           // The message object is created only when the first field arrives. NoteObject registers
           // it with the reader for reference tracking before any nested data is read into it.
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BillingVerify()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BillingVerify(), source);
           string playerToken = source.ReadString();
           // A null string leaves any value already on the instance untouched.
           if (playerToken != null)
@@ -27,7 +27,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 2:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BillingVerify()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BillingVerify(), source);
           // The existing purchase is passed in, so a second field 2 in the stream merges into the
           // first one instead of replacing it.
           net.fenreto.dradatec.proto.Purchase purchase = instance.purchase;
@@ -36,35 +36,35 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
           // EndSubItem must follow before any other field is read.
           net.fenreto.dradatec.proto.Purchase readPurchase = Read(purchase, source);
           ProtoBuf.ProtoReader.EndSubItem(token, source);
-          if ((object) readPurchase != null)
+          if (readPurchase != null)
             instance.purchase = readPurchase;
           continue;
         case 3:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BillingVerify()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BillingVerify(), source);
           string storeType = source.ReadString();
           if (storeType != null)
             instance.storeType = storeType;
           continue;
         case 4:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BillingVerify()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BillingVerify(), source);
           string userIp = source.ReadString();
           if (userIp != null)
             instance.userIp = userIp;
           continue;
         default:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BillingVerify()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BillingVerify(), source);
           // Unknown field numbers are kept on the instance, not skipped. Write appends them again,
           // so a round trip through an older client keeps fields it does not know.
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
     // Empty input still yields a new default instance, so this method never returns null.
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BillingVerify()), source);
+      ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BillingVerify(), source);
     return instance;
   }
 
@@ -76,8 +76,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
   {
     // Only the exact type is accepted. A subclass instance throws here rather than being written
     // with its extra members dropped.
-    if (((object) instance).GetType() != typeof (net.fenreto.dradatec.proto.Proto_BillingVerifyResult))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_BillingVerifyResult), ((object) instance).GetType());
+    if (instance.GetType() != typeof (net.fenreto.dradatec.proto.Proto_BillingVerifyResult))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_BillingVerifyResult), instance.GetType());
     int resultCode = instance.resultCode;
     // SignedVariant is zigzag encoding, so small negatives stay short. For example, -1 is sent as
     // 1, 1 as 2, and 300 as 600 (two bytes, 0xD8 0x04). The reader must hint the same wire type or
@@ -100,7 +100,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
           // Every StartSubItem must be closed by the EndSubItem holding the same token, in nesting
           // order, or the length prefix is left unfinished.
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
           ProtoBuf.ProtoWriter protoWriter = dest;
           Write(current, protoWriter);
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
@@ -121,7 +121,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         {
           net.fenreto.dradatec.proto.VerifyTransactionResult current = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
           ProtoBuf.ProtoWriter protoWriter = dest;
           Write(current, protoWriter);
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
@@ -141,7 +141,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteString(jsonRes, dest);
     }
     // Retained unknown fields always go after the known ones.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -159,14 +159,14 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
       {
         case 1:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BillingVerifyResult()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BillingVerifyResult(), source);
           // Tells the reader the value is zigzag encoded, matching the writer's SignedVariant.
           source.Hint(ProtoBuf.WireType.SignedVariant);
           instance.resultCode = source.ReadInt32();
           continue;
         case 2:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BillingVerifyResult()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BillingVerifyResult(), source);
           List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
           if (notifyList == null)
             notifyList = new List<net.fenreto.dradatec.proto.NotifyInfo>();
@@ -190,7 +190,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 3:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BillingVerifyResult()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BillingVerifyResult(), source);
           List<net.fenreto.dradatec.proto.VerifyTransactionResult> transactions = instance.transactions;
           if (transactions == null)
             transactions = new List<net.fenreto.dradatec.proto.VerifyTransactionResult>();
@@ -208,20 +208,20 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 4:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BillingVerifyResult()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BillingVerifyResult(), source);
           string jsonRes = source.ReadString();
           if (jsonRes != null)
             instance.jsonRes = jsonRes;
           continue;
         default:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BillingVerifyResult()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BillingVerifyResult(), source);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BillingVerifyResult()), source);
+      ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BillingVerifyResult(), source);
     return instance;
   }
 
@@ -253,7 +253,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     else if (value == net.fenreto.dradatec.proto.Proto_BillingVerifyResult.ResultCode.FAILURE_MARBLE_BILLING_TIME_OUT)
       ProtoBuf.ProtoWriter.WriteInt32(8, dest);
     else
-      ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) value);
+      ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
   }
 
   /// <summary>
@@ -299,12 +299,12 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtension instance, ProtoBuf.ProtoWriter dest)
   {
-    if (((object) instance).GetType() != typeof (net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtension))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtension), ((object) instance).GetType());
+    if (instance.GetType() != typeof (net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtension))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtension), instance.GetType());
     int slotCount = instance.slotCount;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(slotCount, dest);
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -321,19 +321,19 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
       {
         case 1:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtension()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtension(), source);
           source.Hint(ProtoBuf.WireType.SignedVariant);
           instance.slotCount = source.ReadInt32();
           continue;
         default:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtension()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtension(), source);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtension()), source);
+      ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtension(), source);
     return instance;
   }
 
@@ -345,8 +345,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtensionResult instance,
     ProtoBuf.ProtoWriter dest)
   {
-    if (((object) instance).GetType() != typeof (net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtensionResult))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtensionResult), ((object) instance).GetType());
+    if (instance.GetType() != typeof (net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtensionResult))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtensionResult), instance.GetType());
     int resultCode = instance.resultCode;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(resultCode, dest);
@@ -360,7 +360,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         {
           net.fenreto.dradatec.proto.NotifyInfo current = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
           ProtoBuf.ProtoWriter protoWriter = dest;
           Write(current, protoWriter);
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
@@ -378,7 +378,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(blackMarketSlot, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -396,13 +396,13 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
       {
         case 1:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtensionResult()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtensionResult(), source);
           source.Hint(ProtoBuf.WireType.SignedVariant);
           instance.resultCode = source.ReadInt32();
           continue;
         case 2:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtensionResult()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtensionResult(), source);
           List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
           if (notifyList == null)
             notifyList = new List<net.fenreto.dradatec.proto.NotifyInfo>();
@@ -420,19 +420,19 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 3:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtensionResult()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtensionResult(), source);
           source.Hint(ProtoBuf.WireType.SignedVariant);
           instance.blackMarketSlot = source.ReadInt32();
           continue;
         default:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtensionResult()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtensionResult(), source);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtensionResult()), source);
+      ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtensionResult(), source);
     return instance;
   }
 
@@ -458,7 +458,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     else if (value == net.fenreto.dradatec.proto.Proto_BlackMarketSlotExtensionResult.ResultCode.CantExtend)
       ProtoBuf.ProtoWriter.WriteInt32(5, dest);
     else
-      ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) value);
+      ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
   }
 
   /// <summary>
@@ -496,15 +496,15 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(net.fenreto.dradatec.proto.Proto_BuyBlackMarketItem instance, ProtoBuf.ProtoWriter dest)
   {
-    if (((object) instance).GetType() != typeof (net.fenreto.dradatec.proto.Proto_BuyBlackMarketItem))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_BuyBlackMarketItem), ((object) instance).GetType());
+    if (instance.GetType() != typeof (net.fenreto.dradatec.proto.Proto_BuyBlackMarketItem))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_BuyBlackMarketItem), instance.GetType());
     int listId = instance.listId;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(listId, dest);
     int slotIndex = instance.slotIndex;
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(slotIndex, dest);
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -521,26 +521,26 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
       {
         case 1:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BuyBlackMarketItem()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BuyBlackMarketItem(), source);
           // Must match the writer's SignedVariant or negative ids decode wrongly.
           source.Hint(ProtoBuf.WireType.SignedVariant);
           instance.listId = source.ReadInt32();
           continue;
         case 2:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BuyBlackMarketItem()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BuyBlackMarketItem(), source);
           source.Hint(ProtoBuf.WireType.SignedVariant);
           instance.slotIndex = source.ReadInt32();
           continue;
         default:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BuyBlackMarketItem()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BuyBlackMarketItem(), source);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BuyBlackMarketItem()), source);
+      ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BuyBlackMarketItem(), source);
     return instance;
   }
 
@@ -551,8 +551,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     net.fenreto.dradatec.proto.Proto_BuyBlackMarketItemResult instance,
     ProtoBuf.ProtoWriter dest)
   {
-    if (((object) instance).GetType() != typeof (net.fenreto.dradatec.proto.Proto_BuyBlackMarketItemResult))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_BuyBlackMarketItemResult), ((object) instance).GetType());
+    if (instance.GetType() != typeof (net.fenreto.dradatec.proto.Proto_BuyBlackMarketItemResult))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_BuyBlackMarketItemResult), instance.GetType());
     int resultCode = instance.resultCode;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(resultCode, dest);
@@ -566,7 +566,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         {
           net.fenreto.dradatec.proto.NotifyInfo current = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
           ProtoBuf.ProtoWriter protoWriter = dest;
           Write(current, protoWriter);
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
@@ -585,7 +585,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(listId, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -602,13 +602,13 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
       {
         case 1:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BuyBlackMarketItemResult()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BuyBlackMarketItemResult(), source);
           source.Hint(ProtoBuf.WireType.SignedVariant);
           instance.resultCode = source.ReadInt32();
           continue;
         case 2:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BuyBlackMarketItemResult()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BuyBlackMarketItemResult(), source);
           List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
           if (notifyList == null)
             notifyList = new List<net.fenreto.dradatec.proto.NotifyInfo>();
@@ -626,19 +626,19 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 3:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BuyBlackMarketItemResult()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BuyBlackMarketItemResult(), source);
           source.Hint(ProtoBuf.WireType.SignedVariant);
           instance.listId = source.ReadInt32();
           continue;
         default:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BuyBlackMarketItemResult()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BuyBlackMarketItemResult(), source);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_BuyBlackMarketItemResult()), source);
+      ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_BuyBlackMarketItemResult(), source);
     return instance;
   }
 }

@@ -13,9 +13,9 @@ public sealed partial class GameProtocolSerializer : TypeModel
 	{
 		// Only this exact type is accepted. A subclass instance throws here instead of being
 		// written with this layout and losing its extra members.
-		if (((object)(instance)).GetType() != typeof(net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult))
+		if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult), ((object)(instance)).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult), instance.GetType());
 		}
 		int _currentValue_ = 0;
 		// resultCode is held as an int, so it goes out as a zigzag number and not through the
@@ -30,7 +30,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		var list = instance.notifyList;
 		if (list != null)
 		{
-			var arr = list as System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo>;
+			var arr = list;
 			if (arr != null)
 			{
 				for (int i = 0, count = arr.Count; i < count; i++)
@@ -78,7 +78,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 					if (instance == null) { {var newdata = new net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult();ProtoBuf.ProtoReader.NoteObject(newdata, source);instance = newdata;}}
 					var list = instance.notifyList;
 					if (list == null) { list = new System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo>(); }
-					var x_list = list as System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo>;
+					var x_list = list;
 						// Keeps the field number so the loop below can take adjacent field-2
 						// records without going back through the outer switch.
 						num = source.FieldNumber;
@@ -111,49 +111,49 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		if(value == net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.SUCCESS)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32(((int)0), dest);
+			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 		}
 		else
 		{
 			if(value == net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.FAILURE_HAVE_NOT_ITEM)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32(((int)1), dest);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
 			else
 			{
 				if(value == net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.FAILURE_INVALID_ITEM_INDEX)
 				{
-					ProtoBuf.ProtoWriter.WriteInt32(((int)2), dest);
+					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				}
 				else
 				{
 					if(value == net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.FAILURE_INVALID_COMBINE_ITEM)
 					{
-						ProtoBuf.ProtoWriter.WriteInt32(((int)3), dest);
+						ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					}
 					else
 					{
 						if(value == net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.FAILURE_INVALID_COMBINE_COUNT)
 						{
-							ProtoBuf.ProtoWriter.WriteInt32(((int)4), dest);
+							ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 						}
 						else
 						{
 							if(value == net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.FAILURE_NOT_ENOUGH_INVENTORY)
 							{
-								ProtoBuf.ProtoWriter.WriteInt32(((int)5), dest);
+								ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 							}
 							else
 							{
 								if(value == net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD)
 								{
-									ProtoBuf.ProtoWriter.WriteInt32(((int)6), dest);
+									ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 								}
 								else
 								{
 									if(value == net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode.FAILURE_UNKNOWN)
 									{
-										ProtoBuf.ProtoWriter.WriteInt32(((int)7), dest);
+										ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 									}
 									else
 									{
@@ -235,7 +235,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 				}
 			}
 		}
-		return (net.fenreto.dradatec.proto.Proto_CombineMaterialItemResult.ResultCode)val;
+		return val;
 	}
 	
 	/// <summary>
@@ -243,9 +243,9 @@ public sealed partial class GameProtocolSerializer : TypeModel
 	/// </summary>
 	private static void Write(net.fenreto.dradatec.proto.Proto_ConsumeItem instance, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)(instance)).GetType() != typeof(net.fenreto.dradatec.proto.Proto_ConsumeItem))
+		if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_ConsumeItem))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_ConsumeItem), ((object)(instance)).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_ConsumeItem), instance.GetType());
 		}
 		int _currentValue_ = 0;
 		_currentValue_ = instance.itemType;
@@ -298,9 +298,9 @@ public sealed partial class GameProtocolSerializer : TypeModel
 	/// </summary>
 	private static void Write(net.fenreto.dradatec.proto.Proto_ConsumeItemResult instance, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)(instance)).GetType() != typeof(net.fenreto.dradatec.proto.Proto_ConsumeItemResult))
+		if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_ConsumeItemResult))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_ConsumeItemResult), ((object)(instance)).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_ConsumeItemResult), instance.GetType());
 		}
 		int _currentValue_ = 0;
 		_currentValue_ = instance.resultCode;
@@ -310,7 +310,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		var list = instance.notifyList;
 		if (list != null)
 		{
-			var arr = list as System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo>;
+			var arr = list;
 			if (arr != null)
 			{
 				for (int i = 0, count = arr.Count; i < count; i++)
@@ -347,7 +347,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 					if (instance == null) { {var newdata = new net.fenreto.dradatec.proto.Proto_ConsumeItemResult();ProtoBuf.ProtoReader.NoteObject(newdata, source);instance = newdata;}}
 					var list = instance.notifyList;
 					if (list == null) { list = new System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo>(); }
-					var x_list = list as System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo>;
+					var x_list = list;
 						num = source.FieldNumber;
 						do {
 							SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -373,25 +373,25 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		if(value == net.fenreto.dradatec.proto.Proto_ConsumeItemResult.ResultCode.SUCCESS)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32(((int)0), dest);
+			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 		}
 		else
 		{
 			if(value == net.fenreto.dradatec.proto.Proto_ConsumeItemResult.ResultCode.FAILURE_NOT_ENOUGH_GEM)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32(((int)1), dest);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
 			else
 			{
 				if(value == net.fenreto.dradatec.proto.Proto_ConsumeItemResult.ResultCode.FAILURE_NOT_START_PET_PVP)
 				{
-					ProtoBuf.ProtoWriter.WriteInt32(((int)2), dest);
+					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				}
 				else
 				{
 					if(value == net.fenreto.dradatec.proto.Proto_ConsumeItemResult.ResultCode.FAILURE_UNKNOWN)
 					{
-						ProtoBuf.ProtoWriter.WriteInt32(((int)3), dest);
+						ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					}
 					else
 					{
@@ -438,7 +438,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 				}
 			}
 		}
-		return (net.fenreto.dradatec.proto.Proto_ConsumeItemResult.ResultCode)val;
+		return val;
 	}
 	
 	/// <summary>
@@ -447,9 +447,9 @@ public sealed partial class GameProtocolSerializer : TypeModel
 	/// </summary>
 	private static void Write(net.fenreto.dradatec.proto.Proto_CreateCharacter instance, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)(instance)).GetType() != typeof(net.fenreto.dradatec.proto.Proto_CreateCharacter))
+		if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_CreateCharacter))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_CreateCharacter), ((object)(instance)).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_CreateCharacter), instance.GetType());
 		}
 		int _currentValue_ = 0;
 		_currentValue_ = instance.characterIndex;
@@ -485,9 +485,9 @@ public sealed partial class GameProtocolSerializer : TypeModel
 	/// </summary>
 	private static void Write(net.fenreto.dradatec.proto.Proto_CreateCharacterResult instance, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)(instance)).GetType() != typeof(net.fenreto.dradatec.proto.Proto_CreateCharacterResult))
+		if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_CreateCharacterResult))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_CreateCharacterResult), ((object)(instance)).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_CreateCharacterResult), instance.GetType());
 		}
 		int _currentValue_ = 0;
 		_currentValue_ = instance.resultCode;
@@ -497,7 +497,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		var list = instance.notifyList;
 		if (list != null)
 		{
-			var arr = list as System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo>;
+			var arr = list;
 			if (arr != null)
 			{
 				for (int i = 0, count = arr.Count; i < count; i++)
@@ -543,7 +543,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 					if (instance == null) { {var newdata = new net.fenreto.dradatec.proto.Proto_CreateCharacterResult();ProtoBuf.ProtoReader.NoteObject(newdata, source);instance = newdata;}}
 					var list = instance.notifyList;
 					if (list == null) { list = new System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo>(); }
-					var x_list = list as System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo>;
+					var x_list = list;
 						num = source.FieldNumber;
 						do {
 							SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -576,73 +576,73 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		if(value == net.fenreto.dradatec.proto.Proto_CreateCharacterResult.ResultCode.SUCCESS)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32(((int)0), dest);
+			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 		}
 		else
 		{
 			if(value == net.fenreto.dradatec.proto.Proto_CreateCharacterResult.ResultCode.INVALID_DATA)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32(((int)1), dest);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
 			else
 			{
 				if(value == net.fenreto.dradatec.proto.Proto_CreateCharacterResult.ResultCode.NO_EMPTY_SLOT_DATA)
 				{
-					ProtoBuf.ProtoWriter.WriteInt32(((int)2), dest);
+					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				}
 				else
 				{
 					if(value == net.fenreto.dradatec.proto.Proto_CreateCharacterResult.ResultCode.ALREADY_EXIST)
 					{
-						ProtoBuf.ProtoWriter.WriteInt32(((int)3), dest);
+						ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					}
 					else
 					{
 						if(value == net.fenreto.dradatec.proto.Proto_CreateCharacterResult.ResultCode.NICKNAME_NOT_EXIST)
 						{
-							ProtoBuf.ProtoWriter.WriteInt32(((int)4), dest);
+							ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 						}
 						else
 						{
 							if(value == net.fenreto.dradatec.proto.Proto_CreateCharacterResult.ResultCode.DATABASE_QUERY_FAILED)
 							{
-								ProtoBuf.ProtoWriter.WriteInt32(((int)5), dest);
+								ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 							}
 							else
 							{
 								if(value == net.fenreto.dradatec.proto.Proto_CreateCharacterResult.ResultCode.EXCEED_MAX_COUNT)
 								{
-									ProtoBuf.ProtoWriter.WriteInt32(((int)6), dest);
+									ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 								}
 								else
 								{
 									if(value == net.fenreto.dradatec.proto.Proto_CreateCharacterResult.ResultCode.FAIL_CREATE_ACCOUNTDATA)
 									{
-										ProtoBuf.ProtoWriter.WriteInt32(((int)7), dest);
+										ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 									}
 									else
 									{
 										if(value == net.fenreto.dradatec.proto.Proto_CreateCharacterResult.ResultCode.FAIL_CREATE_CHARACTERSELECTDATA)
 										{
-											ProtoBuf.ProtoWriter.WriteInt32(((int)8), dest);
+											ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 										}
 										else
 										{
 											if(value == net.fenreto.dradatec.proto.Proto_CreateCharacterResult.ResultCode.FAIL_CREATE_USERCHARACTERDATA)
 											{
-												ProtoBuf.ProtoWriter.WriteInt32(((int)9), dest);
+												ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 											}
 											else
 											{
 												if(value == net.fenreto.dradatec.proto.Proto_CreateCharacterResult.ResultCode.FAIL_CREATE_MONTHLYLOGINDATA)
 												{
-													ProtoBuf.ProtoWriter.WriteInt32(((int)10), dest);
+													ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 												}
 												else
 												{
 													if(value == net.fenreto.dradatec.proto.Proto_CreateCharacterResult.ResultCode.FAIL_CREATE_CHARACTERDATA)
 													{
-														ProtoBuf.ProtoWriter.WriteInt32(((int)11), dest);
+														ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 													}
 													else
 													{
@@ -756,7 +756,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 				}
 			}
 		}
-		return (net.fenreto.dradatec.proto.Proto_CreateCharacterResult.ResultCode)val;
+		return val;
 	}
 	
 	/// <summary>
@@ -765,9 +765,9 @@ public sealed partial class GameProtocolSerializer : TypeModel
 	/// </summary>
 	private static void Write(net.fenreto.dradatec.proto.Proto_CreateGuild instance, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)(instance)).GetType() != typeof(net.fenreto.dradatec.proto.Proto_CreateGuild))
+		if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_CreateGuild))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_CreateGuild), ((object)(instance)).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_CreateGuild), instance.GetType());
 		}
 		string _currentValue_ = null;
 		_currentValue_ = instance.guildName;

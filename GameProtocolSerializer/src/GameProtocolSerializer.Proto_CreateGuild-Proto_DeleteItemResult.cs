@@ -43,7 +43,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     // Unknown tags are kept as extension data instead of being dropped.
                     // AppendExtensionData on write sends them out again, so fields from a newer
                     // peer survive a round trip.
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -102,7 +102,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         }
 
         // Writes out any unknown fields captured on read, after the known ones.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a guild-creation reply. Tags 1, 3 and 4 are zigzag scalars, and tag 2 is a repeated
@@ -159,7 +159,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     continue;
                 default:
                     if(obj==null){obj = new global::net.fenreto.dradatec.proto.Proto_CreateGuildResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -174,16 +174,16 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode obj, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.SUCCESS) ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_GUILD_NAME) ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_DUPLICATE_GUILD_NAME) ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_INVALID_PARAMETER) ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_ALREADY_GUILD) ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_MAX_MEMBER_COUNT) ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD) ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_DAILY_RE_JOIN_GUILD) ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_GUILD_MASTER) ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_UNKNOWN) ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
+        if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.SUCCESS) ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_GUILD_NAME) ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_DUPLICATE_GUILD_NAME) ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_INVALID_PARAMETER) ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_ALREADY_GUILD) ProtoBuf.ProtoWriter.WriteInt32(4, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_MAX_MEMBER_COUNT) ProtoBuf.ProtoWriter.WriteInt32(5, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD) ProtoBuf.ProtoWriter.WriteInt32(6, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_DAILY_RE_JOIN_GUILD) ProtoBuf.ProtoWriter.WriteInt32(7, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_GUILD_MASTER) ProtoBuf.ProtoWriter.WriteInt32(8, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_UNKNOWN) ProtoBuf.ProtoWriter.WriteInt32(9, writer);
         else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
     }
     /// <summary>
@@ -194,43 +194,43 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     {
         global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode tmpEnum0 = default(global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode);
         int tmpEnum1 = reader.ReadInt32();
-        if(tmpEnum1==(int)0)
+        if(tmpEnum1== 0)
         {
             tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.SUCCESS;
         }
-        else if (tmpEnum1 == (int)1)
+        else if (tmpEnum1 == 1)
         {
             tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_GUILD_NAME;
         }
-        else if (tmpEnum1 == (int)2)
+        else if (tmpEnum1 == 2)
         {
             tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_DUPLICATE_GUILD_NAME;
         }
-        else if (tmpEnum1 == (int)3)
+        else if (tmpEnum1 == 3)
         {
             tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_INVALID_PARAMETER;
         }
-        else if (tmpEnum1 == (int)4)
+        else if (tmpEnum1 == 4)
         {
             tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_ALREADY_GUILD;
         }
-        else if (tmpEnum1 == (int)5)
+        else if (tmpEnum1 == 5)
         {
             tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_MAX_MEMBER_COUNT;
         }
-        else if (tmpEnum1 == (int)6)
+        else if (tmpEnum1 == 6)
         {
             tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_NOT_ENOUGH_GOLD;
         }
-        else if (tmpEnum1 == (int)7)
+        else if (tmpEnum1 == 7)
         {
             tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_DAILY_RE_JOIN_GUILD;
         }
-        else if (tmpEnum1 == (int)8)
+        else if (tmpEnum1 == 8)
         {
             tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_GUILD_MASTER;
         }
-        else if (tmpEnum1 == (int)9)
+        else if (tmpEnum1 == 9)
         {
             tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateGuildResult.ResultCode.FAILURE_UNKNOWN;
         }
@@ -251,7 +251,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(val, writer);
         }
 
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a nickname request. Only tag 1 is known, and everything else is kept as extension
@@ -271,7 +271,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     continue;
                 default:
                     if(obj==null){obj = new global::net.fenreto.dradatec.proto.Proto_CreateNickName(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -305,7 +305,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
             }
 
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a nickname reply. Tag 1 is the zigzag result code and tag 2 holds repeated NotifyInfo
@@ -343,7 +343,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     continue;
                 default:
                     if(obj==null){obj = new global::net.fenreto.dradatec.proto.Proto_CreateNickNameResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -357,11 +357,11 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(global::net.fenreto.dradatec.proto.Proto_CreateNickNameResult.ResultCode obj, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (obj == global::net.fenreto.dradatec.proto.Proto_CreateNickNameResult.ResultCode.RESULT_CODE_OK) ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateNickNameResult.ResultCode.RESULT_CODE_ERR_NICK_NAME_OVER_CHAR_LENGTH) ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateNickNameResult.ResultCode.RESULT_CODE_ERR_NICK_NAME_UNDER_CHAR_LENGTH) ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateNickNameResult.ResultCode.RESULT_CODE_ERR_NICK_NAME_ALREADY_EXIST) ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateNickNameResult.ResultCode.RESULT_CODE_ERR_SYSTEM) ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+        if (obj == global::net.fenreto.dradatec.proto.Proto_CreateNickNameResult.ResultCode.RESULT_CODE_OK) ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateNickNameResult.ResultCode.RESULT_CODE_ERR_NICK_NAME_OVER_CHAR_LENGTH) ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateNickNameResult.ResultCode.RESULT_CODE_ERR_NICK_NAME_UNDER_CHAR_LENGTH) ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateNickNameResult.ResultCode.RESULT_CODE_ERR_NICK_NAME_ALREADY_EXIST) ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_CreateNickNameResult.ResultCode.RESULT_CODE_ERR_SYSTEM) ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
     }
     /// <summary>
@@ -372,23 +372,23 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     {
         global::net.fenreto.dradatec.proto.Proto_CreateNickNameResult.ResultCode tmpEnum0 = default(global::net.fenreto.dradatec.proto.Proto_CreateNickNameResult.ResultCode);
         int tmpEnum1 = reader.ReadInt32();
-        if(tmpEnum1==(int)0)
+        if(tmpEnum1== 0)
         {
             tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateNickNameResult.ResultCode.RESULT_CODE_OK;
         }
-        else if (tmpEnum1 == (int)1)
+        else if (tmpEnum1 == 1)
         {
             tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateNickNameResult.ResultCode.RESULT_CODE_ERR_NICK_NAME_OVER_CHAR_LENGTH;
         }
-        else if (tmpEnum1 == (int)2)
+        else if (tmpEnum1 == 2)
         {
             tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateNickNameResult.ResultCode.RESULT_CODE_ERR_NICK_NAME_UNDER_CHAR_LENGTH;
         }
-        else if (tmpEnum1 == (int)3)
+        else if (tmpEnum1 == 3)
         {
             tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateNickNameResult.ResultCode.RESULT_CODE_ERR_NICK_NAME_ALREADY_EXIST;
         }
-        else if (tmpEnum1 == (int)4)
+        else if (tmpEnum1 == 4)
         {
             tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_CreateNickNameResult.ResultCode.RESULT_CODE_ERR_SYSTEM;
         }
@@ -414,7 +414,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
             }
 
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a delete request. It accepts both encodings of a repeated int64: separate fields, or
@@ -472,7 +472,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     continue;
                 default:
                     if(obj==null){obj = new global::net.fenreto.dradatec.proto.Proto_DeleteItem(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -514,7 +514,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteInt32(ival, writer);
         }
 
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a delete reply. Tags 1 and 3 are zigzag int32 and tag 2 holds repeated NotifyInfo
@@ -557,7 +557,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     continue;
                 default:
                     if(obj==null){obj = new global::net.fenreto.dradatec.proto.Proto_DeleteItemResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -571,11 +571,11 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode obj, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (obj == global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.SUCCESS) ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.FAILURE_HAVE_NOT_ITEM) ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.FAILURE_INVALID_ITEM_INDEX) ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.FAILURE_UNKNOWN) ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
-        else if (obj == global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.FAILURE_ITEM_LOCK) ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+        if (obj == global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.SUCCESS) ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.FAILURE_HAVE_NOT_ITEM) ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.FAILURE_INVALID_ITEM_INDEX) ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.FAILURE_UNKNOWN) ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+        else if (obj == global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.FAILURE_ITEM_LOCK) ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
     }
     /// <summary>
@@ -586,23 +586,23 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     {
         global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode tmpEnum0 = default(global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode);
         int tmpEnum1 = reader.ReadInt32();
-        if(tmpEnum1==(int)0)
+        if(tmpEnum1== 0)
         {
             tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.SUCCESS;
         }
-        else if (tmpEnum1 == (int)1)
+        else if (tmpEnum1 == 1)
         {
             tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.FAILURE_HAVE_NOT_ITEM;
         }
-        else if (tmpEnum1 == (int)2)
+        else if (tmpEnum1 == 2)
         {
             tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.FAILURE_INVALID_ITEM_INDEX;
         }
-        else if (tmpEnum1 == (int)3)
+        else if (tmpEnum1 == 3)
         {
             tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.FAILURE_UNKNOWN;
         }
-        else if (tmpEnum1 == (int)4)
+        else if (tmpEnum1 == 4)
         {
             tmpEnum0 = global::net.fenreto.dradatec.proto.Proto_DeleteItemResult.ResultCode.FAILURE_ITEM_LOCK;
         }

@@ -22,7 +22,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 				// Every case repeats this creation so that whichever field comes first builds the
 				// object. NoteObject registers it with the reader before any of its fields are
 				// filled.
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult result = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult();
 					ProtoBuf.ProtoReader.NoteObject(result, source);
@@ -37,7 +37,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			}
 			case 2:
 			{
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult result2 = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult();
 					ProtoBuf.ProtoReader.NoteObject(result2, source);
@@ -68,7 +68,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			}
 			case 3:
 			{
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult result3 = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult();
 					ProtoBuf.ProtoReader.NoteObject(result3, source);
@@ -80,7 +80,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 				break;
 			}
 			default:
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult result4 = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult();
 					ProtoBuf.ProtoReader.NoteObject(result4, source);
@@ -94,7 +94,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		}
 		// This is reached when the message had no fields at all, and every field then keeps its
 		// default, for example resultCode 0.
-		if ((object)instance == null)
+		if (instance == null)
 		{
 			global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult result5 = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult();
 			ProtoBuf.ProtoReader.NoteObject(result5, source);
@@ -245,7 +245,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 			case 1:
 			{
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult result = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult();
 					ProtoBuf.ProtoReader.NoteObject(result, source);
@@ -258,7 +258,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			}
 			case 2:
 			{
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult result2 = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult();
 					ProtoBuf.ProtoReader.NoteObject(result2, source);
@@ -283,7 +283,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			}
 			case 3:
 			{
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult result3 = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult();
 					ProtoBuf.ProtoReader.NoteObject(result3, source);
@@ -296,7 +296,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			}
 			case 4:
 			{
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult result4 = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult();
 					ProtoBuf.ProtoReader.NoteObject(result4, source);
@@ -309,7 +309,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			}
 			case 5:
 			{
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult result5 = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult();
 					ProtoBuf.ProtoReader.NoteObject(result5, source);
@@ -321,7 +321,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 				break;
 			}
 			default:
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult result6 = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult();
 					ProtoBuf.ProtoReader.NoteObject(result6, source);
@@ -331,7 +331,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 				break;
 			}
 		}
-		if ((object)instance == null)
+		if (instance == null)
 		{
 			global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult result7 = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult();
 			ProtoBuf.ProtoReader.NoteObject(result7, source);
@@ -470,7 +470,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 			case 1:
 			{
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem result = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem();
 					ProtoBuf.ProtoReader.NoteObject(result, source);
@@ -483,7 +483,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			}
 			case 2:
 			{
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem result2 = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem();
 					ProtoBuf.ProtoReader.NoteObject(result2, source);
@@ -496,7 +496,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			}
 			case 3:
 			{
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem result3 = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem();
 					ProtoBuf.ProtoReader.NoteObject(result3, source);
@@ -509,7 +509,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			}
 			case 4:
 			{
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem result4 = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem();
 					ProtoBuf.ProtoReader.NoteObject(result4, source);
@@ -520,7 +520,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 				break;
 			}
 			default:
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem result5 = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem();
 					ProtoBuf.ProtoReader.NoteObject(result5, source);
@@ -530,7 +530,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 				break;
 			}
 		}
-		if ((object)instance == null)
+		if (instance == null)
 		{
 			global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem result6 = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem();
 			ProtoBuf.ProtoReader.NoteObject(result6, source);
@@ -581,7 +581,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 			case 1:
 			{
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult result = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult();
 					ProtoBuf.ProtoReader.NoteObject(result, source);
@@ -594,7 +594,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			}
 			case 2:
 			{
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult result2 = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult();
 					ProtoBuf.ProtoReader.NoteObject(result2, source);
@@ -618,7 +618,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 				break;
 			}
 			default:
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult result3 = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult();
 					ProtoBuf.ProtoReader.NoteObject(result3, source);
@@ -628,7 +628,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 				break;
 			}
 		}
-		if ((object)instance == null)
+		if (instance == null)
 		{
 			global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult result4 = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult();
 			ProtoBuf.ProtoReader.NoteObject(result4, source);

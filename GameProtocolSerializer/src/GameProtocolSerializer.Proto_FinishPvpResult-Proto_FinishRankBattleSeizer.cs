@@ -75,7 +75,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
         ProtoWriter.WriteBoolean(val9, dest);
         // Fields captured by the reader's default case are written back after the known ones. A
         // message that is read and then re-sent keeps fields this model does not define.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static net.fenreto.dradatec.proto.Proto_FinishQuest Read(net.fenreto.dradatec.proto.Proto_FinishQuest obj, ProtoReader source)
@@ -201,7 +201,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
                         ProtoReader.NoteObject(__typed, source);
                         obj = __typed;
                     }
-                    source.AppendExtensionData((IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }
@@ -234,7 +234,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 // StartSubItem and EndSubItem bracket the nested message so that the length prefix
                 // the reader relies on to bound it is written.
-                var __token = ProtoWriter.StartSubItem((object)(en.Current), dest);
+                var __token = ProtoWriter.StartSubItem(en.Current, dest);
 		Write((en.Current), dest);
                 ProtoWriter.EndSubItem(__token, dest);
             }
@@ -273,7 +273,7 @@ net.fenreto.dradatec.proto.SimpleItem val5 = obj.rewardItem;
 if(val5 != null)
 {
 ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-var __token = ProtoWriter.StartSubItem((object)(val5), dest);
+var __token = ProtoWriter.StartSubItem(val5, dest);
 Write((val5), dest);
 ProtoWriter.EndSubItem(__token, dest);
 }
@@ -281,7 +281,7 @@ net.fenreto.dradatec.proto.SimpleItem val6 = obj.intrusionReward;
 if(val6 != null)
 {
 ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-var __token = ProtoWriter.StartSubItem((object)(val6), dest);
+var __token = ProtoWriter.StartSubItem(val6, dest);
 Write((val6), dest);
 ProtoWriter.EndSubItem(__token, dest);
 }
@@ -292,7 +292,7 @@ List<net.fenreto.dradatec.proto.SimpleItem>.Enumerator en = list0.GetEnumerator(
 while(en.MoveNext())
 {
 ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-var __token = ProtoWriter.StartSubItem((object)(en.Current), dest);
+var __token = ProtoWriter.StartSubItem(en.Current, dest);
 Write((en.Current), dest);
 ProtoWriter.EndSubItem(__token, dest);
 }
@@ -309,12 +309,12 @@ List<net.fenreto.dradatec.proto.NotifyPetBookComplete>.Enumerator en = list1.Get
 while(en.MoveNext())
 {
 ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
-var __token = ProtoWriter.StartSubItem((object)(en.Current), dest);
+var __token = ProtoWriter.StartSubItem(en.Current, dest);
 Write((en.Current), dest);
 ProtoWriter.EndSubItem(__token, dest);
 }
 }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static net.fenreto.dradatec.proto.Proto_FinishQuestResult Read(net.fenreto.dradatec.proto.Proto_FinishQuestResult obj, ProtoReader source)
@@ -474,7 +474,7 @@ while(source.TryReadFieldHeader(fieldNumber));
                         ProtoReader.NoteObject(__typed, source);
                         obj = __typed;
                     }
-                    source.AppendExtensionData((IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }
@@ -543,6 +543,6 @@ while(source.TryReadFieldHeader(fieldNumber));
         long val3 = obj.position;
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
         ProtoWriter.WriteInt64(val3, dest);
-        ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

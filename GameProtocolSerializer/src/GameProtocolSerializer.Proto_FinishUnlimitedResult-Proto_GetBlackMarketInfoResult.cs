@@ -210,7 +210,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     {
         // The exact-type check rejects subclasses, because their extra members would be silently
         // lost by this writer.
-        if (((object)value).GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetAchieve)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetAchieve), ((object)value).GetType());
+        if (value.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetAchieve)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetAchieve), value.GetType());
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
@@ -229,7 +229,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     }
     private static void Write(net.fenreto.dradatec.proto.Proto_GetAchieveResult value, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetAchieveResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetAchieveResult), ((object)value).GetType());
+        if (value.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetAchieveResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetAchieveResult), value.GetType());
         // resultCode is always written, even when 0, so the field is present on the wire. Field 1
         // with the signed-varint wire type gives tag byte 8.
         int val = value.resultCode;
@@ -370,7 +370,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     }
     private static void Write(net.fenreto.dradatec.proto.Proto_GetAPKMarbleSecureCodeAuth value, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetAPKMarbleSecureCodeAuth)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetAPKMarbleSecureCodeAuth), ((object)value).GetType());
+        if (value.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetAPKMarbleSecureCodeAuth)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetAPKMarbleSecureCodeAuth), value.GetType());
         {
             // A null token omits field 1 entirely. An empty string is still written, as a
             // zero-length field.
@@ -407,7 +407,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     }
     private static void Write(net.fenreto.dradatec.proto.Proto_GetBlackMarketInfo value, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetBlackMarketInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetBlackMarketInfo), ((object)value).GetType());
+        if (value.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetBlackMarketInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetBlackMarketInfo), value.GetType());
         // isRefresh is written even when false, so a false request still sends field 1 as a
         // one-byte varint 0.
         bool val = value.isRefresh;
@@ -438,7 +438,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     }
     private static void Write(net.fenreto.dradatec.proto.Proto_GetBlackMarketInfoResult value, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetBlackMarketInfoResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetBlackMarketInfoResult), ((object)value).GetType());
+        if (value.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetBlackMarketInfoResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetBlackMarketInfoResult), value.GetType());
         int val = value.resultCode;
         // resultCode is always written with zigzag encoding, matching the reader's SignedVariant
         // hint.

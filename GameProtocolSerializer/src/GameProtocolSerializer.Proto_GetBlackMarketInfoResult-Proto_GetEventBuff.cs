@@ -16,7 +16,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                 // The message is only created once a field arrives. A caller-supplied instance is
                 // filled in place. A new one is registered with the reader through NoteObject
                 // before any field is set on it.
-                if (((object)message) == null) {
+                if (message == null) {
                     net.fenreto.dradatec.proto.Proto_GetBlackMarketInfoResult created = new net.fenreto.dradatec.proto.Proto_GetBlackMarketInfoResult();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
@@ -33,7 +33,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.SubItemToken token;
             if (field != 2) {
             } else {
-                if (((object)message) == null) {
+                if (message == null) {
                     net.fenreto.dradatec.proto.Proto_GetBlackMarketInfoResult created = new net.fenreto.dradatec.proto.Proto_GetBlackMarketInfoResult();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
@@ -61,7 +61,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (field != 3) {
             } else {
-                if (((object)message) == null) {
+                if (message == null) {
                     net.fenreto.dradatec.proto.Proto_GetBlackMarketInfoResult created = new net.fenreto.dradatec.proto.Proto_GetBlackMarketInfoResult();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
@@ -82,7 +82,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (field != 4) {
             } else {
-                if (((object)message) == null) {
+                if (message == null) {
                     net.fenreto.dradatec.proto.Proto_GetBlackMarketInfoResult created = new net.fenreto.dradatec.proto.Proto_GetBlackMarketInfoResult();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
@@ -94,15 +94,15 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
             }
             // Field numbers this type does not know are kept in the message's extension data
             // rather than dropped. The matching Write can then emit them again.
-            if (((object)message) == null) {
+            if (message == null) {
                 net.fenreto.dradatec.proto.Proto_GetBlackMarketInfoResult created = new net.fenreto.dradatec.proto.Proto_GetBlackMarketInfoResult();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 message = created;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
         // Empty input still yields a new instance, so this Read never returns null.
-        if (((object)message) == null) {
+        if (message == null) {
             net.fenreto.dradatec.proto.Proto_GetBlackMarketInfoResult created = new net.fenreto.dradatec.proto.Proto_GetBlackMarketInfoResult();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             message = created;
@@ -167,7 +167,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
         }
         // Unknown fields kept by Read are appended after the known ones, so a message that is read
         // and written back still holds them.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     /// <summary>
     /// Field 1 is read as the user uid and field 2 as the nick; any other field goes to extension
@@ -180,7 +180,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (field != 1) {
             } else {
-                if (((object)message) == null) {
+                if (message == null) {
                     net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfo created = new net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
@@ -192,7 +192,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (field != 2) {
             } else {
-                if (((object)message) == null) {
+                if (message == null) {
                     net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfo created = new net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
@@ -204,14 +204,14 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             }
-            if (((object)message) == null) {
+            if (message == null) {
                 net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfo created = new net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfo();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 message = created;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if (((object)message) == null) {
+        if (message == null) {
             net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfo created = new net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfo();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             message = created;
@@ -291,7 +291,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     /// <summary>
     /// The field layout mirrors the Write above: 1 resultCode, 2 notifyList, 3 userUid, 4 kaoNick,
@@ -306,7 +306,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
             int value;
             if (field != 1) {
             } else {
-                if (((object)message) == null) {
+                if (message == null) {
                     net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfoResult created = new net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfoResult();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
@@ -320,7 +320,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.SubItemToken token;
             if (field != 2) {
             } else {
-                if (((object)message) == null) {
+                if (message == null) {
                     net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfoResult created = new net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfoResult();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
@@ -341,7 +341,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
             long longValue;
             if (field != 3) {
             } else {
-                if (((object)message) == null) {
+                if (message == null) {
                     net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfoResult created = new net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfoResult();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
@@ -355,7 +355,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (field != 4) {
             } else {
-                if (((object)message) == null) {
+                if (message == null) {
                     net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfoResult created = new net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfoResult();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
@@ -368,7 +368,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (field != 5) {
             } else {
-                if (((object)message) == null) {
+                if (message == null) {
                     net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfoResult created = new net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfoResult();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
@@ -380,7 +380,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (field != 6) {
             } else {
-                if (((object)message) == null) {
+                if (message == null) {
                     net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfoResult created = new net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfoResult();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
@@ -400,7 +400,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (field != 7) {
             } else {
-                if (((object)message) == null) {
+                if (message == null) {
                     net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfoResult created = new net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfoResult();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
@@ -418,14 +418,14 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                 } while (reader.TryReadFieldHeader(value));
                 continue;
             }
-            if (((object)message) == null) {
+            if (message == null) {
                 net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfoResult created = new net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfoResult();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 message = created;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if (((object)message) == null) {
+        if (message == null) {
             net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfoResult created = new net.fenreto.dradatec.proto.Proto_GetBuddyHomeUserInfoResult();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             message = created;
@@ -472,21 +472,21 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                 typeof(net.fenreto.dradatec.proto.Proto_GetEnergyMailList), 
                 message.GetType());
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     private static net.fenreto.dradatec.proto.Proto_GetEnergyMailList Read(
         net.fenreto.dradatec.proto.Proto_GetEnergyMailList message, 
         ProtoBuf.ProtoReader reader) {
         // With no known field numbers, every field read lands in extension data.
         while (reader.ReadFieldHeader() > 0) {
-            if (((object)message) == null) {
+            if (message == null) {
                 net.fenreto.dradatec.proto.Proto_GetEnergyMailList created = new net.fenreto.dradatec.proto.Proto_GetEnergyMailList();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 message = created;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if (((object)message) == null) {
+        if (message == null) {
             net.fenreto.dradatec.proto.Proto_GetEnergyMailList created = new net.fenreto.dradatec.proto.Proto_GetEnergyMailList();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             message = created;
@@ -531,7 +531,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     /// <summary>
     /// Reads 1 resultCode, 2 notifyList and 3 energyMailList; other fields go to extension data.
@@ -544,7 +544,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
             int value;
             if (field != 1) {
             } else {
-                if (((object)message) == null) {
+                if (message == null) {
                     net.fenreto.dradatec.proto.Proto_GetEnergyMailListResult created = new net.fenreto.dradatec.proto.Proto_GetEnergyMailListResult();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
@@ -558,7 +558,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.SubItemToken token;
             if (field != 2) {
             } else {
-                if (((object)message) == null) {
+                if (message == null) {
                     net.fenreto.dradatec.proto.Proto_GetEnergyMailListResult created = new net.fenreto.dradatec.proto.Proto_GetEnergyMailListResult();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
@@ -578,7 +578,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
             }
             if (field != 3) {
             } else {
-                if (((object)message) == null) {
+                if (message == null) {
                     net.fenreto.dradatec.proto.Proto_GetEnergyMailListResult created = new net.fenreto.dradatec.proto.Proto_GetEnergyMailListResult();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
@@ -596,14 +596,14 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                 } while (reader.TryReadFieldHeader(value));
                 continue;
             }
-            if (((object)message) == null) {
+            if (message == null) {
                 net.fenreto.dradatec.proto.Proto_GetEnergyMailListResult created = new net.fenreto.dradatec.proto.Proto_GetEnergyMailListResult();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 message = created;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if (((object)message) == null) {
+        if (message == null) {
             net.fenreto.dradatec.proto.Proto_GetEnergyMailListResult created = new net.fenreto.dradatec.proto.Proto_GetEnergyMailListResult();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             message = created;
@@ -648,7 +648,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                 typeof(net.fenreto.dradatec.proto.Proto_GetEventBuff), 
                 message.GetType());
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     /// <summary>
     /// Every field read goes to extension data. Empty input yields a new, empty instance.
@@ -657,14 +657,14 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
         net.fenreto.dradatec.proto.Proto_GetEventBuff message,
         ProtoBuf.ProtoReader reader) {
         while (reader.ReadFieldHeader() > 0) {
-            if (((object)message) == null) {
+            if (message == null) {
                 net.fenreto.dradatec.proto.Proto_GetEventBuff created = new net.fenreto.dradatec.proto.Proto_GetEventBuff();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 message = created;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
         }
-        if (((object)message) == null) {
+        if (message == null) {
             net.fenreto.dradatec.proto.Proto_GetEventBuff created = new net.fenreto.dradatec.proto.Proto_GetEventBuff();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             message = created;

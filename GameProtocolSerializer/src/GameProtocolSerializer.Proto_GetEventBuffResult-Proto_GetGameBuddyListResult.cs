@@ -19,12 +19,12 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         }
         // resultCode is written even when it is 0. Every encoded reply therefore carries field 1,
         // unlike the optional scalars further down.
-        int num = (int)instance.resultCode;
+        int num = instance.resultCode;
         // SignedVariant is zigzag encoding: 0 becomes 0, -1 becomes 1 and 1 becomes 2, so small
         // negative codes still take one byte. 64 becomes 128 and needs two bytes. The reader must
         // hint the same wire type, or it decodes a stored 2 as 2 instead of 1.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)num, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         // A null list writes nothing, and so does an empty one. The two cases look the same on the
         // wire.
         if (instance.notifyList != null)
@@ -44,9 +44,9 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         // Zero is skipped, so a buffIndex of 0 reaches the reader as an absent field.
         if (instance.buffIndex != default(int))
         {
-            num = (int)instance.buffIndex;
+            num = instance.buffIndex;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
         // Unknown fields captured by Read are appended after the known ones. Fields this model
         // does not declare therefore survive a read-then-write round trip.
@@ -80,8 +80,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                         // Must match the SignedVariant used by Write. Without the hint the zigzag
                         // value would be read as a plain varint.
                         source.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        int num = (int)source.ReadInt32();
-                        instance.resultCode = (int)num;
+                        int num = source.ReadInt32();
+                        instance.resultCode = num;
                         continue;
                     }
             case 2:
@@ -124,8 +124,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                         }
 
                         source.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        int num = (int)source.ReadInt32();
-                        instance.buffIndex = (int)num;
+                        int num = source.ReadInt32();
+                        instance.buffIndex = num;
                         continue;
                     }
             // Any field number not listed above lands here.
@@ -165,25 +165,25 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         {
         case net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.SUCCESS:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 }
 
         case net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_COOLTIME:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 }
 
         case net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_BUFFINOF:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 }
 
         case net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_UNKNOWN:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 }
 
@@ -209,22 +209,22 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         {
         case (int)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.SUCCESS:
                 {
-                    value = (net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.SUCCESS; break;
+                    value = net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.SUCCESS; break;
                 }
 
         case (int)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_COOLTIME:
                 {
-                    value = (net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_COOLTIME; break;
+                    value = net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_COOLTIME; break;
                 }
 
         case (int)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_BUFFINOF:
                 {
-                    value = (net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_BUFFINOF; break;
+                    value = net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_BUFFINOF; break;
                 }
 
         case (int)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_UNKNOWN:
                 {
-                    value = (net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_UNKNOWN; break;
+                    value = net.fenreto.dradatec.proto.Proto_GetEventBuffResult.ResultCode.FAILURE_UNKNOWN; break;
                 }
 
         default:
@@ -293,9 +293,9 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         }
 
         // Written even when 0, like every resultCode in this file.
-        int num = (int)instance.resultCode;
+        int num = instance.resultCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)num, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         if (instance.notifyList != null)
         {
             foreach (net.fenreto.dradatec.proto.NotifyInfo notifyList in instance.notifyList)
@@ -344,8 +344,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                         }
 
                         source.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        int num = (int)source.ReadInt32();
-                        instance.resultCode = (int)num;
+                        int num = source.ReadInt32();
+                        instance.resultCode = num;
                         continue;
                     }
             case 2:
@@ -433,13 +433,13 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         {
         case net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode.SUCCESS:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 }
 
         case net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode.FAILURE_UNKNOWN:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 }
 
@@ -461,12 +461,12 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         {
         case (int)net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode.SUCCESS:
                 {
-                    value = (net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode.SUCCESS; break;
+                    value = net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode.SUCCESS; break;
                 }
 
         case (int)net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode.FAILURE_UNKNOWN:
                 {
-                    value = (net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode.FAILURE_UNKNOWN; break;
+                    value = net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult.ResultCode.FAILURE_UNKNOWN; break;
                 }
 
         default:
@@ -487,9 +487,9 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetExistMailResult), instance.GetType());
         }
 
-        int num = (int)instance.resultCode;
+        int num = instance.resultCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)num, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         if (instance.notifyList != null)
         {
             foreach (net.fenreto.dradatec.proto.NotifyInfo notifyList in instance.notifyList)
@@ -505,18 +505,18 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         // any notices, and field 3 only.
         if (instance.mailCount != default(int))
         {
-            num = (int)instance.mailCount;
+            num = instance.mailCount;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
 
         // Checked independently of mailCount, so a reply can carry either count alone, both, or
         // neither.
         if (instance.energyMailCount != default(int))
         {
-            num = (int)instance.energyMailCount;
+            num = instance.energyMailCount;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.SignedVariant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
 
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -541,8 +541,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                         }
 
                         source.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        int num = (int)source.ReadInt32();
-                        instance.resultCode = (int)num;
+                        int num = source.ReadInt32();
+                        instance.resultCode = num;
                         continue;
                     }
             case 2:
@@ -579,8 +579,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                         }
 
                         source.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        int num = (int)source.ReadInt32();
-                        instance.mailCount = (int)num;
+                        int num = source.ReadInt32();
+                        instance.mailCount = num;
                         continue;
                     }
             case 4:
@@ -593,8 +593,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                         // Zigzag hint as for the other counts. A negative count decodes correctly
                         // only with it.
                         source.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        int num = (int)source.ReadInt32();
-                        instance.energyMailCount = (int)num;
+                        int num = source.ReadInt32();
+                        instance.energyMailCount = num;
                         continue;
                     }
             default:
@@ -628,7 +628,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         {
         case net.fenreto.dradatec.proto.Proto_GetExistMailResult.ResultCode.SUCCESS:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 }
 
@@ -650,7 +650,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         {
         case (int)net.fenreto.dradatec.proto.Proto_GetExistMailResult.ResultCode.SUCCESS:
                 {
-                    value = (net.fenreto.dradatec.proto.Proto_GetExistMailResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetExistMailResult.ResultCode.SUCCESS; break;
+                    value = net.fenreto.dradatec.proto.Proto_GetExistMailResult.ResultCode.SUCCESS; break;
                 }
 
         default:
@@ -715,7 +715,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         {
         case net.fenreto.dradatec.proto.Proto_GetGameBuddyList.ResultCode.SUCCESS:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 }
 
@@ -737,7 +737,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         {
         case (int)net.fenreto.dradatec.proto.Proto_GetGameBuddyList.ResultCode.SUCCESS:
                 {
-                    value = (net.fenreto.dradatec.proto.Proto_GetGameBuddyList.ResultCode)net.fenreto.dradatec.proto.Proto_GetGameBuddyList.ResultCode.SUCCESS; break;
+                    value = net.fenreto.dradatec.proto.Proto_GetGameBuddyList.ResultCode.SUCCESS; break;
                 }
 
         default:
@@ -757,9 +757,9 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGameBuddyListResult), instance.GetType());
         }
 
-        int num = (int)instance.resultCode;
+        int num = instance.resultCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)num, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         if (instance.notifyList != null)
         {
             foreach (net.fenreto.dradatec.proto.NotifyInfo notifyList in instance.notifyList)
@@ -805,8 +805,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                         }
 
                         source.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        int num = (int)source.ReadInt32();
-                        instance.resultCode = (int)num;
+                        int num = source.ReadInt32();
+                        instance.resultCode = num;
                         continue;
                     }
             case 2:
@@ -894,7 +894,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         {
         case net.fenreto.dradatec.proto.Proto_GetGameBuddyListResult.ResultCode.SUCCESS:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 }
 

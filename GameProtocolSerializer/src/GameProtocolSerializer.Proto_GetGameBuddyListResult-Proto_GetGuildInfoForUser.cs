@@ -64,14 +64,14 @@ public sealed partial class GameProtocolSerializer : TypeModel {
         // Field 1 is written on every call, even when resultCode is zero, as a zigzag varint: 0
         // goes out as 0, -1 as 1 and 1 as 2, so small negative codes stay one byte long.
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, __w);
-        ProtoWriter.WriteInt32((int)__value.resultCode, __w);
+        ProtoWriter.WriteInt32(__value.resultCode, __w);
         // A null list and an empty list both write nothing, so the reader cannot tell them apart.
         if(__value.notifyList != null) {
         List<net.fenreto.dradatec.proto.NotifyInfo> l = __value.notifyList;
         foreach(var item in l) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, __w);
             var __t0 = ProtoWriter.StartSubItem(item, __w);
-            GameProtocolSerializer.Write((net.fenreto.dradatec.proto.NotifyInfo)item, __w);
+            GameProtocolSerializer.Write(item, __w);
             ProtoWriter.EndSubItem(__t0, __w);
         }
         }
@@ -79,7 +79,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
         // of zero, so the round trip still matches.
         if(__value.buffIndex != 0) {
         ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, __w);
-        ProtoWriter.WriteInt32((int)__value.buffIndex, __w);
+        ProtoWriter.WriteInt32(__value.buffIndex, __w);
         }
         // Extension data goes last, after the known fields, so unknown fields kept on read survive
         // a round trip.
@@ -121,7 +121,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
                     // Passing null makes the nested reader build a fresh NotifyInfo for every
                     // entry rather than merging into an earlier one.
                     net.fenreto.dradatec.proto.NotifyInfo empty = null;
-                    net.fenreto.dradatec.proto.NotifyInfo __x0 = GameProtocolSerializer.Read((net.fenreto.dradatec.proto.NotifyInfo)empty, __r);
+                    net.fenreto.dradatec.proto.NotifyInfo __x0 = GameProtocolSerializer.Read(empty, __r);
                     // Each element is length-prefixed. EndSubItem must get the token from the
                     // matching StartSubItem, or the reader loses its place for the rest of the
                     // message.
@@ -212,9 +212,9 @@ public sealed partial class GameProtocolSerializer : TypeModel {
         // guildUid and logIndex are always written, even when zero, as zigzag 64-bit values: -1
         // becomes 1 and 1 becomes 2 on the wire.
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, __w);
-        ProtoWriter.WriteInt64((long)__value.guildUid, __w);
+        ProtoWriter.WriteInt64(__value.guildUid, __w);
         ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, __w);
-        ProtoWriter.WriteInt64((long)__value.logIndex, __w);
+        ProtoWriter.WriteInt64(__value.logIndex, __w);
         ProtoWriter.AppendExtensionData(__value, __w);
     }
     
@@ -258,16 +258,16 @@ public sealed partial class GameProtocolSerializer : TypeModel {
     private static void
     Write(net.fenreto.dradatec.proto.Proto_GetGuildChatListResult __value, ProtoWriter __w) {
         if(__value.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildChatListResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildChatListResult), __value.GetType());
-        // resultCode is cast to int and written as zigzag on every call, so the reader sees field
+        // resultCode is written as zigzag on every call, so the reader sees field
         // 1 even for a zero code.
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, __w);
-        ProtoWriter.WriteInt32((int)__value.resultCode, __w);
+        ProtoWriter.WriteInt32(__value.resultCode, __w);
         if(__value.notifyList != null) {
         List<net.fenreto.dradatec.proto.NotifyInfo> l = __value.notifyList;
         foreach(var item in l) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, __w);
             var __t0 = ProtoWriter.StartSubItem(item, __w);
-            GameProtocolSerializer.Write((net.fenreto.dradatec.proto.NotifyInfo)item, __w);
+            GameProtocolSerializer.Write(item, __w);
             ProtoWriter.EndSubItem(__t0, __w);
         }
         }
@@ -278,7 +278,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
             // the order on the wire.
             ProtoWriter.WriteFieldHeader(3, WireType.String, __w);
             var __t0 = ProtoWriter.StartSubItem(item, __w);
-            GameProtocolSerializer.Write((net.fenreto.dradatec.proto.GuildChat)item, __w);
+            GameProtocolSerializer.Write(item, __w);
             ProtoWriter.EndSubItem(__t0, __w);
         }
         }
@@ -309,7 +309,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
                     List<net.fenreto.dradatec.proto.NotifyInfo> l = notifyList;
                     SubItemToken __t0 = ProtoReader.StartSubItem(__r);
                     net.fenreto.dradatec.proto.NotifyInfo empty = null;
-                    net.fenreto.dradatec.proto.NotifyInfo __x0 = GameProtocolSerializer.Read((net.fenreto.dradatec.proto.NotifyInfo)empty, __r);
+                    net.fenreto.dradatec.proto.NotifyInfo __x0 = GameProtocolSerializer.Read(empty, __r);
                     ProtoReader.EndSubItem(__t0, __r);
                     l.Add(__x0);
                 } while(__r.TryReadFieldHeader(num3));
@@ -331,7 +331,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
                     // A fresh GuildChat is built for each entry, so entries never merge with each
                     // other.
                     net.fenreto.dradatec.proto.GuildChat empty1 = null;
-                    net.fenreto.dradatec.proto.GuildChat __x0 = GameProtocolSerializer.Read((net.fenreto.dradatec.proto.GuildChat)empty1, __r);
+                    net.fenreto.dradatec.proto.GuildChat __x0 = GameProtocolSerializer.Read(empty1, __r);
                     ProtoReader.EndSubItem(__t0, __r);
                     l1.Add(__x0);
                 } while(__r.TryReadFieldHeader(num4));
@@ -415,13 +415,13 @@ public sealed partial class GameProtocolSerializer : TypeModel {
     Write(net.fenreto.dradatec.proto.Proto_GetGuildInfoForMemberResult __value, ProtoWriter __w) {
         if(__value.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildInfoForMemberResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildInfoForMemberResult), __value.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, __w);
-        ProtoWriter.WriteInt32((int)__value.resultCode, __w);
+        ProtoWriter.WriteInt32(__value.resultCode, __w);
         if(__value.notifyList != null) {
         List<net.fenreto.dradatec.proto.NotifyInfo> l = __value.notifyList;
         foreach(var item in l) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, __w);
             var __t0 = ProtoWriter.StartSubItem(item, __w);
-            GameProtocolSerializer.Write((net.fenreto.dradatec.proto.NotifyInfo)item, __w);
+            GameProtocolSerializer.Write(item, __w);
             ProtoWriter.EndSubItem(__t0, __w);
         }
         }
@@ -430,13 +430,13 @@ public sealed partial class GameProtocolSerializer : TypeModel {
         if(__value.memberInfo != null) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, __w);
             var __t0 = ProtoWriter.StartSubItem(__value.memberInfo, __w);
-            GameProtocolSerializer.Write((net.fenreto.dradatec.proto.GuildMemberInfoSelf)__value.memberInfo, __w);
+            GameProtocolSerializer.Write(__value.memberInfo, __w);
             ProtoWriter.EndSubItem(__t0, __w);
         }
         if(__value.guildInfo != null) {
             ProtoWriter.WriteFieldHeader(4, WireType.String, __w);
             var __t0 = ProtoWriter.StartSubItem(__value.guildInfo, __w);
-            GameProtocolSerializer.Write((net.fenreto.dradatec.proto.GuildInfoForMember)__value.guildInfo, __w);
+            GameProtocolSerializer.Write(__value.guildInfo, __w);
             ProtoWriter.EndSubItem(__t0, __w);
         }
         ProtoWriter.AppendExtensionData(__value, __w);
@@ -466,7 +466,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
                     List<net.fenreto.dradatec.proto.NotifyInfo> l = notifyList;
                     SubItemToken __t0 = ProtoReader.StartSubItem(__r);
                     net.fenreto.dradatec.proto.NotifyInfo empty = null;
-                    net.fenreto.dradatec.proto.NotifyInfo __x0 = GameProtocolSerializer.Read((net.fenreto.dradatec.proto.NotifyInfo)empty, __r);
+                    net.fenreto.dradatec.proto.NotifyInfo __x0 = GameProtocolSerializer.Read(empty, __r);
                     ProtoReader.EndSubItem(__t0, __r);
                     l.Add(__x0);
                 } while(__r.TryReadFieldHeader(num3));
@@ -483,7 +483,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
                 net.fenreto.dradatec.proto.GuildMemberInfoSelf __t0 = __instance.memberInfo;
                 var current = __t0;
                 var __t1 = ProtoReader.StartSubItem(__r);
-                net.fenreto.dradatec.proto.GuildMemberInfoSelf __t2 = GameProtocolSerializer.Read((net.fenreto.dradatec.proto.GuildMemberInfoSelf)current, __r);
+                net.fenreto.dradatec.proto.GuildMemberInfoSelf __t2 = GameProtocolSerializer.Read(current, __r);
                 ProtoReader.EndSubItem(__t1, __r);
                 if(__t2 != null) __instance.memberInfo = __t2;
             }
@@ -499,7 +499,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
                 net.fenreto.dradatec.proto.GuildInfoForMember __t0 = __instance.guildInfo;
                 var current1 = __t0;
                 var __t1 = ProtoReader.StartSubItem(__r);
-                net.fenreto.dradatec.proto.GuildInfoForMember __t2 = GameProtocolSerializer.Read((net.fenreto.dradatec.proto.GuildInfoForMember)current1, __r);
+                net.fenreto.dradatec.proto.GuildInfoForMember __t2 = GameProtocolSerializer.Read(current1, __r);
                 ProtoReader.EndSubItem(__t1, __r);
                 if(__t2 != null) __instance.guildInfo = __t2;
             }
@@ -555,7 +555,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
         // guildUid is always written, even when zero, as a zigzag 64-bit value, so a reader needs
         // the SignedVariant hint to decode it.
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, __w);
-        ProtoWriter.WriteInt64((long)__value.guildUid, __w);
+        ProtoWriter.WriteInt64(__value.guildUid, __w);
         ProtoWriter.AppendExtensionData(__value, __w);
     }
 }

@@ -22,7 +22,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                         // plain varint, the 1 would come back as 1 instead of -1.
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
                         int num2 = reader.ReadInt32();
-                        instance.resultCode = (int)num2;
+                        instance.resultCode = num2;
                         break;
                     case 2:
                         if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
@@ -33,14 +33,14 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                         // one pass. A later, non-adjacent field-2 entry comes back through the
                         // switch and is read the same way. The token from StartSubItem must go
                         // back to EndSubItem so the reader resumes right after that item's bytes.
-                        do { var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader); var buffered = Read(default(net.fenreto.dradatec.proto.NotifyInfo), reader); global::ProtoBuf.ProtoReader.EndSubItem(tok, reader); ((global::System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo>)list).Add(buffered); } while (reader.TryReadFieldHeader(fieldNumber));
+                        do { var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader); var buffered = Read(default(net.fenreto.dradatec.proto.NotifyInfo), reader); global::ProtoBuf.ProtoReader.EndSubItem(tok, reader); list.Add(buffered); } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     case 3:
                         if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
                         var list2 = instance.list;
                         if (list2 == null) list2 = new global::System.Collections.Generic.List<net.fenreto.dradatec.proto.GuildJoinRequestInfo>();
                         var fieldNumber2 = reader.FieldNumber;
-                        do { var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader); var buffered = Read(default(net.fenreto.dradatec.proto.GuildJoinRequestInfo), reader); global::ProtoBuf.ProtoReader.EndSubItem(tok, reader); ((global::System.Collections.Generic.List<net.fenreto.dradatec.proto.GuildJoinRequestInfo>)list2).Add(buffered); } while (reader.TryReadFieldHeader(fieldNumber2));
+                        do { var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader); var buffered = Read(default(net.fenreto.dradatec.proto.GuildJoinRequestInfo), reader); global::ProtoBuf.ProtoReader.EndSubItem(tok, reader); list2.Add(buffered); } while (reader.TryReadFieldHeader(fieldNumber2));
                         break;
                     default:
                         if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildJoinRequestForMemberResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
@@ -82,7 +82,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
         }
         static void Write(net.fenreto.dradatec.proto.Proto_GetGuildMemberList instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)instance).GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildMemberList)) ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildMemberList), ((object)instance).GetType());
+            if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildMemberList)) ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildMemberList), instance.GetType());
             var field = instance.guildUid;
             // guildUid is written even when it is zero, so a reader always sees field 1 for this
             // request.
@@ -101,7 +101,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                         if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildMemberList(); ProtoReader.NoteObject(instance, reader); }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
                         var num2 = reader.ReadInt64();
-                        instance.guildUid = (long)num2;
+                        instance.guildUid = num2;
                         break;
                     default:
                         if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildMemberList(); ProtoReader.NoteObject(instance, reader); }
@@ -117,12 +117,12 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
             // A subclass instance is rejected rather than written as this type. Only this type's
             // fields would reach the wire, so the subclass data would otherwise be dropped without
             // notice.
-            if (((object)instance).GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult)) ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult), ((object)instance).GetType());
+            if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult)) ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult), instance.GetType());
             var field = instance.resultCode;
             // resultCode is always written, even when it is 0, unlike the optional fields of the
             // notify result.
             ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
-            ProtoWriter.WriteInt32((int)field, writer);
+            ProtoWriter.WriteInt32(field, writer);
             var list = instance.notifyList;
             // A null list and an empty list both produce no bytes, so the reader cannot tell them
             // apart. Each element gets its own field-2 header and length prefix, with StartSubItem
@@ -145,21 +145,21 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                         if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
                         var num2 = reader.ReadInt32();
-                        instance.resultCode = (int)num2;
+                        instance.resultCode = num2;
                         break;
                     case 2:
                         if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
                         var list = instance.notifyList;
                         if (list == null) list = new global::System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo>();
                         var fieldNumber = reader.FieldNumber;
-                        do { var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader); var buffered = Read(default(net.fenreto.dradatec.proto.NotifyInfo), reader); global::ProtoBuf.ProtoReader.EndSubItem(tok, reader); ((global::System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo>)list).Add(buffered); } while (reader.TryReadFieldHeader(fieldNumber));
+                        do { var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader); var buffered = Read(default(net.fenreto.dradatec.proto.NotifyInfo), reader); global::ProtoBuf.ProtoReader.EndSubItem(tok, reader); list.Add(buffered); } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     case 3:
                         if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
                         var list2 = instance.memberList;
                         if (list2 == null) list2 = new global::System.Collections.Generic.List<net.fenreto.dradatec.proto.GuildMemberInfo>();
                         var fieldNumber2 = reader.FieldNumber;
-                        do { var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader); var buffered = Read(default(net.fenreto.dradatec.proto.GuildMemberInfo), reader); global::ProtoBuf.ProtoReader.EndSubItem(tok, reader); ((global::System.Collections.Generic.List<net.fenreto.dradatec.proto.GuildMemberInfo>)list2).Add(buffered); } while (reader.TryReadFieldHeader(fieldNumber2));
+                        do { var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader); var buffered = Read(default(net.fenreto.dradatec.proto.GuildMemberInfo), reader); global::ProtoBuf.ProtoReader.EndSubItem(tok, reader); list2.Add(buffered); } while (reader.TryReadFieldHeader(fieldNumber2));
                         break;
                     default:
                         if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildMemberListResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
@@ -196,7 +196,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
         }
         static void Write(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfo instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)instance).GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfo)) ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfo), ((object)instance).GetType());
+            if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfo)) ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfo), instance.GetType());
             var field = instance.guildUid;
             ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
             ProtoWriter.WriteInt64(field, writer);
@@ -213,7 +213,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                         if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfo(); ProtoReader.NoteObject(instance, reader); }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
                         var num2 = reader.ReadInt64();
-                        instance.guildUid = (long)num2;
+                        instance.guildUid = num2;
                         break;
                     default:
                         if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfo(); ProtoReader.NoteObject(instance, reader); }
@@ -226,18 +226,18 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
         }
         static void Write(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)instance).GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult)) ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult), ((object)instance).GetType());
+            if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult)) ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult), instance.GetType());
             var field = instance.resultCode;
             ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
-            ProtoWriter.WriteInt32((int)field, writer);
+            ProtoWriter.WriteInt32(field, writer);
             var list = instance.notifyList;
             if(list != null) foreach(var subItem in list) { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); var tok = ProtoWriter.StartSubItem(subItem, writer); Write(subItem, writer); ProtoWriter.EndSubItem(tok, writer); }
             var field2 = instance.memberUpdateTime;
             // A zero time or false flag is not written. The reader then never touches that field,
             // so it keeps whatever value a freshly built object starts with.
-            if(field2 != default(long)) { ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, writer); ProtoWriter.WriteInt64((long)field2, writer); }
+            if(field2 != default(long)) { ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, writer); ProtoWriter.WriteInt64(field2, writer); }
             var field3 = instance.noticeUpdateTime;
-            if(field3 != default(long)) { ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, writer); ProtoWriter.WriteInt64((long)field3, writer); }
+            if(field3 != default(long)) { ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, writer); ProtoWriter.WriteInt64(field3, writer); }
             var field4 = instance.isExistGuildJoin;
             if(field4 != default(bool)) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer); ProtoWriter.WriteBoolean(field4, writer); }
             ProtoWriter.AppendExtensionData(instance, writer);
@@ -253,14 +253,14 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                         if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
                         var num2 = reader.ReadInt32();
-                        instance.resultCode = (int)num2;
+                        instance.resultCode = num2;
                         break;
                     case 2:
                         if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
                         var list = instance.notifyList;
                         if (list == null) list = new global::System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo>();
                         var fieldNumber = reader.FieldNumber;
-                        do { var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader); var buffered = Read(default(net.fenreto.dradatec.proto.NotifyInfo), reader); global::ProtoBuf.ProtoReader.EndSubItem(tok, reader); ((global::System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo>)list).Add(buffered); } while (reader.TryReadFieldHeader(fieldNumber));
+                        do { var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader); var buffered = Read(default(net.fenreto.dradatec.proto.NotifyInfo), reader); global::ProtoBuf.ProtoReader.EndSubItem(tok, reader); list.Add(buffered); } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     case 3:
                         // Field 3 is an update time read as zigzag, matching the SignedVariant
@@ -268,13 +268,13 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                         if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
                         var num4 = reader.ReadInt64();
-                        instance.memberUpdateTime = (long)num4;
+                        instance.memberUpdateTime = num4;
                         break;
                     case 4:
                         if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
                         reader.Hint(global::ProtoBuf.WireType.SignedVariant);
                         var num6 = reader.ReadInt64();
-                        instance.noticeUpdateTime = (long)num6;
+                        instance.noticeUpdateTime = num6;
                         break;
                     case 5:
                         if (instance == null) { instance = new net.fenreto.dradatec.proto.Proto_GetGuildNotifyInfoResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
@@ -315,7 +315,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
         }
         static void Write(net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoList instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)instance).GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoList)) ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoList), ((object)instance).GetType());
+            if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoList)) ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoList), instance.GetType());
             var list = instance.guildUids;
             // Each uid gets its own field-1 header, which is the unpacked form: three uids cost
             // three headers. The matching Read accepts this as well as the packed form.
@@ -341,7 +341,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                         if (reader.WireType != global::ProtoBuf.WireType.String)
                         {
                             var fieldNumber = reader.FieldNumber;
-                            do { reader.Hint(global::ProtoBuf.WireType.SignedVariant); ((global::System.Collections.Generic.List<long>)list).Add(reader.ReadInt64()); } while (reader.TryReadFieldHeader(fieldNumber));
+                            do { reader.Hint(global::ProtoBuf.WireType.SignedVariant); list.Add(reader.ReadInt64()); } while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         else
                         {
@@ -349,7 +349,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
                             // HasSubValue stays true until the packed block's length is used up.
                             // An empty block adds nothing and still leaves the reader positioned
                             // after it.
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.SignedVariant, reader)) { reader.Hint(global::ProtoBuf.WireType.SignedVariant); ((global::System.Collections.Generic.List<long>)list).Add(reader.ReadInt64()); }
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.SignedVariant, reader)) { reader.Hint(global::ProtoBuf.WireType.SignedVariant); list.Add(reader.ReadInt64()); }
                             global::ProtoBuf.ProtoReader.EndSubItem(tok, reader);
                         }
                         break;
@@ -364,10 +364,10 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel {
         }
         static void Write(net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoListResult instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)instance).GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoListResult)) ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoListResult), ((object)instance).GetType());
+            if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoListResult)) ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoListResult), instance.GetType());
             var field = instance.resultCode;
             ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
-            ProtoWriter.WriteInt32((int)field, writer);
+            ProtoWriter.WriteInt32(field, writer);
             var list = instance.notifyList;
             if(list != null) foreach(var subItem in list) { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); var tok = ProtoWriter.StartSubItem(subItem, writer); Write(subItem, writer); ProtoWriter.EndSubItem(tok, writer); }
             var list2 = instance.list;

@@ -17,7 +17,7 @@ using net.fenreto.dradatec.proto;
     private static void Write(global::net.fenreto.dradatec.proto.Proto_GetMercenaryBonusResult instance, global::ProtoBuf.ProtoWriter dest) {
       // Only the exact type is accepted; a subclass throws, since members it adds would have no
       // field numbers here.
-      if (((object)instance).GetType() != (object)typeof(global::net.fenreto.dradatec.proto.Proto_GetMercenaryBonusResult)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetMercenaryBonusResult), ((object)instance).GetType());
+      if (instance.GetType() != (object)typeof(global::net.fenreto.dradatec.proto.Proto_GetMercenaryBonusResult)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetMercenaryBonusResult), instance.GetType());
       {int val = instance.resultCode;
       // resultCode is written even when zero, so field 1 is always on the wire. SignedVariant
       // zigzag-encodes the value, so small negatives stay short: -1 goes out as 1 and 2 as 4, one
@@ -128,8 +128,8 @@ using net.fenreto.dradatec.proto;
       global::net.fenreto.dradatec.proto.Proto_GetMercenaryBonusResult.ResultCode result = default(global::net.fenreto.dradatec.proto.Proto_GetMercenaryBonusResult.ResultCode);
       var val = source.ReadInt32();
       switch (val) {
-        case (int)0: result = global::net.fenreto.dradatec.proto.Proto_GetMercenaryBonusResult.ResultCode.SUCCESS; break;
-        case (int)1: result = global::net.fenreto.dradatec.proto.Proto_GetMercenaryBonusResult.ResultCode.FAILURE_UNKNOWN; break;
+        case 0: result = global::net.fenreto.dradatec.proto.Proto_GetMercenaryBonusResult.ResultCode.SUCCESS; break;
+        case 1: result = global::net.fenreto.dradatec.proto.Proto_GetMercenaryBonusResult.ResultCode.FAILURE_UNKNOWN; break;
         default: source.ThrowEnumException(typeof(global::net.fenreto.dradatec.proto.Proto_GetMercenaryBonusResult.ResultCode), val); break;
       }
       return result;
@@ -139,7 +139,7 @@ using net.fenreto.dradatec.proto;
     /// Request with a single field; guildUid is written even when zero.
     /// </summary>
     private static void Write(global::net.fenreto.dradatec.proto.Proto_GetNotifyNew instance, global::ProtoBuf.ProtoWriter dest) {
-      if (((object)instance).GetType() != (object)typeof(global::net.fenreto.dradatec.proto.Proto_GetNotifyNew)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetNotifyNew), ((object)instance).GetType());
+      if (instance.GetType() != (object)typeof(global::net.fenreto.dradatec.proto.Proto_GetNotifyNew)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetNotifyNew), instance.GetType());
       {long val = instance.guildUid;
       pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.SignedVariant, dest);
       pb::ProtoWriter.WriteInt64(val, dest);}
@@ -176,7 +176,7 @@ using net.fenreto.dradatec.proto;
     /// their default, so zero counts and zero times take no space.
     /// </summary>
     private static void Write(global::net.fenreto.dradatec.proto.Proto_GetNotifyNewResult instance, global::ProtoBuf.ProtoWriter dest) {
-      if (((object)instance).GetType() != (object)typeof(global::net.fenreto.dradatec.proto.Proto_GetNotifyNewResult)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetNotifyNewResult), ((object)instance).GetType());
+      if (instance.GetType() != (object)typeof(global::net.fenreto.dradatec.proto.Proto_GetNotifyNewResult)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetNotifyNewResult), instance.GetType());
       {int val = instance.resultCode;
       pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.SignedVariant, dest);
       pb::ProtoWriter.WriteInt32(val, dest);}
@@ -215,7 +215,7 @@ using net.fenreto.dradatec.proto;
       }}
       {bool val = instance.isExistGuildJoin;
       // false is not written; true goes out as a plain varint 1.
-      if (((bool)val) != default(bool)) {
+      if (val != default(bool)) {
         pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteBoolean(val, dest);
       }}
@@ -366,8 +366,8 @@ using net.fenreto.dradatec.proto;
       global::net.fenreto.dradatec.proto.Proto_GetNotifyNewResult.ResultCode result = default(global::net.fenreto.dradatec.proto.Proto_GetNotifyNewResult.ResultCode);
       var val = source.ReadInt32();
       switch (val) {
-        case (int)0: result = global::net.fenreto.dradatec.proto.Proto_GetNotifyNewResult.ResultCode.Ok; break;
-        case (int)1: result = global::net.fenreto.dradatec.proto.Proto_GetNotifyNewResult.ResultCode.Error; break;
+        case 0: result = global::net.fenreto.dradatec.proto.Proto_GetNotifyNewResult.ResultCode.Ok; break;
+        case 1: result = global::net.fenreto.dradatec.proto.Proto_GetNotifyNewResult.ResultCode.Error; break;
         default: source.ThrowEnumException(typeof(global::net.fenreto.dradatec.proto.Proto_GetNotifyNewResult.ResultCode), val); break;
       }
       return result;
@@ -377,7 +377,7 @@ using net.fenreto.dradatec.proto;
     /// Pet book request; userUid is always written, zero included.
     /// </summary>
     private static void Write(global::net.fenreto.dradatec.proto.Proto_GetPetBook instance, global::ProtoBuf.ProtoWriter dest) {
-      if (((object)instance).GetType() != (object)typeof(global::net.fenreto.dradatec.proto.Proto_GetPetBook)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetPetBook), ((object)instance).GetType());
+      if (instance.GetType() != (object)typeof(global::net.fenreto.dradatec.proto.Proto_GetPetBook)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetPetBook), instance.GetType());
       {long val = instance.userUid;
       pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.SignedVariant, dest);
       pb::ProtoWriter.WriteInt64(val, dest);}
@@ -409,7 +409,7 @@ using net.fenreto.dradatec.proto;
     /// 3.
     /// </summary>
     private static void Write(global::net.fenreto.dradatec.proto.Proto_GetPetBookResult instance, global::ProtoBuf.ProtoWriter dest) {
-      if (((object)instance).GetType() != (object)typeof(global::net.fenreto.dradatec.proto.Proto_GetPetBookResult)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetPetBookResult), ((object)instance).GetType());
+      if (instance.GetType() != (object)typeof(global::net.fenreto.dradatec.proto.Proto_GetPetBookResult)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetPetBookResult), instance.GetType());
       {int val = instance.resultCode;
       pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.SignedVariant, dest);
       pb::ProtoWriter.WriteInt32(val, dest);}
@@ -504,8 +504,8 @@ using net.fenreto.dradatec.proto;
       global::net.fenreto.dradatec.proto.Proto_GetPetBookResult.ResultCode result = default(global::net.fenreto.dradatec.proto.Proto_GetPetBookResult.ResultCode);
       var val = source.ReadInt32();
       switch (val) {
-        case (int)0: result = global::net.fenreto.dradatec.proto.Proto_GetPetBookResult.ResultCode.SUCCESS; break;
-        case (int)1: result = global::net.fenreto.dradatec.proto.Proto_GetPetBookResult.ResultCode.FAILURE_UNKNOWN; break;
+        case 0: result = global::net.fenreto.dradatec.proto.Proto_GetPetBookResult.ResultCode.SUCCESS; break;
+        case 1: result = global::net.fenreto.dradatec.proto.Proto_GetPetBookResult.ResultCode.FAILURE_UNKNOWN; break;
         default: source.ThrowEnumException(typeof(global::net.fenreto.dradatec.proto.Proto_GetPetBookResult.ResultCode), val); break;
       }
       return result;
@@ -515,7 +515,7 @@ using net.fenreto.dradatec.proto;
     /// Pet inventory request; userUid is always written, zero included.
     /// </summary>
     private static void Write(global::net.fenreto.dradatec.proto.Proto_GetPetInventory instance, global::ProtoBuf.ProtoWriter dest) {
-      if (((object)instance).GetType() != (object)typeof(global::net.fenreto.dradatec.proto.Proto_GetPetInventory)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetPetInventory), ((object)instance).GetType());
+      if (instance.GetType() != (object)typeof(global::net.fenreto.dradatec.proto.Proto_GetPetInventory)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetPetInventory), instance.GetType());
       {long val = instance.userUid;
       pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.SignedVariant, dest);
       pb::ProtoWriter.WriteInt64(val, dest);}

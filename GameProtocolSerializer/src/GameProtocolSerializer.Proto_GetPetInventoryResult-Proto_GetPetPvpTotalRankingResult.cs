@@ -11,7 +11,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     {
         // Only the exact type is accepted. A subclass is rejected because this model writes no
         // subtype information, and its extra members would be lost.
-        if (((object)obj).GetType() != typeof(global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult), obj.GetType());
         // resultCode is always written, even when zero, unlike the optional fields below that are
         // skipped at their default. SignedVariant uses zigzag: -1 goes on the wire as 1 and 1 as
         // 2, so small negative codes still take one byte.
@@ -74,7 +74,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     {
                         // The instance is created when the first field is seen. It is registered
                         // with NoteObject before any of its members are filled.
-                        if (((object)instance) == null)
+                        if (instance == null)
                         {
                             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -87,7 +87,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     }
                 case 2:
                     {
-                        if (((object)instance) == null)
+                        if (instance == null)
                         {
                             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -113,7 +113,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     }
                 case 3:
                     {
-                        if (((object)instance) == null)
+                        if (instance == null)
                         {
                             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -124,7 +124,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     }
                 case 4:
                     {
-                        if (((object)instance) == null)
+                        if (instance == null)
                         {
                             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -146,7 +146,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                 // Write can emit them again.
                 default:
                     {
-                        if (((object)instance) == null)
+                        if (instance == null)
                         {
                             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -157,7 +157,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
             }
         }
         // A message with no fields still yields a new instance holding default values, never null.
-        if (((object)instance) == null)
+        if (instance == null)
         {
             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult();
             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -217,7 +217,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     /// </summary>
     private static void Write(global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfo obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfo), obj.GetType());
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -234,7 +234,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
             {
                 default:
                     {
-                        if (((object)instance) == null)
+                        if (instance == null)
                         {
                             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfo();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -244,7 +244,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     }
             }
         }
-        if (((object)instance) == null)
+        if (instance == null)
         {
             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfo();
             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -259,7 +259,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     /// </summary>
     private static void Write(global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult), obj.GetType());
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(obj.resultCode, writer);
         if (obj.notifyList != null)
@@ -353,7 +353,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
             {
                 case 1:
                     {
-                        if (((object)instance) == null)
+                        if (instance == null)
                         {
                             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -364,7 +364,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     }
                 case 2:
                     {
-                        if (((object)instance) == null)
+                        if (instance == null)
                         {
                             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -382,7 +382,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     }
                 case 3:
                     {
-                        if (((object)instance) == null)
+                        if (instance == null)
                         {
                             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -393,7 +393,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     }
                 case 4:
                     {
-                        if (((object)instance) == null)
+                        if (instance == null)
                         {
                             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -404,7 +404,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     }
                 case 5:
                     {
-                        if (((object)instance) == null)
+                        if (instance == null)
                         {
                             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -415,7 +415,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     }
                 case 6:
                     {
-                        if (((object)instance) == null)
+                        if (instance == null)
                         {
                             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -426,7 +426,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     }
                 case 7:
                     {
-                        if (((object)instance) == null)
+                        if (instance == null)
                         {
                             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -437,7 +437,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     }
                 case 8:
                     {
-                        if (((object)instance) == null)
+                        if (instance == null)
                         {
                             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -448,7 +448,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     }
                 case 9:
                     {
-                        if (((object)instance) == null)
+                        if (instance == null)
                         {
                             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -459,7 +459,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     }
                 case 10:
                     {
-                        if (((object)instance) == null)
+                        if (instance == null)
                         {
                             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -470,7 +470,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     }
                 case 11:
                     {
-                        if (((object)instance) == null)
+                        if (instance == null)
                         {
                             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -481,7 +481,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     }
                 case 12:
                     {
-                        if (((object)instance) == null)
+                        if (instance == null)
                         {
                             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -492,7 +492,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     }
                 case 13:
                     {
-                        if (((object)instance) == null)
+                        if (instance == null)
                         {
                             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -503,7 +503,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     }
                 case 14:
                     {
-                        if (((object)instance) == null)
+                        if (instance == null)
                         {
                             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -514,7 +514,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     }
                 default:
                     {
-                        if (((object)instance) == null)
+                        if (instance == null)
                         {
                             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -524,7 +524,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     }
             }
         }
-        if (((object)instance) == null)
+        if (instance == null)
         {
             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -583,7 +583,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     /// </summary>
     private static void Write(global::net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRanking obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRanking)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRanking), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRanking)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRanking), obj.GetType());
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(obj.startRank, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -602,7 +602,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
             {
                 case 1:
                     {
-                        if (((object)instance) == null)
+                        if (instance == null)
                         {
                             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRanking();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -613,7 +613,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     }
                 default:
                     {
-                        if (((object)instance) == null)
+                        if (instance == null)
                         {
                             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRanking();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -623,7 +623,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                     }
             }
         }
-        if (((object)instance) == null)
+        if (instance == null)
         {
             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRanking();
             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -635,7 +635,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     {
         // The ranking result carries no scalar besides resultCode. Its entries are the repeated
         // fields 2 and 3, each element length-prefixed.
-        if (((object)obj).GetType() != typeof(global::net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRankingResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRankingResult), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRankingResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRankingResult), obj.GetType());
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(obj.resultCode, writer);
         if (obj.notifyList != null)

@@ -22,22 +22,22 @@ public sealed partial class GameProtocolSerializer : TypeModel
                 {
                     if(field != 3)
                     {
-                        if ((object) instance == null)
+                        if (instance == null)
                         {
                             // The instance is created lazily on the first field and registered
                             // with NoteObject at once, before any nested read, so the reader knows
                             // the object while its contents are still being read.
-                            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRankingResult()), reader);
+                            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRankingResult(), reader);
                         }
                         // Unknown field numbers are kept as extension data so they survive a
                         // read-then-write round trip instead of being dropped.
-                        reader.AppendExtensionData((IExtensible) instance);
+                        reader.AppendExtensionData(instance);
                     }
                     else
                     {
-                        if ((object) instance == null)
+                        if (instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRankingResult()), reader);
+                            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRankingResult(), reader);
                         }
                         List<net.fenreto.dradatec.proto.RankerInfo> list = instance.rankerList;
                         if (list == null)
@@ -64,9 +64,9 @@ public sealed partial class GameProtocolSerializer : TypeModel
                 }
                 else
                 {
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRankingResult()), reader);
+                        ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRankingResult(), reader);
                     }
                     List<net.fenreto.dradatec.proto.NotifyInfo> list = instance.notifyList;
                     if (list == null)
@@ -87,9 +87,9 @@ public sealed partial class GameProtocolSerializer : TypeModel
             }
             else
             {
-                if ((object) instance == null)
+                if (instance == null)
                 {
-                    ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRankingResult()), reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRankingResult(), reader);
                 }
                 int num1;
                 // resultCode travels zigzag-encoded (SignedVariant) on both sides, and the hint
@@ -102,9 +102,9 @@ public sealed partial class GameProtocolSerializer : TypeModel
         }
         // An empty message with no fields still returns a new, registered object, so this reader
         // never returns null.
-        if ((object) instance == null)
+        if (instance == null)
         {
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRankingResult()), reader);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRankingResult(), reader);
         }
         return instance;
     }
@@ -119,7 +119,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
         else if(instance == net.fenreto.dradatec.proto.Proto_GetPetPvpTotalRankingResult.ResultCode.DATABASE_ERROR)
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         else
-            ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) instance);
+            ProtoBuf.ProtoWriter.ThrowEnumException(writer, instance);
     }
 
     /// <summary>
@@ -148,7 +148,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_GetPetSetReward), instance . GetType());
         // This message has no declared fields, so only the extension data kept from reading is
         // written back.
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -160,15 +160,15 @@ public sealed partial class GameProtocolSerializer : TypeModel
         // Proto_GetPetSetReward declares no fields, so every field read lands in extension data.
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object) instance == null)
+            if (instance == null)
             {
-                ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_GetPetSetReward()), reader);
+                ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetPetSetReward(), reader);
             }
-            reader.AppendExtensionData((IExtensible) instance);
+            reader.AppendExtensionData(instance);
         }
-        if ((object) instance == null)
+        if (instance == null)
         {
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_GetPetSetReward()), reader);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetPetSetReward(), reader);
         }
         return instance;
     }
@@ -198,7 +198,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     // Each notification is its own length-delimited field 2 entry with one header
                     // per element.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                    SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) instance1, writer);
+                    SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance1, writer);
                     GameProtocolSerializer.Write(instance1, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -211,12 +211,12 @@ public sealed partial class GameProtocolSerializer : TypeModel
         {
             // A sub-message is length-delimited, so its header uses WireType.String.
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) userInfoPetSetReward1, writer);
+            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(userInfoPetSetReward1, writer);
             GameProtocolSerializer.Write(userInfoPetSetReward1, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         // Extension data is appended after all known fields.
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -234,17 +234,17 @@ public sealed partial class GameProtocolSerializer : TypeModel
                 {
                     if(field != 3)
                     {
-                        if ((object) instance == null)
+                        if (instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_GetPetSetRewardResult()), reader);
+                            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetPetSetRewardResult(), reader);
                         }
-                        reader.AppendExtensionData((IExtensible) instance);
+                        reader.AppendExtensionData(instance);
                     }
                     else
                     {
-                        if ((object) instance == null)
+                        if (instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_GetPetSetRewardResult()), reader);
+                            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetPetSetRewardResult(), reader);
                         }
                         net.fenreto.dradatec.proto.UserInfoPetSetReward userInfoPetSetReward = instance.petSetReward;
                         SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -262,9 +262,9 @@ public sealed partial class GameProtocolSerializer : TypeModel
                 }
                 else
                 {
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_GetPetSetRewardResult()), reader);
+                        ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetPetSetRewardResult(), reader);
                     }
                     List<net.fenreto.dradatec.proto.NotifyInfo> list = instance.notifyList;
                     if (list == null)
@@ -285,9 +285,9 @@ public sealed partial class GameProtocolSerializer : TypeModel
             }
             else
             {
-                if ((object) instance == null)
+                if (instance == null)
                 {
-                    ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_GetPetSetRewardResult()), reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetPetSetRewardResult(), reader);
                 }
                 int num1;
                 reader.Hint(WireType.SignedVariant);
@@ -295,9 +295,9 @@ public sealed partial class GameProtocolSerializer : TypeModel
                 instance.resultCode = num1;
             }
         }
-        if ((object) instance == null)
+        if (instance == null)
         {
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_GetPetSetRewardResult()), reader);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetPetSetRewardResult(), reader);
         }
         return instance;
     }
@@ -310,7 +310,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
         else if(instance == net.fenreto.dradatec.proto.Proto_GetPetSetRewardResult.ResultCode.FAILURE_UNKNOWN)
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         else
-            ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) instance);
+            ProtoBuf.ProtoWriter.ThrowEnumException(writer, instance);
     }
 
     private static net.fenreto.dradatec.proto.Proto_GetPetSetRewardResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_GetPetSetRewardResult.ResultCode instance, ProtoReader reader)
@@ -357,7 +357,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -372,17 +372,17 @@ public sealed partial class GameProtocolSerializer : TypeModel
             {
                 if(field != 2)
                 {
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_GetPurchaseCount()), reader);
+                        ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetPurchaseCount(), reader);
                     }
-                    reader.AppendExtensionData((IExtensible) instance);
+                    reader.AppendExtensionData(instance);
                 }
                 else
                 {
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_GetPurchaseCount()), reader);
+                        ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetPurchaseCount(), reader);
                     }
                     // Field 2 is a plain varint, so any non-zero value reads as true.
                     bool flag = reader.ReadBoolean();
@@ -391,9 +391,9 @@ public sealed partial class GameProtocolSerializer : TypeModel
             }
             else
             {
-                if ((object) instance == null)
+                if (instance == null)
                 {
-                    ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_GetPurchaseCount()), reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetPurchaseCount(), reader);
                 }
                 List<int> list = instance.ItemID;
                 if (list == null)
@@ -431,9 +431,9 @@ public sealed partial class GameProtocolSerializer : TypeModel
                 }
             }
         }
-        if ((object) instance == null)
+        if (instance == null)
         {
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_GetPurchaseCount()), reader);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetPurchaseCount(), reader);
         }
         return instance;
     }
@@ -459,7 +459,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
                 {
                     net.fenreto.dradatec.proto.NotifyInfo instance1 = notifyList[index];
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                    SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) instance1, writer);
+                    SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance1, writer);
                     GameProtocolSerializer.Write(instance1, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -493,7 +493,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
                 }
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -513,17 +513,17 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     {
                         if(field != 4)
                         {
-                            if ((object) instance == null)
+                            if (instance == null)
                             {
-                                ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_GetPurchaseCountResult()), reader);
+                                ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetPurchaseCountResult(), reader);
                             }
-                            reader.AppendExtensionData((IExtensible) instance);
+                            reader.AppendExtensionData(instance);
                         }
                         else
                         {
-                            if ((object) instance == null)
+                            if (instance == null)
                             {
-                                ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_GetPurchaseCountResult()), reader);
+                                ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetPurchaseCountResult(), reader);
                             }
                             List<int> list = instance.itemCount;
                             if (list == null)
@@ -562,9 +562,9 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     }
                     else
                     {
-                        if ((object) instance == null)
+                        if (instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_GetPurchaseCountResult()), reader);
+                            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetPurchaseCountResult(), reader);
                         }
                         List<int> list = instance.ItemID;
                         if (list == null)
@@ -602,9 +602,9 @@ public sealed partial class GameProtocolSerializer : TypeModel
                 }
                 else
                 {
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_GetPurchaseCountResult()), reader);
+                        ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetPurchaseCountResult(), reader);
                     }
                     List<net.fenreto.dradatec.proto.NotifyInfo> list = instance.notifyList;
                     if (list == null)
@@ -625,9 +625,9 @@ public sealed partial class GameProtocolSerializer : TypeModel
             }
             else
             {
-                if ((object) instance == null)
+                if (instance == null)
                 {
-                    ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_GetPurchaseCountResult()), reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetPurchaseCountResult(), reader);
                 }
                 int num1;
                 reader.Hint(WireType.SignedVariant);
@@ -635,9 +635,9 @@ public sealed partial class GameProtocolSerializer : TypeModel
                 instance.resultCode = num1;
             }
         }
-        if ((object) instance == null)
+        if (instance == null)
         {
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new net.fenreto.dradatec.proto.Proto_GetPurchaseCountResult()), reader);
+            ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetPurchaseCountResult(), reader);
         }
         return instance;
     }
@@ -656,7 +656,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
         else if(instance == net.fenreto.dradatec.proto.Proto_GetPurchaseCountResult.ResultCode.FAIL_PURCHASED_ITEM)
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         else
-            ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) instance);
+            ProtoBuf.ProtoWriter.ThrowEnumException(writer, instance);
     }
 
     private static net.fenreto.dradatec.proto.Proto_GetPurchaseCountResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_GetPurchaseCountResult.ResultCode instance, ProtoReader reader)
@@ -699,7 +699,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
                 {
                     net.fenreto.dradatec.proto.NotifyInfo instance1 = notifyList[index];
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                    SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) instance1, writer);
+                    SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance1, writer);
                     GameProtocolSerializer.Write(instance1, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -710,10 +710,10 @@ public sealed partial class GameProtocolSerializer : TypeModel
         if (pvpBattleInfo1 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pvpBattleInfo1, writer);
+            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pvpBattleInfo1, writer);
             GameProtocolSerializer.Write(pvpBattleInfo1, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 }

@@ -9,9 +9,9 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     {
         // Only the exact type is accepted. A subclass instance throws instead of being written
         // with its extra members left out.
-        if (((object)obj).GetType() != typeof(global::net.fenreto.dradatec.proto.Proto_GetRecommendBuddyListResult))
+        if (obj.GetType() != typeof(global::net.fenreto.dradatec.proto.Proto_GetRecommendBuddyListResult))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetRecommendBuddyListResult), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetRecommendBuddyListResult), obj.GetType());
         }
         // resultCode is written even when it is zero, so field 1 is always present. It is a plain
         // Int32, so values outside ResultCode are sent unchanged.
@@ -58,7 +58,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 
             // Writes back fields that were unknown when this object was read, so a relayed message
             // keeps data this model has no members for.
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -203,16 +203,16 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     /// </summary>
     private static void Write(global::net.fenreto.dradatec.proto.Proto_GetRecommendGuildList obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::net.fenreto.dradatec.proto.Proto_GetRecommendGuildList))
+        if (obj.GetType() != typeof(global::net.fenreto.dradatec.proto.Proto_GetRecommendGuildList))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetRecommendGuildList), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetRecommendGuildList), obj.GetType());
         }
 
             // requestCount is written even when it is zero, zigzag encoded like the result codes.
             global::System.Int32 val1 = obj.requestCount;
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
             ProtoWriter.WriteInt32(val1, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static global::net.fenreto.dradatec.proto.Proto_GetRecommendGuildList Read(global::net.fenreto.dradatec.proto.Proto_GetRecommendGuildList obj, ProtoReader reader)
@@ -259,9 +259,9 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     /// </summary>
     private static void Write(global::net.fenreto.dradatec.proto.Proto_GetRecommendGuildListResult obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::net.fenreto.dradatec.proto.Proto_GetRecommendGuildListResult))
+        if (obj.GetType() != typeof(global::net.fenreto.dradatec.proto.Proto_GetRecommendGuildListResult))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetRecommendGuildListResult), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetRecommendGuildListResult), obj.GetType());
         }
 
             // Written unconditionally, so a zero code still occupies field 1.
@@ -295,7 +295,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                 }
             
         }
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -420,12 +420,12 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     /// </summary>
     private static void Write(global::net.fenreto.dradatec.proto.Proto_GetRequestBuddyList obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::net.fenreto.dradatec.proto.Proto_GetRequestBuddyList))
+        if (obj.GetType() != typeof(global::net.fenreto.dradatec.proto.Proto_GetRequestBuddyList))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetRequestBuddyList), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetRequestBuddyList), obj.GetType());
         }
 
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -457,9 +457,9 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     /// </summary>
     private static void Write(global::net.fenreto.dradatec.proto.Proto_GetRequestBuddyListResult obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::net.fenreto.dradatec.proto.Proto_GetRequestBuddyListResult))
+        if (obj.GetType() != typeof(global::net.fenreto.dradatec.proto.Proto_GetRequestBuddyListResult))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetRequestBuddyListResult), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetRequestBuddyListResult), obj.GetType());
         }
 
             global::System.Int32 val1 = obj.resultCode;
@@ -506,7 +506,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                 }
             
         }
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
       
     }
 
@@ -653,12 +653,12 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     /// </summary>
     private static void Write(global::net.fenreto.dradatec.proto.Proto_GetRewardOfDays obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::net.fenreto.dradatec.proto.Proto_GetRewardOfDays))
+        if (obj.GetType() != typeof(global::net.fenreto.dradatec.proto.Proto_GetRewardOfDays))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetRewardOfDays), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetRewardOfDays), obj.GetType());
         }
  
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -690,9 +690,9 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     /// </summary>
     private static void Write(global::net.fenreto.dradatec.proto.Proto_GetRewardOfDaysResult obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::net.fenreto.dradatec.proto.Proto_GetRewardOfDaysResult))
+        if (obj.GetType() != typeof(global::net.fenreto.dradatec.proto.Proto_GetRewardOfDaysResult))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetRewardOfDaysResult), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Proto_GetRewardOfDaysResult), obj.GetType());
         }
 
             // Unlike fields 3 and 4, the result code is always written, zero included.
@@ -743,6 +743,6 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
             
         }
             // Retained unknown fields go last, after every known field.
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

@@ -78,17 +78,17 @@ public sealed partial class GameProtocolSerializer : TypeModel {
      }    private static void Write (net.fenreto.dradatec.proto.Proto_GetRewardOfDaysResult.ResultCode value, ProtoWriter dest) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       if (value == net.fenreto.dradatec.proto.Proto_GetRewardOfDaysResult.ResultCode.SUCCESS) {
-      ProtoWriter.WriteInt32((int)0, dest);
+      ProtoWriter.WriteInt32(0, dest);
       }else if (value == net.fenreto.dradatec.proto.Proto_GetRewardOfDaysResult.ResultCode.FAILURE) {
-      ProtoWriter.WriteInt32((int)1, dest);
+      ProtoWriter.WriteInt32(1, dest);
       }else if (value == net.fenreto.dradatec.proto.Proto_GetRewardOfDaysResult.ResultCode.ALEADY) {
-      ProtoWriter.WriteInt32((int)2, dest);
+      ProtoWriter.WriteInt32(2, dest);
       }else { ProtoWriter.ThrowEnumException(dest, value); }    }    private static net.fenreto.dradatec.proto.Proto_GetRewardOfDaysResult.ResultCode Read (net.fenreto.dradatec.proto.Proto_GetRewardOfDaysResult.ResultCode value, ProtoReader source) {
       int raw = source.ReadInt32();
       net.fenreto.dradatec.proto.Proto_GetRewardOfDaysResult.ResultCode result;
-      if (raw == (int)0) {result = net.fenreto.dradatec.proto.Proto_GetRewardOfDaysResult.ResultCode.SUCCESS;
-      }else if (raw == (int)1) {result = net.fenreto.dradatec.proto.Proto_GetRewardOfDaysResult.ResultCode.FAILURE;
-      }else if (raw == (int)2) {result = net.fenreto.dradatec.proto.Proto_GetRewardOfDaysResult.ResultCode.ALEADY;
+      if (raw == 0) {result = net.fenreto.dradatec.proto.Proto_GetRewardOfDaysResult.ResultCode.SUCCESS;
+      }else if (raw == 1) {result = net.fenreto.dradatec.proto.Proto_GetRewardOfDaysResult.ResultCode.FAILURE;
+      }else if (raw == 2) {result = net.fenreto.dradatec.proto.Proto_GetRewardOfDaysResult.ResultCode.ALEADY;
       }else { source.ThrowEnumException(typeof (net.fenreto.dradatec.proto.Proto_GetRewardOfDaysResult.ResultCode), raw); result = default(net.fenreto.dradatec.proto.Proto_GetRewardOfDaysResult.ResultCode);}
       return result;
     }    private static void Write (net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRanking obj, ProtoWriter writer) {
@@ -115,7 +115,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
       // resultCode is always written, even when it is 0. A reader therefore always sees field 1.
       int resultCode = obj.resultCode;
       ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
-      ProtoWriter.WriteInt32((int)resultCode, writer);
+      ProtoWriter.WriteInt32(resultCode, writer);
       var notifyList = obj.notifyList;
       // A null list and an empty list both write nothing, so after a round trip the two cannot be
       // told apart.
@@ -194,18 +194,18 @@ public sealed partial class GameProtocolSerializer : TypeModel {
       // FAILURE_UNKNOWN 2, plain varint, and anything else throws.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       if (value == net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode.SUCCESS) {
-      ProtoWriter.WriteInt32((int)0, dest);
+      ProtoWriter.WriteInt32(0, dest);
       }else if (value == net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode.FAILURE_NOT_SEIZER_INIT) {
-      ProtoWriter.WriteInt32((int)1, dest);
+      ProtoWriter.WriteInt32(1, dest);
       }else if (value == net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode.FAILURE_UNKNOWN) {
-      ProtoWriter.WriteInt32((int)2, dest);
+      ProtoWriter.WriteInt32(2, dest);
       }else { ProtoWriter.ThrowEnumException(dest, value); }    }    private static net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode Read (net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode value, ProtoReader source) {
       // Raw values outside 0 to 2 throw instead of yielding an undefined enum value.
       int raw = source.ReadInt32();
       net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode result;
-      if (raw == (int)0) {result = net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode.SUCCESS;
-      }else if (raw == (int)1) {result = net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode.FAILURE_NOT_SEIZER_INIT;
-      }else if (raw == (int)2) {result = net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode.FAILURE_UNKNOWN;
+      if (raw == 0) {result = net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode.SUCCESS;
+      }else if (raw == 1) {result = net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode.FAILURE_NOT_SEIZER_INIT;
+      }else if (raw == 2) {result = net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode.FAILURE_UNKNOWN;
       }else { source.ThrowEnumException(typeof (net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode), raw); result = default(net.fenreto.dradatec.proto.Proto_GetSeizerGuildTotalRankingResult.ResultCode);}
       return result;
     }    private static void Write (net.fenreto.dradatec.proto.Proto_GetSeizerInfo obj, ProtoWriter writer) {
@@ -228,7 +228,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
       int resultCode = obj.resultCode;
       // The field-1 header is zigzag-encoded, as in the other result messages.
       ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
-      ProtoWriter.WriteInt32((int)resultCode, writer);
+      ProtoWriter.WriteInt32(resultCode, writer);
       var notifyList = obj.notifyList;
       if(notifyList != null)
       {

@@ -18,11 +18,11 @@ public sealed partial class GameProtocolSerializer
 		// Enum codes go out as a plain varint, not zigzag, so only the non-negative numbers 0 and
 		// 1 appear here.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if(value == (Proto_GetUnlimitedCharInfoResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetUnlimitedCharInfoResult.ResultCode.INVALID_CANNOT_CHALLENGE)
+		if(value == Proto_GetUnlimitedCharInfoResult.ResultCode.INVALID_CANNOT_CHALLENGE)
 		{
 			ProtoWriter.WriteInt32(0, writer);
 		}
-		else if(value == (Proto_GetUnlimitedCharInfoResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetUnlimitedCharInfoResult.ResultCode.ERROR_NOT_PERMIT)
+		else if(value == Proto_GetUnlimitedCharInfoResult.ResultCode.ERROR_NOT_PERMIT)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 		}
@@ -50,12 +50,12 @@ public sealed partial class GameProtocolSerializer
 			}
 			else
 			{
-				result = (Proto_GetUnlimitedCharInfoResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetUnlimitedCharInfoResult.ResultCode.ERROR_NOT_PERMIT;
+				result = Proto_GetUnlimitedCharInfoResult.ResultCode.ERROR_NOT_PERMIT;
 			}
 		}
 		else
 		{
-			result = (Proto_GetUnlimitedCharInfoResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetUnlimitedCharInfoResult.ResultCode.INVALID_CANNOT_CHALLENGE;
+			result = Proto_GetUnlimitedCharInfoResult.ResultCode.INVALID_CANNOT_CHALLENGE;
 		}
 		return result;
 	}
@@ -463,11 +463,11 @@ public sealed partial class GameProtocolSerializer
 	private static void Write(Proto_GetUnlimitedInfoResult.ResultCode value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if(value == (Proto_GetUnlimitedInfoResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetUnlimitedInfoResult.ResultCode.INVALID_CANNOT_CHALLENGE)
+		if(value == Proto_GetUnlimitedInfoResult.ResultCode.INVALID_CANNOT_CHALLENGE)
 		{
 			ProtoWriter.WriteInt32(0, writer);
 		}
-		else if(value == (Proto_GetUnlimitedInfoResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetUnlimitedInfoResult.ResultCode.ERROR_NOT_PERMIT)
+		else if(value == Proto_GetUnlimitedInfoResult.ResultCode.ERROR_NOT_PERMIT)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 		}
@@ -489,12 +489,12 @@ public sealed partial class GameProtocolSerializer
 			}
 			else
 			{
-				result = (Proto_GetUnlimitedInfoResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetUnlimitedInfoResult.ResultCode.ERROR_NOT_PERMIT;
+				result = Proto_GetUnlimitedInfoResult.ResultCode.ERROR_NOT_PERMIT;
 			}
 		}
 		else
 		{
-			result = (Proto_GetUnlimitedInfoResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetUnlimitedInfoResult.ResultCode.INVALID_CANNOT_CHALLENGE;
+			result = Proto_GetUnlimitedInfoResult.ResultCode.INVALID_CANNOT_CHALLENGE;
 		}
 		return result;
 	}
@@ -738,11 +738,11 @@ public sealed partial class GameProtocolSerializer
 	private static void Write(Proto_GetUnlimitedTotalRankingResult.ResultCode value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if(value == (Proto_GetUnlimitedTotalRankingResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetUnlimitedTotalRankingResult.ResultCode.INVALID_CANNOT_CHALLENGE)
+		if(value == Proto_GetUnlimitedTotalRankingResult.ResultCode.INVALID_CANNOT_CHALLENGE)
 		{
 			ProtoWriter.WriteInt32(0, writer);
 		}
-		else if(value == (Proto_GetUnlimitedTotalRankingResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetUnlimitedTotalRankingResult.ResultCode.ERROR_NOT_PERMIT)
+		else if(value == Proto_GetUnlimitedTotalRankingResult.ResultCode.ERROR_NOT_PERMIT)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 		}
@@ -764,12 +764,12 @@ public sealed partial class GameProtocolSerializer
 			}
 			else
 			{
-				result = (Proto_GetUnlimitedTotalRankingResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetUnlimitedTotalRankingResult.ResultCode.ERROR_NOT_PERMIT;
+				result = Proto_GetUnlimitedTotalRankingResult.ResultCode.ERROR_NOT_PERMIT;
 			}
 		}
 		else
 		{
-			result = (Proto_GetUnlimitedTotalRankingResult.ResultCode)net.fenreto.dradatec.proto.Proto_GetUnlimitedTotalRankingResult.ResultCode.INVALID_CANNOT_CHALLENGE;
+			result = Proto_GetUnlimitedTotalRankingResult.ResultCode.INVALID_CANNOT_CHALLENGE;
 		}
 		return result;
 	}

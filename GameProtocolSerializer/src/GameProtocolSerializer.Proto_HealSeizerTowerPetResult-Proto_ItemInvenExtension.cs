@@ -4,7 +4,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass throws here because only this type's
         // declared fields are written below.
-        if ((object)obj.GetType() != (object)typeof(net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult))
+        if (obj.GetType() != (object)typeof(net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult), obj.GetType());
         }
@@ -38,7 +38,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         int field3 = obj.towerId;
         // Zero is left out of the stream. The reader assigns towerId only when field 3 is present,
         // which differs from resultCode above, since that field is written even at zero.
-        if (field3 != (int)default(int))
+        if (field3 != default)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(field3, writer);
@@ -235,7 +235,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(net.fenreto.dradatec.proto.Proto_InviteGuild obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(net.fenreto.dradatec.proto.Proto_InviteGuild))
+        if (obj.GetType() != (object)typeof(net.fenreto.dradatec.proto.Proto_InviteGuild))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_InviteGuild), obj.GetType());
         }
@@ -307,7 +307,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(net.fenreto.dradatec.proto.Proto_InviteGuildResult obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(net.fenreto.dradatec.proto.Proto_InviteGuildResult))
+        if (obj.GetType() != (object)typeof(net.fenreto.dradatec.proto.Proto_InviteGuildResult))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_InviteGuildResult), obj.GetType());
         }
@@ -328,7 +328,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         }
         long field3 = obj.userUid;
         // A zero uid is left out. The reader assigns userUid only when field 3 is present.
-        if (field3 != (long)default(long))
+        if (field3 != default)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(field3, writer);
@@ -336,7 +336,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         bool field4 = obj.isInvite;
         // Only true is written. When false, field 4 is absent and the reader does not touch
         // isInvite.
-        if ((bool)default(bool) != field4)
+        if (default != field4)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(field4, writer);
@@ -527,7 +527,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(net.fenreto.dradatec.proto.Proto_InviteKao obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(net.fenreto.dradatec.proto.Proto_InviteKao))
+        if (obj.GetType() != (object)typeof(net.fenreto.dradatec.proto.Proto_InviteKao))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_InviteKao), obj.GetType());
         }
@@ -578,7 +578,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(net.fenreto.dradatec.proto.Proto_InviteKaoResult obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(net.fenreto.dradatec.proto.Proto_InviteKaoResult))
+        if (obj.GetType() != (object)typeof(net.fenreto.dradatec.proto.Proto_InviteKaoResult))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_InviteKaoResult), obj.GetType());
         }
@@ -602,7 +602,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         // This uses the same field number 3 as in the request, but here a zero inviteCount is left
         // out.
         int field3 = obj.inviteCount;
-        if (field3 != (int)default(int))
+        if (field3 != default)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(field3, writer);
@@ -751,7 +751,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(net.fenreto.dradatec.proto.Proto_ItemInvenExtension obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(net.fenreto.dradatec.proto.Proto_ItemInvenExtension))
+        if (obj.GetType() != (object)typeof(net.fenreto.dradatec.proto.Proto_ItemInvenExtension))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_ItemInvenExtension), obj.GetType());
         }

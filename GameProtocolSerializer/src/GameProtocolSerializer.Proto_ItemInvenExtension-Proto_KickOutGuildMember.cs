@@ -67,7 +67,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
             int _val = instance.itemInvenSize;
             // Zero is left off the wire. On read, an absent field 3 leaves itemInvenSize at
             // whatever the constructor set.
-            if (_val != (int)0)
+            if (_val != 0)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
                 ProtoWriter.WriteInt32(_val, dest);
@@ -141,19 +141,19 @@ public sealed partial class GameProtocolSerializer : TypeModel {
         switch (instance)
         {
             case net.fenreto.dradatec.proto.Proto_ItemInvenExtensionResult.ResultCode.ERR_NONE:
-                ProtoWriter.WriteInt32((int)(0), dest);
+                ProtoWriter.WriteInt32(0, dest);
                 break;
             case net.fenreto.dradatec.proto.Proto_ItemInvenExtensionResult.ResultCode.ERR_CANT_FIND_INFO:
-                ProtoWriter.WriteInt32((int)(1), dest);
+                ProtoWriter.WriteInt32(1, dest);
                 break;
             case net.fenreto.dradatec.proto.Proto_ItemInvenExtensionResult.ResultCode.ERR_MAX_SIZE:
-                ProtoWriter.WriteInt32((int)(2), dest);
+                ProtoWriter.WriteInt32(2, dest);
                 break;
             case net.fenreto.dradatec.proto.Proto_ItemInvenExtensionResult.ResultCode.ERR_NOT_ENOUGH_ITEM:
-                ProtoWriter.WriteInt32((int)(3), dest);
+                ProtoWriter.WriteInt32(3, dest);
                 break;
             case net.fenreto.dradatec.proto.Proto_ItemInvenExtensionResult.ResultCode.ERR_NOT_ENOUGH_GOLD:
-                ProtoWriter.WriteInt32((int)(4), dest);
+                ProtoWriter.WriteInt32(4, dest);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(dest, instance);
@@ -168,19 +168,19 @@ public sealed partial class GameProtocolSerializer : TypeModel {
         int raw = source.ReadInt32();
         switch (raw)
         {
-            case (int)0:
+            case 0:
                 result = net.fenreto.dradatec.proto.Proto_ItemInvenExtensionResult.ResultCode.ERR_NONE;
                 break;
-            case (int)1:
+            case 1:
                 result = net.fenreto.dradatec.proto.Proto_ItemInvenExtensionResult.ResultCode.ERR_CANT_FIND_INFO;
                 break;
-            case (int)2:
+            case 2:
                 result = net.fenreto.dradatec.proto.Proto_ItemInvenExtensionResult.ResultCode.ERR_MAX_SIZE;
                 break;
-            case (int)3:
+            case 3:
                 result = net.fenreto.dradatec.proto.Proto_ItemInvenExtensionResult.ResultCode.ERR_NOT_ENOUGH_ITEM;
                 break;
-            case (int)4:
+            case 4:
                 result = net.fenreto.dradatec.proto.Proto_ItemInvenExtensionResult.ResultCode.ERR_NOT_ENOUGH_GOLD;
                 break;
             // An unlisted wire value raises an enum exception rather than being cast into the
@@ -312,19 +312,19 @@ public sealed partial class GameProtocolSerializer : TypeModel {
         switch (instance)
         {
             case net.fenreto.dradatec.proto.Proto_ItemLockResult.ResultCode.ERR_NONE:
-                ProtoWriter.WriteInt32((int)(0), dest);
+                ProtoWriter.WriteInt32(0, dest);
                 break;
             case net.fenreto.dradatec.proto.Proto_ItemLockResult.ResultCode.ERR_CANT_FIND_LOCK_ITEM:
-                ProtoWriter.WriteInt32((int)(1), dest);
+                ProtoWriter.WriteInt32(1, dest);
                 break;
             case net.fenreto.dradatec.proto.Proto_ItemLockResult.ResultCode.ERR_PASSWORD_DIFFERENT:
-                ProtoWriter.WriteInt32((int)(2), dest);
+                ProtoWriter.WriteInt32(2, dest);
                 break;
             case net.fenreto.dradatec.proto.Proto_ItemLockResult.ResultCode.ERR_MAX_GOLD:
-                ProtoWriter.WriteInt32((int)(3), dest);
+                ProtoWriter.WriteInt32(3, dest);
                 break;
             case net.fenreto.dradatec.proto.Proto_ItemLockResult.ResultCode.ERR_NOT_ENOUGH_GOLD:
-                ProtoWriter.WriteInt32((int)(4), dest);
+                ProtoWriter.WriteInt32(4, dest);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(dest, instance);
@@ -339,19 +339,19 @@ public sealed partial class GameProtocolSerializer : TypeModel {
         int raw = source.ReadInt32();
         switch (raw)
         {
-            case (int)0:
+            case 0:
                 result = net.fenreto.dradatec.proto.Proto_ItemLockResult.ResultCode.ERR_NONE;
                 break;
-            case (int)1:
+            case 1:
                 result = net.fenreto.dradatec.proto.Proto_ItemLockResult.ResultCode.ERR_CANT_FIND_LOCK_ITEM;
                 break;
-            case (int)2:
+            case 2:
                 result = net.fenreto.dradatec.proto.Proto_ItemLockResult.ResultCode.ERR_PASSWORD_DIFFERENT;
                 break;
-            case (int)3:
+            case 3:
                 result = net.fenreto.dradatec.proto.Proto_ItemLockResult.ResultCode.ERR_MAX_GOLD;
                 break;
-            case (int)4:
+            case 4:
                 result = net.fenreto.dradatec.proto.Proto_ItemLockResult.ResultCode.ERR_NOT_ENOUGH_GOLD;
                 break;
             default:
@@ -433,7 +433,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
             // A rejoinLeftSec of 0 is omitted. An absent field 4 leaves the constructed value in
             // place on read.
             long _val = instance.rejoinLeftSec;
-            if (_val != (long)0)
+            if (_val != 0)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
                 ProtoWriter.WriteInt64(_val, dest);
@@ -498,28 +498,28 @@ public sealed partial class GameProtocolSerializer : TypeModel {
         switch (instance)
         {
             case net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.SUCCESS:
-                ProtoWriter.WriteInt32((int)(0), dest);
+                ProtoWriter.WriteInt32(0, dest);
                 break;
             case net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_GUILD_UID:
-                ProtoWriter.WriteInt32((int)(1), dest);
+                ProtoWriter.WriteInt32(1, dest);
                 break;
             case net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_USER_UID:
-                ProtoWriter.WriteInt32((int)(2), dest);
+                ProtoWriter.WriteInt32(2, dest);
                 break;
             case net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_ALREADY_GUILD:
-                ProtoWriter.WriteInt32((int)(3), dest);
+                ProtoWriter.WriteInt32(3, dest);
                 break;
             case net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_DAILY_RE_JOIN_GUILD:
-                ProtoWriter.WriteInt32((int)(4), dest);
+                ProtoWriter.WriteInt32(4, dest);
                 break;
             case net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_NOT_FOUND:
-                ProtoWriter.WriteInt32((int)(5), dest);
+                ProtoWriter.WriteInt32(5, dest);
                 break;
             case net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_MAX_MEMBER_COUNT:
-                ProtoWriter.WriteInt32((int)(6), dest);
+                ProtoWriter.WriteInt32(6, dest);
                 break;
             case net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_UNKNOWN:
-                ProtoWriter.WriteInt32((int)(7), dest);
+                ProtoWriter.WriteInt32(7, dest);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(dest, instance);
@@ -534,28 +534,28 @@ public sealed partial class GameProtocolSerializer : TypeModel {
         int raw = source.ReadInt32();
         switch (raw)
         {
-            case (int)0:
+            case 0:
                 result = net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.SUCCESS;
                 break;
-            case (int)1:
+            case 1:
                 result = net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_GUILD_UID;
                 break;
-            case (int)2:
+            case 2:
                 result = net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_USER_UID;
                 break;
-            case (int)3:
+            case 3:
                 result = net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_ALREADY_GUILD;
                 break;
-            case (int)4:
+            case 4:
                 result = net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_DAILY_RE_JOIN_GUILD;
                 break;
-            case (int)5:
+            case 5:
                 result = net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_NOT_FOUND;
                 break;
-            case (int)6:
+            case 6:
                 result = net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_MAX_MEMBER_COUNT;
                 break;
-            case (int)7:
+            case 7:
                 result = net.fenreto.dradatec.proto.Proto_JoinGuildImmadiatelyResult.ResultCode.FAILURE_UNKNOWN;
                 break;
             default:

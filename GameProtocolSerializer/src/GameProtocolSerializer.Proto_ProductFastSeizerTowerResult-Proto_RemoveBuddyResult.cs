@@ -12,14 +12,14 @@
 			// Wire numbers come from explicit comparisons, not from casting, so they stay fixed
 			// even if the enum members are reordered. Changing a number breaks compatibility with
 			// the peer. Any other value throws instead of writing an undefined number.
-			if(value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.SUCCESS) ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_TOWER_ID) ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_NOT_PRODUCT_TOWER) ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_NOT_PRODUCT_STATS_TOWER_PET) ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_NOT_ENOUGH_GEM) ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_ALREAY_PRODUCT_FAST) ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_NOT_SEIZER_INIT) ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_UNKNOWN) ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+			if(value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.SUCCESS) ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_TOWER_ID) ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_NOT_PRODUCT_TOWER) ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_NOT_PRODUCT_STATS_TOWER_PET) ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_NOT_ENOUGH_GEM) ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_ALREAY_PRODUCT_FAST) ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_NOT_SEIZER_INIT) ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode.FAILURE_UNKNOWN) ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			else ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 		}
 		private static net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode Read(net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult.ResultCode value, ProtoReader source)
@@ -181,11 +181,11 @@
 		private static void Write(net.fenreto.dradatec.proto.Proto_PvpStartInfoClearResult.ResultCode value, ProtoWriter dest)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			if(value == net.fenreto.dradatec.proto.Proto_PvpStartInfoClearResult.ResultCode.OK) ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_PvpStartInfoClearResult.ResultCode.INVALID_PARAM) ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_PvpStartInfoClearResult.ResultCode.INVALID_TOKEN) ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_PvpStartInfoClearResult.ResultCode.NULL_USER) ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_PvpStartInfoClearResult.ResultCode.ERROR) ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+			if(value == net.fenreto.dradatec.proto.Proto_PvpStartInfoClearResult.ResultCode.OK) ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_PvpStartInfoClearResult.ResultCode.INVALID_PARAM) ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_PvpStartInfoClearResult.ResultCode.INVALID_TOKEN) ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_PvpStartInfoClearResult.ResultCode.NULL_USER) ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_PvpStartInfoClearResult.ResultCode.ERROR) ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			else ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 		}
 		/// <summary>
@@ -361,13 +361,13 @@
 		private static void Write(net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode value, ProtoWriter dest)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			if(value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.SUCCESS) ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.FAILURE_FINISH_UPGRADE_TOWER) ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.FAILURE_NOT_JOIN_GUILD) ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.FAILURE_NOT_FOUND_DONATE_USER) ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.FAILURE_NOT_FOUND_UPGRADE_TOWER) ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.FAILURE_ALREADY_RECEIVE_DONATE) ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
-			else if (value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.FAILURE_UNKNOWN) ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+			if(value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.SUCCESS) ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.FAILURE_FINISH_UPGRADE_TOWER) ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.FAILURE_NOT_JOIN_GUILD) ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.FAILURE_NOT_FOUND_DONATE_USER) ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.FAILURE_NOT_FOUND_UPGRADE_TOWER) ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.FAILURE_ALREADY_RECEIVE_DONATE) ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+			else if (value == net.fenreto.dradatec.proto.Proto_ReceiveGuildSeizerTowerDonateResult.ResultCode.FAILURE_UNKNOWN) ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			else ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 		}
 		/// <summary>

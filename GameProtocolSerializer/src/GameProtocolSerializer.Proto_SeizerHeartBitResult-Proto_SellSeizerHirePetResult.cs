@@ -25,7 +25,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
       // The header byte for field 1 as a varint is (1 << 3) | 0 = 0x08. The reader's Hint must use
       // the same SignedVariant, or the zigzag decoding will not match.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)num2, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
     }
     // A null list and an empty list both write nothing, so the reader cannot tell them apart.
     if (obj.notifyList != null)
@@ -38,7 +38,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         global::ProtoBuf.SubItemToken token;
         // StartSubItem and EndSubItem must pair around the nested Write. The token they share is
         // how the element's length gets filled in.
-        token = global::ProtoBuf.ProtoWriter.StartSubItem((object) notifyInfo, writer);
+        token = global::ProtoBuf.ProtoWriter.StartSubItem(notifyInfo, writer);
         Write(notifyInfo, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -49,7 +49,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken token;
-        token = global::ProtoBuf.ProtoWriter.StartSubItem((object) guildSeizerTowerDonate, writer);
+        token = global::ProtoBuf.ProtoWriter.StartSubItem(guildSeizerTowerDonate, writer);
         Write(guildSeizerTowerDonate, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -62,7 +62,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken token;
-        token = global::ProtoBuf.ProtoWriter.StartSubItem((object) donateMember, writer);
+        token = global::ProtoBuf.ProtoWriter.StartSubItem(donateMember, writer);
         Write(donateMember, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -73,14 +73,14 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken token;
-        token = global::ProtoBuf.ProtoWriter.StartSubItem((object) donateMember, writer);
+        token = global::ProtoBuf.ProtoWriter.StartSubItem(donateMember, writer);
         Write(donateMember, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
     // Unknown fields kept by Read are written back here, after the known fields. This lets a
     // message round-trip through this model without losing them.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   /// <summary>
   /// Reads a heartbeat result until the current message or sub-item ends. The result is never null:
@@ -99,7 +99,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         {
           // The instance is created only when the first field arrives. NoteObject registers it
           // with the reader before any field is set, for the library's object tracking.
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult tmp;
             tmp = new global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult();
@@ -115,7 +115,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         break;
         case 2:
         {
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult tmp;
             tmp = new global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult();
@@ -149,7 +149,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         break;
         case 3:
         {
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult tmp;
             tmp = new global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult();
@@ -175,7 +175,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         break;
         case 4:
         {
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult tmp;
             tmp = new global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult();
@@ -201,7 +201,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         break;
         case 5:
         {
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult tmp;
             tmp = new global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult();
@@ -228,7 +228,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         // Any field number not listed above is kept as extension data, not dropped. The writer
         // appends it again later.
         default:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult tmp;
             tmp = new global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult();
@@ -240,7 +240,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
       }
     }
     // Empty input still gives a new, registered instance, so callers never receive null.
-    if ((object) obj == null)
+    if (obj == null)
     {
       global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult tmp;
       tmp = new global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult();
@@ -259,13 +259,13 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     switch (obj)
     {
       case global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult.ResultCode.SUCCESS:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         break;
       case global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult.ResultCode.FAILURE_NOT_SEIZER_INIT:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
       case global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult.ResultCode.FAILURE_UNKNOWN:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
       // Any value outside the three named members throws. Nothing is written after the header.
       default:
@@ -282,13 +282,13 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     int num = reader.ReadInt32();
     switch (num)
     {
-      case (int) 0:
+      case 0:
         value = global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult.ResultCode.SUCCESS;
         break;
-      case (int) 1:
+      case 1:
         value = global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult.ResultCode.FAILURE_NOT_SEIZER_INIT;
         break;
-      case (int) 2:
+      case 2:
         value = global::net.fenreto.dradatec.proto.Proto_SeizerHeartBitResult.ResultCode.FAILURE_UNKNOWN;
         break;
       // Wire numbers other than 0 to 2 throw, so the default value is returned only for a 0 on the
@@ -316,9 +316,9 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     {
       long num2 = obj.characterUID;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt64((long)num2, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   /// <summary>
   /// Reads a character selection request. When field 1 is absent, characterUID keeps its
@@ -333,7 +333,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
       {
         case 1:
         {
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Proto_SelectCharacter tmp;
             tmp = new global::net.fenreto.dradatec.proto.Proto_SelectCharacter();
@@ -348,7 +348,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         }
         break;
         default:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Proto_SelectCharacter tmp;
             tmp = new global::net.fenreto.dradatec.proto.Proto_SelectCharacter();
@@ -359,7 +359,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
           break;
       }
     }
-    if ((object) obj == null)
+    if (obj == null)
     {
       global::net.fenreto.dradatec.proto.Proto_SelectCharacter tmp;
       tmp = new global::net.fenreto.dradatec.proto.Proto_SelectCharacter();
@@ -384,7 +384,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     {
       int num2 = obj.resultCode;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)num2, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
     }
     if (obj.notifyList != null)
     {
@@ -392,7 +392,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken token;
-        token = global::ProtoBuf.ProtoWriter.StartSubItem((object) notifyInfo, writer);
+        token = global::ProtoBuf.ProtoWriter.StartSubItem(notifyInfo, writer);
         Write(notifyInfo, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -404,9 +404,9 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
       long num2 = obj.characterUID;
       // Field 3 uses zigzag like field 1 of the request. Both ends must keep SignedVariant.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt64((long)num2, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   /// <summary>
   /// Reads a character selection result, with the same rules as the other readers: lazy creation,
@@ -421,7 +421,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
       {
         case 1:
         {
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Proto_SelectCharacterResult tmp;
             tmp = new global::net.fenreto.dradatec.proto.Proto_SelectCharacterResult();
@@ -435,7 +435,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         break;
         case 2:
         {
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Proto_SelectCharacterResult tmp;
             tmp = new global::net.fenreto.dradatec.proto.Proto_SelectCharacterResult();
@@ -463,7 +463,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         // characterUID is not touched here.
         case 3:
         {
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Proto_SelectCharacterResult tmp;
             tmp = new global::net.fenreto.dradatec.proto.Proto_SelectCharacterResult();
@@ -476,7 +476,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         }
         break;
         default:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Proto_SelectCharacterResult tmp;
             tmp = new global::net.fenreto.dradatec.proto.Proto_SelectCharacterResult();
@@ -487,7 +487,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
           break;
       }
     }
-    if ((object) obj == null)
+    if (obj == null)
     {
       global::net.fenreto.dradatec.proto.Proto_SelectCharacterResult tmp;
       tmp = new global::net.fenreto.dradatec.proto.Proto_SelectCharacterResult();
@@ -506,19 +506,19 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     switch (obj)
     {
       case global::net.fenreto.dradatec.proto.Proto_SelectCharacterResult.ResultCode.Success:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         break;
       case global::net.fenreto.dradatec.proto.Proto_SelectCharacterResult.ResultCode.NoCharacter:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
       case global::net.fenreto.dradatec.proto.Proto_SelectCharacterResult.ResultCode.BadCharacterIndex:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
       case global::net.fenreto.dradatec.proto.Proto_SelectCharacterResult.ResultCode.AlreadyReaperSeized:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
       case global::net.fenreto.dradatec.proto.Proto_SelectCharacterResult.ResultCode.BadCharacterState:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         break;
       // Values that are not one of the five members throw.
       default:
@@ -535,19 +535,19 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     int num = reader.ReadInt32();
     switch (num)
     {
-      case (int) 0:
+      case 0:
         value = global::net.fenreto.dradatec.proto.Proto_SelectCharacterResult.ResultCode.Success;
         break;
-      case (int) 1:
+      case 1:
         value = global::net.fenreto.dradatec.proto.Proto_SelectCharacterResult.ResultCode.NoCharacter;
         break;
-      case (int) 2:
+      case 2:
         value = global::net.fenreto.dradatec.proto.Proto_SelectCharacterResult.ResultCode.BadCharacterIndex;
         break;
-      case (int) 3:
+      case 3:
         value = global::net.fenreto.dradatec.proto.Proto_SelectCharacterResult.ResultCode.AlreadyReaperSeized;
         break;
-      case (int) 4:
+      case 4:
         value = global::net.fenreto.dradatec.proto.Proto_SelectCharacterResult.ResultCode.BadCharacterState;
         break;
       default:
@@ -573,14 +573,14 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     {
       int num2 = obj.towerId;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)num2, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
     }
     {
       int num2 = obj.arrayIndex;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)num2, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   /// <summary>
   /// Reads a sell request. A field that is absent keeps the constructor's value. A field that
@@ -595,7 +595,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
       {
         case 1:
         {
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePet tmp;
             tmp = new global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePet();
@@ -609,7 +609,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         break;
         case 2:
         {
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePet tmp;
             tmp = new global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePet();
@@ -622,7 +622,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         }
         break;
         default:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePet tmp;
             tmp = new global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePet();
@@ -633,7 +633,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
           break;
       }
     }
-    if ((object) obj == null)
+    if (obj == null)
     {
       global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePet tmp;
       tmp = new global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePet();
@@ -658,7 +658,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     {
       int num2 = obj.resultCode;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)num2, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
     }
     if (obj.notifyList != null)
     {
@@ -666,12 +666,12 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken token;
-        token = global::ProtoBuf.ProtoWriter.StartSubItem((object) notifyInfo, writer);
+        token = global::ProtoBuf.ProtoWriter.StartSubItem(notifyInfo, writer);
         Write(notifyInfo, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   /// <summary>
   /// Reads a sell result. This follows the same pattern as the heartbeat and selection results for
@@ -686,7 +686,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
       {
         case 1:
         {
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult tmp;
             tmp = new global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult();
@@ -700,7 +700,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         break;
         case 2:
         {
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult tmp;
             tmp = new global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult();
@@ -727,7 +727,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         }
         break;
         default:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult tmp;
             tmp = new global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult();
@@ -738,7 +738,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
           break;
       }
     }
-    if ((object) obj == null)
+    if (obj == null)
     {
       global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult tmp;
       tmp = new global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult();
@@ -758,31 +758,31 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     switch (obj)
     {
       case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.SUCCESS:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         break;
       case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.FAILURE_NOT_FOUND_TOWER:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
       case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.FAILURE_NOT_FOUND_TOWER_PET:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
       case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.FAILURE_NOT_SETTING_HIRE_PET:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
       case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.FAILURE_NOT_SETTING_HIRE_PET_STATUS:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         break;
       case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.FAILURE_NOT_SETTING_BOSS_PET:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         break;
       case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.FAILURE_NOT_HIRE_PET:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
         break;
       case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.FAILURE_NOT_SEIZER_INIT:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
         break;
       case global::net.fenreto.dradatec.proto.Proto_SellSeizerHirePetResult.ResultCode.FAILURE_UNKNOWN:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
         break;
       // Values outside the nine named members throw after the header has been written.
       default:

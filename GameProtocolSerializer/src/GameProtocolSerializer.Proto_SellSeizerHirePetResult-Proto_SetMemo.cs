@@ -49,7 +49,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
       }
     // Unknown fields kept on read are written back after the known ones, so a read-then-write
     // round trip keeps them.
-    ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
   /// <summary>
   /// Reads field headers until the reader returns 0 at the end of the message. The instance is
@@ -148,7 +148,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
       ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
       ProtoWriter.WriteInt64(sendEnergyMailLeftSec, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
   private static net.fenreto.dradatec.proto.Proto_SendEnergyMailResult Read(net.fenreto.dradatec.proto.Proto_SendEnergyMailResult obj, ProtoReader source)
   {
@@ -300,7 +300,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
         ProtoWriter.WriteInt64(donateUserId[i], dest);
       }
-    ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
   private static net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonate Read(net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonate obj, ProtoReader source)
   {
@@ -378,7 +378,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
         Write(tmp, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
-    ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
   private static net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult Read(net.fenreto.dradatec.proto.Proto_SendGuildSeizerTowerDonateResult obj, ProtoReader source)
   {
@@ -487,7 +487,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
       ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
       ProtoWriter.WriteString(memo, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
   private static net.fenreto.dradatec.proto.Proto_SetMemo Read(net.fenreto.dradatec.proto.Proto_SetMemo obj, ProtoReader source)
   {

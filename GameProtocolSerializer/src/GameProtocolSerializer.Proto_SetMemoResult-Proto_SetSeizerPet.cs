@@ -13,7 +13,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass throws, because any extra members it has get
         // no field numbers here. obj must be non-null, since GetType on null throws.
-        if((object)((object)obj).GetType() != (object)typeof (net.fenreto.dradatec.proto.Proto_SetMemoResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_SetMemoResult), ((object)obj).GetType());
+        if(obj.GetType() != (object)typeof (net.fenreto.dradatec.proto.Proto_SetMemoResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_SetMemoResult), obj.GetType());
         int resultCode = obj.resultCode;
         // SignedVariant is zigzag encoding, so small negatives stay short: 0 is sent as 0, -1 as
         // 1, 1 as 2 and -2 as 3. The result code is written even when it is 0, so an OK reply is
@@ -32,14 +32,14 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                 // StartSubItem reserves a length prefix, and EndSubItem fills it in once the
                 // nested write has finished. The token must be passed back unchanged, and the two
                 // calls must stay paired around Write.
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)(item), dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                 Write(item, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         // Unknown fields kept by Read are written after all known fields. This call must stay
         // last. Known fields are written in ascending number before it, so their order is fixed.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Fills obj when one is given; otherwise creates it on the first field. Fields may arrive in
@@ -63,20 +63,20 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         net.fenreto.dradatec.proto.Proto_SetMemoResult created = new net.fenreto.dradatec.proto.Proto_SetMemoResult();
-                        ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
                     // Field numbers this serializer does not know are stored on the object as
                     // extension data instead of being dropped. AppendExtensionData in Write sends
                     // them back out, so a message that is read and then re-written keeps them.
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
                 }
                 case 1:
                     if(obj == null)
                     {
                         net.fenreto.dradatec.proto.Proto_SetMemoResult created = new net.fenreto.dradatec.proto.Proto_SetMemoResult();
-                        ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
                     // Hint makes a varint on the wire decode as zigzag, matching the SignedVariant
@@ -91,7 +91,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         net.fenreto.dradatec.proto.Proto_SetMemoResult created = new net.fenreto.dradatec.proto.Proto_SetMemoResult();
-                        ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
                     System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo> list = obj.notifyList;
@@ -121,7 +121,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         if(obj == null)
         {
             net.fenreto.dradatec.proto.Proto_SetMemoResult created = new net.fenreto.dradatec.proto.Proto_SetMemoResult();
-            ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             obj = created;
         }
         return obj;
@@ -135,23 +135,23 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         if(obj == net.fenreto.dradatec.proto.Proto_SetMemoResult.ResultCode.SUCCESS)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)(0), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         }
         else
         {
             if(obj == net.fenreto.dradatec.proto.Proto_SetMemoResult.ResultCode.FAILURE_CONFIRM_ERROR)
             {
-                ProtoBuf.ProtoWriter.WriteInt32((int)(1), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             }
             else
             {
                 if(obj == net.fenreto.dradatec.proto.Proto_SetMemoResult.ResultCode.FAILURE_UNKNOWN)
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int)(2), dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 }
                 else
                 {
-                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)(obj));
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
                 }
             }
         }
@@ -197,7 +197,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(net.fenreto.dradatec.proto.Proto_SetPetPvp obj, ProtoBuf.ProtoWriter dest)
     {
-        if((object)((object)obj).GetType() != (object)typeof (net.fenreto.dradatec.proto.Proto_SetPetPvp)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_SetPetPvp), ((object)obj).GetType());
+        if(obj.GetType() != (object)typeof (net.fenreto.dradatec.proto.Proto_SetPetPvp)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_SetPetPvp), obj.GetType());
         int arrayIndex = obj.arrayIndex;
         // Both fields are always written, even when 0, so slot index 0 goes on the wire explicitly
         // as a header followed by a single zero byte.
@@ -208,7 +208,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         // one byte while 64 needs two. The reader must decode this field as zigzag too.
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(petUid, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static net.fenreto.dradatec.proto.Proto_SetPetPvp Read(net.fenreto.dradatec.proto.Proto_SetPetPvp obj, ProtoBuf.ProtoReader source)
     {
@@ -222,10 +222,10 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         net.fenreto.dradatec.proto.Proto_SetPetPvp created = new net.fenreto.dradatec.proto.Proto_SetPetPvp();
-                        ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
                 }
                 case 1:
@@ -233,7 +233,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         net.fenreto.dradatec.proto.Proto_SetPetPvp created = new net.fenreto.dradatec.proto.Proto_SetPetPvp();
-                        ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
                     source.Hint(ProtoBuf.WireType.SignedVariant);
@@ -246,7 +246,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         net.fenreto.dradatec.proto.Proto_SetPetPvp created = new net.fenreto.dradatec.proto.Proto_SetPetPvp();
-                        ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
                     source.Hint(ProtoBuf.WireType.SignedVariant);
@@ -259,14 +259,14 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         if(obj == null)
         {
             net.fenreto.dradatec.proto.Proto_SetPetPvp created = new net.fenreto.dradatec.proto.Proto_SetPetPvp();
-            ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             obj = created;
         }
         return obj;
     }
     private static void Write(net.fenreto.dradatec.proto.Proto_SetPetPvpResult obj, ProtoBuf.ProtoWriter dest)
     {
-        if((object)((object)obj).GetType() != (object)typeof (net.fenreto.dradatec.proto.Proto_SetPetPvpResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_SetPetPvpResult), ((object)obj).GetType());
+        if(obj.GetType() != (object)typeof (net.fenreto.dradatec.proto.Proto_SetPetPvpResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_SetPetPvpResult), obj.GetType());
         int resultCode = obj.resultCode;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(resultCode, dest);
@@ -276,7 +276,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
             System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo> list = notifyList;
             foreach(net.fenreto.dradatec.proto.NotifyInfo item in list)            {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)(item), dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                 Write(item, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
@@ -287,24 +287,24 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         // Fields 3 to 5 are left out when they hold 0, unlike fields 1 and 2 above. The reader
         // then never sets them, so on the wire 0 and "absent" cannot be told apart for the slot
         // index or either uid.
-        if(arrayIndex != (int)(0))
+        if(arrayIndex != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(arrayIndex, dest);
         }
         long petUid = obj.petUid;
-        if(petUid != (long)(0))
+        if(petUid != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.SignedVariant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(petUid, dest);
         }
         long headerPetUid = obj.petPvpHeaderPetUid;
-        if(headerPetUid != (long)(0))
+        if(headerPetUid != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.SignedVariant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(headerPetUid, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Reads all five fields. When an existing obj is passed in, fields absent from the stream keep
@@ -323,17 +323,17 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         net.fenreto.dradatec.proto.Proto_SetPetPvpResult created = new net.fenreto.dradatec.proto.Proto_SetPetPvpResult();
-                        ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
                 }
                 case 1:
                     if(obj == null)
                     {
                         net.fenreto.dradatec.proto.Proto_SetPetPvpResult created = new net.fenreto.dradatec.proto.Proto_SetPetPvpResult();
-                        ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
                     source.Hint(ProtoBuf.WireType.SignedVariant);
@@ -345,7 +345,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         net.fenreto.dradatec.proto.Proto_SetPetPvpResult created = new net.fenreto.dradatec.proto.Proto_SetPetPvpResult();
-                        ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
                     System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo> list = obj.notifyList;
@@ -366,7 +366,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         net.fenreto.dradatec.proto.Proto_SetPetPvpResult created = new net.fenreto.dradatec.proto.Proto_SetPetPvpResult();
-                        ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
                     source.Hint(ProtoBuf.WireType.SignedVariant);
@@ -378,7 +378,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         net.fenreto.dradatec.proto.Proto_SetPetPvpResult created = new net.fenreto.dradatec.proto.Proto_SetPetPvpResult();
-                        ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
                     source.Hint(ProtoBuf.WireType.SignedVariant);
@@ -391,7 +391,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         net.fenreto.dradatec.proto.Proto_SetPetPvpResult created = new net.fenreto.dradatec.proto.Proto_SetPetPvpResult();
-                        ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
                     source.Hint(ProtoBuf.WireType.SignedVariant);
@@ -404,7 +404,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         if(obj == null)
         {
             net.fenreto.dradatec.proto.Proto_SetPetPvpResult created = new net.fenreto.dradatec.proto.Proto_SetPetPvpResult();
-            ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             obj = created;
         }
         return obj;
@@ -418,35 +418,35 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         if(obj == net.fenreto.dradatec.proto.Proto_SetPetPvpResult.ResultCode.OK)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)(0), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         }
         else
         {
             if(obj == net.fenreto.dradatec.proto.Proto_SetPetPvpResult.ResultCode.FAIL)
             {
-                ProtoBuf.ProtoWriter.WriteInt32((int)(1), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             }
             else
             {
                 if(obj == net.fenreto.dradatec.proto.Proto_SetPetPvpResult.ResultCode.FAIL_DATABASE)
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int)(2), dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 }
                 else
                 {
                     if(obj == net.fenreto.dradatec.proto.Proto_SetPetPvpResult.ResultCode.FAIL_PET_NOT_EXIST)
                     {
-                        ProtoBuf.ProtoWriter.WriteInt32((int)(3), dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     }
                     else
                     {
                         if(obj == net.fenreto.dradatec.proto.Proto_SetPetPvpResult.ResultCode.FAIL_PET_ALREADY_BATTLED)
                         {
-                            ProtoBuf.ProtoWriter.WriteInt32((int)(4), dest);
+                            ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         }
                         else
                         {
-                            ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)(obj));
+                            ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
                         }
                     }
                 }
@@ -498,14 +498,14 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(net.fenreto.dradatec.proto.Proto_SetPvp obj, ProtoBuf.ProtoWriter dest)
     {
-        if((object)((object)obj).GetType() != (object)typeof (net.fenreto.dradatec.proto.Proto_SetPvp)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_SetPvp), ((object)obj).GetType());
+        if(obj.GetType() != (object)typeof (net.fenreto.dradatec.proto.Proto_SetPvp)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_SetPvp), obj.GetType());
         int arrayIndex = obj.arrayIndex;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(arrayIndex, dest);
         long petUid = obj.petUid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(petUid, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static net.fenreto.dradatec.proto.Proto_SetPvp Read(net.fenreto.dradatec.proto.Proto_SetPvp obj, ProtoBuf.ProtoReader source)
     {
@@ -519,10 +519,10 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         net.fenreto.dradatec.proto.Proto_SetPvp created = new net.fenreto.dradatec.proto.Proto_SetPvp();
-                        ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
                 }
                 case 1:
@@ -530,7 +530,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         net.fenreto.dradatec.proto.Proto_SetPvp created = new net.fenreto.dradatec.proto.Proto_SetPvp();
-                        ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
                     source.Hint(ProtoBuf.WireType.SignedVariant);
@@ -543,7 +543,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         net.fenreto.dradatec.proto.Proto_SetPvp created = new net.fenreto.dradatec.proto.Proto_SetPvp();
-                        ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
                     source.Hint(ProtoBuf.WireType.SignedVariant);
@@ -556,7 +556,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         if(obj == null)
         {
             net.fenreto.dradatec.proto.Proto_SetPvp created = new net.fenreto.dradatec.proto.Proto_SetPvp();
-            ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             obj = created;
         }
         return obj;
@@ -566,7 +566,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(net.fenreto.dradatec.proto.Proto_SetPvpResult obj, ProtoBuf.ProtoWriter dest)
     {
-        if((object)((object)obj).GetType() != (object)typeof (net.fenreto.dradatec.proto.Proto_SetPvpResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_SetPvpResult), ((object)obj).GetType());
+        if(obj.GetType() != (object)typeof (net.fenreto.dradatec.proto.Proto_SetPvpResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_SetPvpResult), obj.GetType());
         int resultCode = obj.resultCode;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(resultCode, dest);
@@ -576,30 +576,30 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
             System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo> list = notifyList;
             foreach(net.fenreto.dradatec.proto.NotifyInfo item in list)            {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)(item), dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                 Write(item, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         int arrayIndex = obj.arrayIndex;
-        if(arrayIndex != (int)(0))
+        if(arrayIndex != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(arrayIndex, dest);
         }
         long petUid = obj.petUid;
-        if(petUid != (long)(0))
+        if(petUid != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.SignedVariant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(petUid, dest);
         }
         long headerPetUid = obj.petPvpHeaderPetUid;
-        if(headerPetUid != (long)(0))
+        if(headerPetUid != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.SignedVariant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(headerPetUid, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static net.fenreto.dradatec.proto.Proto_SetPvpResult Read(net.fenreto.dradatec.proto.Proto_SetPvpResult obj, ProtoBuf.ProtoReader source)
     {
@@ -614,17 +614,17 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         net.fenreto.dradatec.proto.Proto_SetPvpResult created = new net.fenreto.dradatec.proto.Proto_SetPvpResult();
-                        ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
                 }
                 case 1:
                     if(obj == null)
                     {
                         net.fenreto.dradatec.proto.Proto_SetPvpResult created = new net.fenreto.dradatec.proto.Proto_SetPvpResult();
-                        ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
                     source.Hint(ProtoBuf.WireType.SignedVariant);
@@ -636,7 +636,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         net.fenreto.dradatec.proto.Proto_SetPvpResult created = new net.fenreto.dradatec.proto.Proto_SetPvpResult();
-                        ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
                     System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo> list = obj.notifyList;
@@ -657,7 +657,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         net.fenreto.dradatec.proto.Proto_SetPvpResult created = new net.fenreto.dradatec.proto.Proto_SetPvpResult();
-                        ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
                     source.Hint(ProtoBuf.WireType.SignedVariant);
@@ -669,7 +669,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         net.fenreto.dradatec.proto.Proto_SetPvpResult created = new net.fenreto.dradatec.proto.Proto_SetPvpResult();
-                        ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
                     source.Hint(ProtoBuf.WireType.SignedVariant);
@@ -682,7 +682,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         net.fenreto.dradatec.proto.Proto_SetPvpResult created = new net.fenreto.dradatec.proto.Proto_SetPvpResult();
-                        ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
                     source.Hint(ProtoBuf.WireType.SignedVariant);
@@ -695,7 +695,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         if(obj == null)
         {
             net.fenreto.dradatec.proto.Proto_SetPvpResult created = new net.fenreto.dradatec.proto.Proto_SetPvpResult();
-            ProtoBuf.ProtoReader.NoteObject((object)(created), source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             obj = created;
         }
         return obj;
@@ -705,35 +705,35 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         if(obj == net.fenreto.dradatec.proto.Proto_SetPvpResult.ResultCode.OK)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)(0), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         }
         else
         {
             if(obj == net.fenreto.dradatec.proto.Proto_SetPvpResult.ResultCode.FAIL)
             {
-                ProtoBuf.ProtoWriter.WriteInt32((int)(1), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             }
             else
             {
                 if(obj == net.fenreto.dradatec.proto.Proto_SetPvpResult.ResultCode.FAIL_DATABASE)
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int)(2), dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 }
                 else
                 {
                     if(obj == net.fenreto.dradatec.proto.Proto_SetPvpResult.ResultCode.FAIL_PET_NOT_EXIST)
                     {
-                        ProtoBuf.ProtoWriter.WriteInt32((int)(3), dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     }
                     else
                     {
                         if(obj == net.fenreto.dradatec.proto.Proto_SetPvpResult.ResultCode.FAIL_PET_ALREADY_BATTLED)
                         {
-                            ProtoBuf.ProtoWriter.WriteInt32((int)(4), dest);
+                            ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         }
                         else
                         {
-                            ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)(obj));
+                            ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
                         }
                     }
                 }
@@ -785,7 +785,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(net.fenreto.dradatec.proto.Proto_SetSeizerPet obj, ProtoBuf.ProtoWriter dest)
     {
-        if((object)((object)obj).GetType() != (object)typeof (net.fenreto.dradatec.proto.Proto_SetSeizerPet)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_SetSeizerPet), ((object)obj).GetType());
+        if(obj.GetType() != (object)typeof (net.fenreto.dradatec.proto.Proto_SetSeizerPet)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (net.fenreto.dradatec.proto.Proto_SetSeizerPet), obj.GetType());
         long characterUid = obj.characterUid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(characterUid, dest);
@@ -800,6 +800,6 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         int arrayIndex = obj.arrayIndex;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.SignedVariant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(arrayIndex, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

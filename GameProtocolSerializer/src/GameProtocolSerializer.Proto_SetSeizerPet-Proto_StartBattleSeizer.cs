@@ -625,7 +625,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 				}
 				// The field is assigned only when a new list was created because obj had none. An
 				// existing list has already been filled in place.
-				list2 = ((object)list2 == (object)list) ? null : list;
+				list2 = (list2 == list) ? null : list;
 				if (list2 != null)
 				{
 					obj.completeStep = list2;

@@ -26,7 +26,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
           global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
           instance = newObj;
         }
-        source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+        source.AppendExtensionData(instance);
         break;
         case 1:
         if(instance == null) {
@@ -131,7 +131,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     }
     // Re-emits fields that were captured as extension data when this object was read, so a value
     // the client does not understand passes through unchanged.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
   
   
@@ -157,7 +157,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
           global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
           instance = newObj;
         }
-        source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+        source.AppendExtensionData(instance);
         break;
         case 1:
         if(instance == null) {
@@ -221,7 +221,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           // The member is replaced only when the read returns an object, so an existing pet is
           // never cleared here.
-          if((object)readPet != null)
+          if(readPet != null)
           {
             instance.partyPet = readPet;
           }
@@ -342,7 +342,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     bool isUseGem = instance.isUseGem;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteBoolean(isUseGem, dest);
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
   
   
@@ -364,7 +364,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
           global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
           instance = newObj;
         }
-        source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+        source.AppendExtensionData(instance);
         break;
         case 1:
         if(instance == null) {
@@ -420,7 +420,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
       global::GameProtocolSerializer.Write(opponent, dest);
       global::ProtoBuf.ProtoWriter.EndSubItem(subToken, dest);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
   
   
@@ -446,7 +446,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
           global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
           instance = newObj;
         }
-        source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+        source.AppendExtensionData(instance);
         break;
         case 1:
         if(instance == null) {
@@ -504,7 +504,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
           global::net.fenreto.dradatec.proto.PetPvpInfo readOpponent = global::GameProtocolSerializer.Read(opponent, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          if((object)readOpponent != null)
+          if(readOpponent != null)
           {
             instance.opponent = readOpponent;
           }
@@ -605,7 +605,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     int dummyUseSec = instance.dummyUseSec;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt32(dummyUseSec, dest);
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
   
   
@@ -629,7 +629,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
           global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
           instance = newObj;
         }
-        source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+        source.AppendExtensionData(instance);
         break;
         case 1:
         if(instance == null) {
@@ -709,7 +709,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
       global::GameProtocolSerializer.Write(partyPet, dest);
       global::ProtoBuf.ProtoWriter.EndSubItem(subToken, dest);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 }
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -45,7 +45,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
   private static void Write(net.fenreto.dradatec.proto.Proto_StartRankBattleSeizer obj, ProtoWriter dest) {
     // Only the exact type is accepted. This writer knows only the declared field, so a subtype's
     // extra state would otherwise be dropped without notice.
-    if((object)obj.GetType() != (object)typeof(net.fenreto.dradatec.proto.Proto_StartRankBattleSeizer)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_StartRankBattleSeizer), obj.GetType());
+    if(obj.GetType() != (object)typeof(net.fenreto.dradatec.proto.Proto_StartRankBattleSeizer)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_StartRankBattleSeizer), obj.GetType());
     long num0 = obj.token;
     // SignedVariant is zigzag encoding, which keeps small negative numbers short: -1 is sent as 1,
     // 1 as 2 and -2 as 3. The request token is written even when it is zero, while the result
@@ -54,7 +54,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
     ProtoWriter.WriteInt64(num0, dest);
     // Re-emits fields that were not recognised when the object was read (the default branch of
     // Read). Fields from a newer schema therefore survive a read-then-write round trip.
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
   private static net.fenreto.dradatec.proto.Proto_StartRankBattleSeizer Read(net.fenreto.dradatec.proto.Proto_StartRankBattleSeizer obj, ProtoReader source) {
     int num;
@@ -65,9 +65,9 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           // The instance is created only when the first field arrives, and NoteObject registers it
           // with the reader before its fields are filled. A caller-supplied instance is filled in
           // place instead.
-          if((object)obj == null) {
+          if(obj == null) {
             net.fenreto.dradatec.proto.Proto_StartRankBattleSeizer obj2 = new net.fenreto.dradatec.proto.Proto_StartRankBattleSeizer();
-            ProtoReader.NoteObject((object)obj2, source);
+            ProtoReader.NoteObject(obj2, source);
             obj = obj2;
           }
           // Hint makes a value that arrived tagged as a plain varint decode as zigzag, which
@@ -77,27 +77,27 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           obj.token = num2;
           break;
         default:
-          if((object)obj == null) {
+          if(obj == null) {
             net.fenreto.dradatec.proto.Proto_StartRankBattleSeizer obj3 = new net.fenreto.dradatec.proto.Proto_StartRankBattleSeizer();
-            ProtoReader.NoteObject((object)obj3, source);
+            ProtoReader.NoteObject(obj3, source);
             obj = obj3;
           }
           // An unrecognised field is stored as extension data instead of being skipped, so Write
           // can send it on again.
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           break;
       }
     }
     // A zero-length message still yields a new, empty instance, so this Read never returns null.
-    if((object)obj == null) {
+    if(obj == null) {
       net.fenreto.dradatec.proto.Proto_StartRankBattleSeizer obj4 = new net.fenreto.dradatec.proto.Proto_StartRankBattleSeizer();
-      ProtoReader.NoteObject((object)obj4, source);
+      ProtoReader.NoteObject(obj4, source);
       obj = obj4;
     }
     return obj;
   }
   private static void Write(net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult obj, ProtoWriter dest) {
-    if((object)obj.GetType() != (object)typeof(net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult), obj.GetType());
+    if(obj.GetType() != (object)typeof(net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult), obj.GetType());
     int num0 = obj.resultCode;
     ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
     ProtoWriter.WriteInt32(num0, dest);
@@ -108,7 +108,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
         // StartSubItem and EndSubItem frame the nested message with its length. A null or empty
         // list writes nothing, and list order is kept on the wire.
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-        SubItemToken token0 = ProtoWriter.StartSubItem((object)current0, dest);
+        SubItemToken token0 = ProtoWriter.StartSubItem(current0, dest);
         Write(current0, dest);
         ProtoWriter.EndSubItem(token0, dest);
       }
@@ -120,16 +120,16 @@ public sealed partial class GameProtocolSerializer : TypeModel {
       ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
       ProtoWriter.WriteInt64(num1, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
   private static net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult Read(net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult obj, ProtoReader source) {
     int num;
     while((num = source.ReadFieldHeader()) > 0) {
       switch(num) {
         case 1:
-          if((object)obj == null) {
+          if(obj == null) {
             net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult obj2 = new net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult();
-            ProtoReader.NoteObject((object)obj2, source);
+            ProtoReader.NoteObject(obj2, source);
             obj = obj2;
           }
           source.Hint(WireType.SignedVariant);
@@ -137,9 +137,9 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           obj.resultCode = num2;
           break;
         case 2:
-          if((object)obj == null) {
+          if(obj == null) {
             net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult obj3 = new net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult();
-            ProtoReader.NoteObject((object)obj3, source);
+            ProtoReader.NoteObject(obj3, source);
             obj = obj3;
           }
           List<net.fenreto.dradatec.proto.NotifyInfo> list0 = obj.notifyList;
@@ -160,9 +160,9 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           } while(source.TryReadFieldHeader(num3));
           break;
         case 3:
-          if((object)obj == null) {
+          if(obj == null) {
             net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult obj4 = new net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult();
-            ProtoReader.NoteObject((object)obj4, source);
+            ProtoReader.NoteObject(obj4, source);
             obj = obj4;
           }
           source.Hint(WireType.SignedVariant);
@@ -170,18 +170,18 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           obj.token = num4;
           break;
         default:
-          if((object)obj == null) {
+          if(obj == null) {
             net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult obj5 = new net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult();
-            ProtoReader.NoteObject((object)obj5, source);
+            ProtoReader.NoteObject(obj5, source);
             obj = obj5;
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           break;
       }
     }
-    if((object)obj == null) {
+    if(obj == null) {
       net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult obj6 = new net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult();
-      ProtoReader.NoteObject((object)obj6, source);
+      ProtoReader.NoteObject(obj6, source);
       obj = obj6;
     }
     return obj;
@@ -217,7 +217,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
       default:
         // A member outside the mapped ones throws rather than putting a number on the wire that
         // the reader would reject.
-        ProtoWriter.ThrowEnumException(dest, (object) value);
+        ProtoWriter.ThrowEnumException(dest, value);
         break;
     }
   }
@@ -252,7 +252,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
     return val;
   }
   private static void Write(net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer obj, ProtoWriter dest) {
-    if((object)obj.GetType() != (object)typeof(net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer), obj.GetType());
+    if(obj.GetType() != (object)typeof(net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer), obj.GetType());
     // All four request fields are written even when zero, so the receiver always gets explicit
     // values for characterUid, towerId, party and dummyUseSec.
     long num0 = obj.characterUid;
@@ -267,16 +267,16 @@ public sealed partial class GameProtocolSerializer : TypeModel {
     int num3 = obj.dummyUseSec;
     ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
     ProtoWriter.WriteInt32(num3, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
   private static net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer Read(net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer obj, ProtoReader source) {
     int num;
     while((num = source.ReadFieldHeader()) > 0) {
       switch(num) {
         case 1:
-          if((object)obj == null) {
+          if(obj == null) {
             net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer obj2 = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer();
-            ProtoReader.NoteObject((object)obj2, source);
+            ProtoReader.NoteObject(obj2, source);
             obj = obj2;
           }
           source.Hint(WireType.SignedVariant);
@@ -284,9 +284,9 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           obj.characterUid = num2;
           break;
         case 2:
-          if((object)obj == null) {
+          if(obj == null) {
             net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer obj3 = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer();
-            ProtoReader.NoteObject((object)obj3, source);
+            ProtoReader.NoteObject(obj3, source);
             obj = obj3;
           }
           source.Hint(WireType.SignedVariant);
@@ -294,9 +294,9 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           obj.towerId = num3;
           break;
         case 3:
-          if((object)obj == null) {
+          if(obj == null) {
             net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer obj4 = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer();
-            ProtoReader.NoteObject((object)obj4, source);
+            ProtoReader.NoteObject(obj4, source);
             obj = obj4;
           }
           source.Hint(WireType.SignedVariant);
@@ -304,9 +304,9 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           obj.party = num4;
           break;
         case 4:
-          if((object)obj == null) {
+          if(obj == null) {
             net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer obj5 = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer();
-            ProtoReader.NoteObject((object)obj5, source);
+            ProtoReader.NoteObject(obj5, source);
             obj = obj5;
           }
           source.Hint(WireType.SignedVariant);
@@ -314,24 +314,24 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           obj.dummyUseSec = num5;
           break;
         default:
-          if((object)obj == null) {
+          if(obj == null) {
             net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer obj6 = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer();
-            ProtoReader.NoteObject((object)obj6, source);
+            ProtoReader.NoteObject(obj6, source);
             obj = obj6;
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           break;
       }
     }
-    if((object)obj == null) {
+    if(obj == null) {
       net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer obj7 = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer();
-      ProtoReader.NoteObject((object)obj7, source);
+      ProtoReader.NoteObject(obj7, source);
       obj = obj7;
     }
     return obj;
   }
   private static void Write(net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult obj, ProtoWriter dest) {
-    if((object)obj.GetType() != (object)typeof(net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult), obj.GetType());
+    if(obj.GetType() != (object)typeof(net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult), obj.GetType());
     int num0 = obj.resultCode;
     ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
     ProtoWriter.WriteInt32(num0, dest);
@@ -339,7 +339,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
     if(list0 != null) {
       foreach(net.fenreto.dradatec.proto.NotifyInfo current0 in list0) {
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-        SubItemToken token0 = ProtoWriter.StartSubItem((object)current0, dest);
+        SubItemToken token0 = ProtoWriter.StartSubItem(current0, dest);
         Write(current0, dest);
         ProtoWriter.EndSubItem(token0, dest);
       }
@@ -353,20 +353,20 @@ public sealed partial class GameProtocolSerializer : TypeModel {
     net.fenreto.dradatec.proto.Pet val0 = obj.partyPet;
     if(val0 != null) {
       ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-      SubItemToken token1 = ProtoWriter.StartSubItem((object)val0, dest);
+      SubItemToken token1 = ProtoWriter.StartSubItem(val0, dest);
       Write(val0, dest);
       ProtoWriter.EndSubItem(token1, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
   private static net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult Read(net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult obj, ProtoReader source) {
     int num;
     while((num = source.ReadFieldHeader()) > 0) {
       switch(num) {
         case 1:
-          if((object)obj == null) {
+          if(obj == null) {
             net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult obj2 = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult();
-            ProtoReader.NoteObject((object)obj2, source);
+            ProtoReader.NoteObject(obj2, source);
             obj = obj2;
           }
           source.Hint(WireType.SignedVariant);
@@ -374,9 +374,9 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           obj.resultCode = num2;
           break;
         case 2:
-          if((object)obj == null) {
+          if(obj == null) {
             net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult obj3 = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult();
-            ProtoReader.NoteObject((object)obj3, source);
+            ProtoReader.NoteObject(obj3, source);
             obj = obj3;
           }
           List<net.fenreto.dradatec.proto.NotifyInfo> list0 = obj.notifyList;
@@ -392,9 +392,9 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           } while(source.TryReadFieldHeader(num3));
           break;
         case 3:
-          if((object)obj == null) {
+          if(obj == null) {
             net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult obj4 = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult();
-            ProtoReader.NoteObject((object)obj4, source);
+            ProtoReader.NoteObject(obj4, source);
             obj = obj4;
           }
           source.Hint(WireType.SignedVariant);
@@ -402,9 +402,9 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           obj.token = num4;
           break;
         case 4:
-          if((object)obj == null) {
+          if(obj == null) {
             net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult obj5 = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult();
-            ProtoReader.NoteObject((object)obj5, source);
+            ProtoReader.NoteObject(obj5, source);
             obj = obj5;
           }
           // The existing partyPet is passed in, so a pet on the wire merges into it instead of
@@ -419,18 +419,18 @@ public sealed partial class GameProtocolSerializer : TypeModel {
             obj.partyPet = obj7;
           break;
         default:
-          if((object)obj == null) {
+          if(obj == null) {
             net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult obj8 = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult();
-            ProtoReader.NoteObject((object)obj8, source);
+            ProtoReader.NoteObject(obj8, source);
             obj = obj8;
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           break;
       }
     }
-    if((object)obj == null) {
+    if(obj == null) {
       net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult obj9 = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult();
-      ProtoReader.NoteObject((object)obj9, source);
+      ProtoReader.NoteObject(obj9, source);
       obj = obj9;
     }
     return obj;
@@ -474,7 +474,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
         ProtoWriter.WriteInt32(9, dest);
         break;
       default:
-        ProtoWriter.ThrowEnumException(dest, (object) value);
+        ProtoWriter.ThrowEnumException(dest, value);
         break;
     }
   }
@@ -519,7 +519,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
     return val;
   }
   private static void Write(net.fenreto.dradatec.proto.Proto_StartUnlimited obj, ProtoWriter dest) {
-    if((object)obj.GetType() != (object)typeof(net.fenreto.dradatec.proto.Proto_StartUnlimited)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_StartUnlimited), obj.GetType());
+    if(obj.GetType() != (object)typeof(net.fenreto.dradatec.proto.Proto_StartUnlimited)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_StartUnlimited), obj.GetType());
     // The bool is a plain varint, 1 for true and 0 for false. It is always written, so false is
     // sent explicitly, and its reader takes no zigzag hint.
     bool flag0 = obj.isUseGem;
@@ -528,25 +528,25 @@ public sealed partial class GameProtocolSerializer : TypeModel {
     int num0 = obj.charType;
     ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
     ProtoWriter.WriteInt32(num0, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
   private static net.fenreto.dradatec.proto.Proto_StartUnlimited Read(net.fenreto.dradatec.proto.Proto_StartUnlimited obj, ProtoReader source) {
     int num;
     while((num = source.ReadFieldHeader()) > 0) {
       switch(num) {
         case 1:
-          if((object)obj == null) {
+          if(obj == null) {
             net.fenreto.dradatec.proto.Proto_StartUnlimited obj2 = new net.fenreto.dradatec.proto.Proto_StartUnlimited();
-            ProtoReader.NoteObject((object)obj2, source);
+            ProtoReader.NoteObject(obj2, source);
             obj = obj2;
           }
           bool flag0 = source.ReadBoolean();
           obj.isUseGem = flag0;
           break;
         case 2:
-          if((object)obj == null) {
+          if(obj == null) {
             net.fenreto.dradatec.proto.Proto_StartUnlimited obj3 = new net.fenreto.dradatec.proto.Proto_StartUnlimited();
-            ProtoReader.NoteObject((object)obj3, source);
+            ProtoReader.NoteObject(obj3, source);
             obj = obj3;
           }
           source.Hint(WireType.SignedVariant);
@@ -554,24 +554,24 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           obj.charType = num2;
           break;
         default:
-          if((object)obj == null) {
+          if(obj == null) {
             net.fenreto.dradatec.proto.Proto_StartUnlimited obj4 = new net.fenreto.dradatec.proto.Proto_StartUnlimited();
-            ProtoReader.NoteObject((object)obj4, source);
+            ProtoReader.NoteObject(obj4, source);
             obj = obj4;
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           break;
       }
     }
-    if((object)obj == null) {
+    if(obj == null) {
       net.fenreto.dradatec.proto.Proto_StartUnlimited obj5 = new net.fenreto.dradatec.proto.Proto_StartUnlimited();
-      ProtoReader.NoteObject((object)obj5, source);
+      ProtoReader.NoteObject(obj5, source);
       obj = obj5;
     }
     return obj;
   }
   private static void Write(net.fenreto.dradatec.proto.Proto_StartUnlimitedResult obj, ProtoWriter dest) {
-    if((object)obj.GetType() != (object)typeof(net.fenreto.dradatec.proto.Proto_StartUnlimitedResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_StartUnlimitedResult), obj.GetType());
+    if(obj.GetType() != (object)typeof(net.fenreto.dradatec.proto.Proto_StartUnlimitedResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_StartUnlimitedResult), obj.GetType());
     int num0 = obj.resultCode;
     ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
     ProtoWriter.WriteInt32(num0, dest);
@@ -579,7 +579,7 @@ public sealed partial class GameProtocolSerializer : TypeModel {
     if(list0 != null) {
       foreach(net.fenreto.dradatec.proto.NotifyInfo current0 in list0) {
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-        SubItemToken token0 = ProtoWriter.StartSubItem((object)current0, dest);
+        SubItemToken token0 = ProtoWriter.StartSubItem(current0, dest);
         Write(current0, dest);
         ProtoWriter.EndSubItem(token0, dest);
       }
@@ -601,6 +601,6 @@ public sealed partial class GameProtocolSerializer : TypeModel {
       ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
       ProtoWriter.WriteInt32(num3, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 }

@@ -26,7 +26,7 @@ using net.fenreto.dradatec.proto;
           if (instance == null)
           {
             Proto_TakeAchieveRewardResult newInstance = new Proto_TakeAchieveRewardResult();
-            ProtoReader.NoteObject((object) newInstance, source);
+            ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
           // The hint makes ReadInt32 undo zigzag encoding, matching the SignedVariant header the
@@ -40,7 +40,7 @@ using net.fenreto.dradatec.proto;
           if (instance == null)
           {
             Proto_TakeAchieveRewardResult newInstance = new Proto_TakeAchieveRewardResult();
-            ProtoReader.NoteObject((object) newInstance, source);
+            ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
           List<NotifyInfo> notifyList = instance.notifyList;
@@ -67,7 +67,7 @@ using net.fenreto.dradatec.proto;
           if (instance == null)
           {
             Proto_TakeAchieveRewardResult newInstance = new Proto_TakeAchieveRewardResult();
-            ProtoReader.NoteObject((object) newInstance, source);
+            ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
           List<int> achieveId = instance.achieveId;
@@ -109,19 +109,19 @@ using net.fenreto.dradatec.proto;
           if (instance == null)
           {
             Proto_TakeAchieveRewardResult newInstance = new Proto_TakeAchieveRewardResult();
-            ProtoReader.NoteObject((object) newInstance, source);
+            ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
           // Unknown fields are copied into the object's extension data, so a writer that appends
           // extension data sends them on unchanged.
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
         }
       }
       // An empty message, with no fields at all, yields a fresh default object instead of null.
       if (instance == null)
       {
         Proto_TakeAchieveRewardResult newInstance = new Proto_TakeAchieveRewardResult();
-        ProtoReader.NoteObject((object) newInstance, source);
+        ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
       }
       return instance;
@@ -159,7 +159,7 @@ using net.fenreto.dradatec.proto;
           break;
         // Any value outside the listed members throws, so an undefined cast value is never sent.
         default:
-          ProtoWriter.ThrowEnumException(dest, (object) value);
+          ProtoWriter.ThrowEnumException(dest, value);
           break;
       }
     }
@@ -201,8 +201,8 @@ using net.fenreto.dradatec.proto;
     {
       // Only the exact type is accepted. A subclass could carry members this writer does not know
       // about, so it is rejected.
-      if ((object) ((object) instance).GetType() != (object) typeof (Proto_TakeEnergyMail))
-        TypeModel.ThrowUnexpectedSubtype(typeof (Proto_TakeEnergyMail), ((object) instance).GetType());
+      if (instance.GetType() != (object) typeof (Proto_TakeEnergyMail))
+        TypeModel.ThrowUnexpectedSubtype(typeof (Proto_TakeEnergyMail), instance.GetType());
       bool isAll = instance.isAll;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(isAll, dest);
@@ -212,7 +212,7 @@ using net.fenreto.dradatec.proto;
       ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
       ProtoWriter.WriteInt64(mailUid, dest);
       // Unknown fields captured at read time are written after the known ones.
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -228,7 +228,7 @@ using net.fenreto.dradatec.proto;
           if (instance == null)
           {
             Proto_TakeEnergyMail newInstance = new Proto_TakeEnergyMail();
-            ProtoReader.NoteObject((object) newInstance, source);
+            ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
           bool flag = source.ReadBoolean();
@@ -239,7 +239,7 @@ using net.fenreto.dradatec.proto;
           if (instance == null)
           {
             Proto_TakeEnergyMail newInstance = new Proto_TakeEnergyMail();
-            ProtoReader.NoteObject((object) newInstance, source);
+            ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
           source.Hint(WireType.SignedVariant);
@@ -251,16 +251,16 @@ using net.fenreto.dradatec.proto;
           if (instance == null)
           {
             Proto_TakeEnergyMail newInstance = new Proto_TakeEnergyMail();
-            ProtoReader.NoteObject((object) newInstance, source);
+            ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
         }
       }
       if (instance == null)
       {
         Proto_TakeEnergyMail newInstance = new Proto_TakeEnergyMail();
-        ProtoReader.NoteObject((object) newInstance, source);
+        ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
       }
       return instance;
@@ -271,8 +271,8 @@ using net.fenreto.dradatec.proto;
     /// </summary>
     private static void Write(Proto_TakeEnergyMailResult instance, ProtoWriter dest)
     {
-      if ((object) ((object) instance).GetType() != (object) typeof (Proto_TakeEnergyMailResult))
-        TypeModel.ThrowUnexpectedSubtype(typeof (Proto_TakeEnergyMailResult), ((object) instance).GetType());
+      if (instance.GetType() != (object) typeof (Proto_TakeEnergyMailResult))
+        TypeModel.ThrowUnexpectedSubtype(typeof (Proto_TakeEnergyMailResult), instance.GetType());
       int resultCode = instance.resultCode;
       ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
       ProtoWriter.WriteInt32(resultCode, dest);
@@ -290,7 +290,7 @@ using net.fenreto.dradatec.proto;
           ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
           // StartSubItem reserves the length prefix that EndSubItem fills in once the nested
           // message is written.
-          SubItemToken subItemToken = ProtoWriter.StartSubItem((object) instance1, dest);
+          SubItemToken subItemToken = ProtoWriter.StartSubItem(instance1, dest);
           GameProtocolSerializer.Write(instance1, dest);
           ProtoWriter.EndSubItem(subItemToken, dest);
         }
@@ -303,7 +303,7 @@ using net.fenreto.dradatec.proto;
         ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
         ProtoWriter.WriteInt64(takeMailUid, dest);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Proto_TakeEnergyMailResult Read(Proto_TakeEnergyMailResult instance, ProtoReader source)
@@ -316,7 +316,7 @@ using net.fenreto.dradatec.proto;
           if (instance == null)
           {
             Proto_TakeEnergyMailResult newInstance = new Proto_TakeEnergyMailResult();
-            ProtoReader.NoteObject((object) newInstance, source);
+            ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
           source.Hint(WireType.SignedVariant);
@@ -328,7 +328,7 @@ using net.fenreto.dradatec.proto;
           if (instance == null)
           {
             Proto_TakeEnergyMailResult newInstance = new Proto_TakeEnergyMailResult();
-            ProtoReader.NoteObject((object) newInstance, source);
+            ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
           List<NotifyInfo> notifyList = instance.notifyList;
@@ -350,7 +350,7 @@ using net.fenreto.dradatec.proto;
           if (instance == null)
           {
             Proto_TakeEnergyMailResult newInstance = new Proto_TakeEnergyMailResult();
-            ProtoReader.NoteObject((object) newInstance, source);
+            ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
           source.Hint(WireType.SignedVariant);
@@ -362,16 +362,16 @@ using net.fenreto.dradatec.proto;
           if (instance == null)
           {
             Proto_TakeEnergyMailResult newInstance = new Proto_TakeEnergyMailResult();
-            ProtoReader.NoteObject((object) newInstance, source);
+            ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
         }
       }
       if (instance == null)
       {
         Proto_TakeEnergyMailResult newInstance = new Proto_TakeEnergyMailResult();
-        ProtoReader.NoteObject((object) newInstance, source);
+        ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
       }
       return instance;
@@ -401,7 +401,7 @@ using net.fenreto.dradatec.proto;
           ProtoWriter.WriteInt32(4, dest);
           break;
         default:
-          ProtoWriter.ThrowEnumException(dest, (object) value);
+          ProtoWriter.ThrowEnumException(dest, value);
           break;
       }
     }
@@ -439,8 +439,8 @@ using net.fenreto.dradatec.proto;
     /// </summary>
     private static void Write(Proto_TakeEventReward instance, ProtoWriter dest)
     {
-      if ((object) ((object) instance).GetType() != (object) typeof (Proto_TakeEventReward))
-        TypeModel.ThrowUnexpectedSubtype(typeof (Proto_TakeEventReward), ((object) instance).GetType());
+      if (instance.GetType() != (object) typeof (Proto_TakeEventReward))
+        TypeModel.ThrowUnexpectedSubtype(typeof (Proto_TakeEventReward), instance.GetType());
       int eventType = instance.eventType;
       ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
       ProtoWriter.WriteInt32(eventType, dest);
@@ -457,7 +457,7 @@ using net.fenreto.dradatec.proto;
           ProtoWriter.WriteString(str, dest);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -474,7 +474,7 @@ using net.fenreto.dradatec.proto;
           if (instance == null)
           {
             Proto_TakeEventReward newInstance = new Proto_TakeEventReward();
-            ProtoReader.NoteObject((object) newInstance, source);
+            ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
           source.Hint(WireType.SignedVariant);
@@ -486,7 +486,7 @@ using net.fenreto.dradatec.proto;
           if (instance == null)
           {
             Proto_TakeEventReward newInstance = new Proto_TakeEventReward();
-            ProtoReader.NoteObject((object) newInstance, source);
+            ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
           // The existing list reference is kept, so it can be checked after reading whether a new
@@ -502,7 +502,7 @@ using net.fenreto.dradatec.proto;
           // If the object already had a list, values were appended to it in place, and nothing is
           // reassigned. If it was null, the new list is stored. For example, two consecutive
           // entries "a" and "b" on an object with a null list give a new list of 2.
-          List<string> stringList3 = (object) stringList2 == (object) stringList1 ? (List<string>) null : stringList1;
+          List<string> stringList3 = stringList2 == stringList1 ? null : stringList1;
           if (stringList3 != null)
             instance.playerKeyInvite = stringList3;
         }
@@ -511,16 +511,16 @@ using net.fenreto.dradatec.proto;
           if (instance == null)
           {
             Proto_TakeEventReward newInstance = new Proto_TakeEventReward();
-            ProtoReader.NoteObject((object) newInstance, source);
+            ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
         }
       }
       if (instance == null)
       {
         Proto_TakeEventReward newInstance = new Proto_TakeEventReward();
-        ProtoReader.NoteObject((object) newInstance, source);
+        ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
       }
       return instance;
@@ -532,8 +532,8 @@ using net.fenreto.dradatec.proto;
     /// </summary>
     private static void Write(Proto_TakeEventRewardResult instance, ProtoWriter dest)
     {
-      if ((object) ((object) instance).GetType() != (object) typeof (Proto_TakeEventRewardResult))
-        TypeModel.ThrowUnexpectedSubtype(typeof (Proto_TakeEventRewardResult), ((object) instance).GetType());
+      if (instance.GetType() != (object) typeof (Proto_TakeEventRewardResult))
+        TypeModel.ThrowUnexpectedSubtype(typeof (Proto_TakeEventRewardResult), instance.GetType());
       int resultCode = instance.resultCode;
       ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
       ProtoWriter.WriteInt32(resultCode, dest);
@@ -546,7 +546,7 @@ using net.fenreto.dradatec.proto;
         {
           NotifyInfo instance1 = notifyInfoList[index];
           ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-          SubItemToken subItemToken = ProtoWriter.StartSubItem((object) instance1, dest);
+          SubItemToken subItemToken = ProtoWriter.StartSubItem(instance1, dest);
           GameProtocolSerializer.Write(instance1, dest);
           ProtoWriter.EndSubItem(subItemToken, dest);
         }
@@ -570,7 +570,7 @@ using net.fenreto.dradatec.proto;
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
         ProtoWriter.WriteInt32(itemCount, dest);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -586,7 +586,7 @@ using net.fenreto.dradatec.proto;
           if (instance == null)
           {
             Proto_TakeEventRewardResult newInstance = new Proto_TakeEventRewardResult();
-            ProtoReader.NoteObject((object) newInstance, source);
+            ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
           source.Hint(WireType.SignedVariant);
@@ -598,7 +598,7 @@ using net.fenreto.dradatec.proto;
           if (instance == null)
           {
             Proto_TakeEventRewardResult newInstance = new Proto_TakeEventRewardResult();
-            ProtoReader.NoteObject((object) newInstance, source);
+            ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
           List<NotifyInfo> notifyList = instance.notifyList;
@@ -620,7 +620,7 @@ using net.fenreto.dradatec.proto;
           if (instance == null)
           {
             Proto_TakeEventRewardResult newInstance = new Proto_TakeEventRewardResult();
-            ProtoReader.NoteObject((object) newInstance, source);
+            ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
           source.Hint(WireType.SignedVariant);
@@ -632,7 +632,7 @@ using net.fenreto.dradatec.proto;
           if (instance == null)
           {
             Proto_TakeEventRewardResult newInstance = new Proto_TakeEventRewardResult();
-            ProtoReader.NoteObject((object) newInstance, source);
+            ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
           source.Hint(WireType.SignedVariant);
@@ -644,7 +644,7 @@ using net.fenreto.dradatec.proto;
           if (instance == null)
           {
             Proto_TakeEventRewardResult newInstance = new Proto_TakeEventRewardResult();
-            ProtoReader.NoteObject((object) newInstance, source);
+            ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
           source.Hint(WireType.SignedVariant);
@@ -656,16 +656,16 @@ using net.fenreto.dradatec.proto;
           if (instance == null)
           {
             Proto_TakeEventRewardResult newInstance = new Proto_TakeEventRewardResult();
-            ProtoReader.NoteObject((object) newInstance, source);
+            ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
         }
       }
       if (instance == null)
       {
         Proto_TakeEventRewardResult newInstance = new Proto_TakeEventRewardResult();
-        ProtoReader.NoteObject((object) newInstance, source);
+        ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
       }
       return instance;
@@ -692,7 +692,7 @@ using net.fenreto.dradatec.proto;
           ProtoWriter.WriteInt32(3, dest);
           break;
         default:
-          ProtoWriter.ThrowEnumException(dest, (object) value);
+          ProtoWriter.ThrowEnumException(dest, value);
           break;
       }
     }
@@ -728,9 +728,9 @@ using net.fenreto.dradatec.proto;
     /// </summary>
     private static void Write(Proto_TakeFlatRateReward instance, ProtoWriter dest)
     {
-      if ((object) ((object) instance).GetType() != (object) typeof (Proto_TakeFlatRateReward))
-        TypeModel.ThrowUnexpectedSubtype(typeof (Proto_TakeFlatRateReward), ((object) instance).GetType());
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      if (instance.GetType() != (object) typeof (Proto_TakeFlatRateReward))
+        TypeModel.ThrowUnexpectedSubtype(typeof (Proto_TakeFlatRateReward), instance.GetType());
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -745,16 +745,16 @@ using net.fenreto.dradatec.proto;
         if (instance == null)
         {
           Proto_TakeFlatRateReward newInstance = new Proto_TakeFlatRateReward();
-          ProtoReader.NoteObject((object) newInstance, source);
+          ProtoReader.NoteObject(newInstance, source);
           instance = newInstance;
         }
-        source.AppendExtensionData((IExtensible) instance);
+        source.AppendExtensionData(instance);
       }
       // Zero bytes of input give a default object.
       if (instance == null)
       {
         Proto_TakeFlatRateReward newInstance = new Proto_TakeFlatRateReward();
-        ProtoReader.NoteObject((object) newInstance, source);
+        ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
       }
       return instance;

@@ -178,8 +178,8 @@ public sealed partial class GameProtocolSerializer : TypeModel {
 	private static void Write(net.fenreto.dradatec.proto.Proto_TakePetSetReward instance, global::ProtoBuf.ProtoWriter dest) {
 		// The check requires an exact type match, so a subclass is rejected instead of being
 		// written without its extra members.
-		if (!(((object) instance).GetType () == typeof (net.fenreto.dradatec.proto.Proto_TakePetSetReward)))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (net.fenreto.dradatec.proto.Proto_TakePetSetReward), ((object) instance).GetType ());
+		if (!(instance.GetType () == typeof (net.fenreto.dradatec.proto.Proto_TakePetSetReward)))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (net.fenreto.dradatec.proto.Proto_TakePetSetReward), instance.GetType ());
 		var num = instance.petSetNo;
 		// This is written even when petSetNo is 0. A reader therefore always sees field 1 from
 		// this writer.
@@ -232,8 +232,8 @@ public sealed partial class GameProtocolSerializer : TypeModel {
 	/// notify entry, then the extension data.
 	/// </summary>
 	private static void Write(net.fenreto.dradatec.proto.Proto_TakePetSetRewardResult instance, global::ProtoBuf.ProtoWriter dest) {
-		if (!(((object) instance).GetType () == typeof (net.fenreto.dradatec.proto.Proto_TakePetSetRewardResult)))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (net.fenreto.dradatec.proto.Proto_TakePetSetRewardResult), ((object) instance).GetType ());
+		if (!(instance.GetType () == typeof (net.fenreto.dradatec.proto.Proto_TakePetSetRewardResult)))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (net.fenreto.dradatec.proto.Proto_TakePetSetRewardResult), instance.GetType ());
 		var num = instance.resultCode;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader (1, global::ProtoBuf.WireType.SignedVariant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32 (num, dest);
@@ -354,8 +354,8 @@ public sealed partial class GameProtocolSerializer : TypeModel {
 	/// a fresh object the output can be empty.
 	/// </summary>
 	private static void Write(net.fenreto.dradatec.proto.Proto_UnlimitedGetReward instance, global::ProtoBuf.ProtoWriter dest) {
-		if (!(((object) instance).GetType () == typeof (net.fenreto.dradatec.proto.Proto_UnlimitedGetReward)))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (net.fenreto.dradatec.proto.Proto_UnlimitedGetReward), ((object) instance).GetType ());
+		if (!(instance.GetType () == typeof (net.fenreto.dradatec.proto.Proto_UnlimitedGetReward)))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (net.fenreto.dradatec.proto.Proto_UnlimitedGetReward), instance.GetType ());
 		global::ProtoBuf.IExtensible extensible = instance;
 		global::ProtoBuf.ProtoWriter.AppendExtensionData (extensible, dest);
 	}
@@ -387,8 +387,8 @@ public sealed partial class GameProtocolSerializer : TypeModel {
 	/// count lists are written unpacked, one header per element.
 	/// </summary>
 	private static void Write(net.fenreto.dradatec.proto.Proto_UnlimitedGetRewardResult instance, global::ProtoBuf.ProtoWriter dest) {
-		if (!(((object) instance).GetType () == typeof (net.fenreto.dradatec.proto.Proto_UnlimitedGetRewardResult)))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (net.fenreto.dradatec.proto.Proto_UnlimitedGetRewardResult), ((object) instance).GetType ());
+		if (!(instance.GetType () == typeof (net.fenreto.dradatec.proto.Proto_UnlimitedGetRewardResult)))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (net.fenreto.dradatec.proto.Proto_UnlimitedGetRewardResult), instance.GetType ());
 		var num = instance.resultCode;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader (1, global::ProtoBuf.WireType.SignedVariant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32 (num, dest);
@@ -407,19 +407,19 @@ public sealed partial class GameProtocolSerializer : TypeModel {
 		var num2 = instance.oldRank;
 		// Zero is omitted, so reading yields the default of 0 either way. Example: an oldRank of 0
 		// costs no bytes, while an oldRank of 3 costs two (tag 0x18, value 0x06).
-		if (!(num2 == (int)0))
+		if (!(num2 == 0))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader (3, global::ProtoBuf.WireType.SignedVariant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32 (num2, dest);
 		}
 		var num3 = instance.oldRankRate;
-		if (!(num3 == (int)0))
+		if (!(num3 == 0))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader (4, global::ProtoBuf.WireType.SignedVariant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32 (num3, dest);
 		}
 		var num4 = instance.oldPoint;
-		if (!(num4 == (int)0))
+		if (!(num4 == 0))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader (5, global::ProtoBuf.WireType.SignedVariant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32 (num4, dest);
@@ -668,8 +668,8 @@ public sealed partial class GameProtocolSerializer : TypeModel {
 	/// zigzag 32-bit value and petUid as a zigzag 64-bit value.
 	/// </summary>
 	private static void Write(net.fenreto.dradatec.proto.Proto_UnlimitedPetEquip instance, global::ProtoBuf.ProtoWriter dest) {
-		if (!(((object) instance).GetType () == typeof (net.fenreto.dradatec.proto.Proto_UnlimitedPetEquip)))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (net.fenreto.dradatec.proto.Proto_UnlimitedPetEquip), ((object) instance).GetType ());
+		if (!(instance.GetType () == typeof (net.fenreto.dradatec.proto.Proto_UnlimitedPetEquip)))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (net.fenreto.dradatec.proto.Proto_UnlimitedPetEquip), instance.GetType ());
 		var num2 = instance.arrayIndex;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader (1, global::ProtoBuf.WireType.SignedVariant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32 (num2, dest);

@@ -22,19 +22,19 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         var created = new net.fenreto.dradatec.proto.Proto_UpdateGuildNoticeResult();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
                     // Unknown fields are kept as extension data, and Write appends that data
                     // again, so fields this build does not know survive a read-then-write round
                     // trip.
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     continue;
                 }
                 if (obj == null)
                 {
                     var created = new net.fenreto.dradatec.proto.Proto_UpdateGuildNoticeResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     obj = created;
                 }
                 List<net.fenreto.dradatec.proto.NotifyInfo> list = obj.notifyList;
@@ -61,7 +61,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
             if (obj == null)
             {
                 var created = new net.fenreto.dradatec.proto.Proto_UpdateGuildNoticeResult();
-                ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                ProtoBuf.ProtoReader.NoteObject(created, source);
                 obj = created;
             }
             // The hint must match the writer's SignedVariant (zigzag) encoding. Without it, a
@@ -75,7 +75,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             var created = new net.fenreto.dradatec.proto.Proto_UpdateGuildNoticeResult();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             obj = created;
         }
         return obj;
@@ -104,7 +104,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException((ProtoBuf.ProtoWriter)dest, (object)value);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }
@@ -141,8 +141,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass instance throws, because its extra members
         // would have no field numbers.
-        if (((object)obj).GetType() != typeof(net.fenreto.dradatec.proto.Proto_UpgradeSeizerTower))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_UpgradeSeizerTower), (((object)obj).GetType()));
+        if (obj.GetType() != typeof(net.fenreto.dradatec.proto.Proto_UpgradeSeizerTower))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_UpgradeSeizerTower), (obj.GetType()));
         // All three fields are written even when they are false or zero, so the receiver always
         // sees explicit values.
         bool isUseGem = obj.isUseGem;
@@ -158,7 +158,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(upgradeLevel, dest);
         // Extension data always goes after the known fields 1 to 3.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -179,16 +179,16 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             var created = new net.fenreto.dradatec.proto.Proto_UpgradeSeizerTower();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
                             obj = created;
                         }
-                        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         continue;
                     }
                     if (obj == null)
                     {
                         var created = new net.fenreto.dradatec.proto.Proto_UpgradeSeizerTower();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
                     // Must stay SignedVariant to match the writer.
@@ -200,7 +200,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     var created = new net.fenreto.dradatec.proto.Proto_UpgradeSeizerTower();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     obj = created;
                 }
                 source.Hint(WireType.SignedVariant);
@@ -211,7 +211,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
             if (obj == null)
             {
                 var created = new net.fenreto.dradatec.proto.Proto_UpgradeSeizerTower();
-                ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                ProtoBuf.ProtoReader.NoteObject(created, source);
                 obj = created;
             }
             // No hint is needed for a bool, because it is read as a plain varint.
@@ -221,7 +221,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             var created = new net.fenreto.dradatec.proto.Proto_UpgradeSeizerTower();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             obj = created;
         }
         return obj;
@@ -233,8 +233,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult obj, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult), (((object)obj).GetType()));
+        if (obj.GetType() != typeof(net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult), (obj.GetType()));
         int resultCode = obj.resultCode;
         // Zigzag encoding: code 12 goes on the wire as 24, still one byte.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
@@ -254,13 +254,13 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                     // StartSubItem reserves the length prefix, and EndSubItem fills it in once the
                     // nested message has been written.
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)current, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                     GameProtocolSerializer.Write(current, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -279,16 +279,16 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         var created = new net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     continue;
                 }
                 if (obj == null)
                 {
                     var created = new net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     obj = created;
                 }
                 List<net.fenreto.dradatec.proto.NotifyInfo> list = obj.notifyList;
@@ -310,7 +310,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
             if (obj == null)
             {
                 var created = new net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult();
-                ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                ProtoBuf.ProtoReader.NoteObject(created, source);
                 obj = created;
             }
             // Must match the SignedVariant used by the writer for resultCode.
@@ -322,7 +322,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             var created = new net.fenreto.dradatec.proto.Proto_UpgradeSeizerTowerResult();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             obj = created;
         }
         return obj;
@@ -380,7 +380,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
             default:
                 // A value with no case, such as an out-of-range cast, throws rather than writing a
                 // number the reader would reject.
-                ProtoBuf.ProtoWriter.ThrowEnumException((ProtoBuf.ProtoWriter)dest, (object)value);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }
@@ -444,8 +444,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(net.fenreto.dradatec.proto.Proto_UpgradeUniqueItem obj, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(net.fenreto.dradatec.proto.Proto_UpgradeUniqueItem))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_UpgradeUniqueItem), (((object)obj).GetType()));
+        if (obj.GetType() != typeof(net.fenreto.dradatec.proto.Proto_UpgradeUniqueItem))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_UpgradeUniqueItem), (obj.GetType()));
         long characterUid = obj.characterUid;
         // characterUid is a 64-bit zigzag varint. The reader must use ReadInt64, or values beyond
         // the int range would not fit.
@@ -458,7 +458,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         int growthCount = obj.growthCount;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(growthCount, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -479,16 +479,16 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             var created = new net.fenreto.dradatec.proto.Proto_UpgradeUniqueItem();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
                             obj = created;
                         }
-                        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         continue;
                     }
                     if (obj == null)
                     {
                         var created = new net.fenreto.dradatec.proto.Proto_UpgradeUniqueItem();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
                     source.Hint(WireType.SignedVariant);
@@ -499,7 +499,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     var created = new net.fenreto.dradatec.proto.Proto_UpgradeUniqueItem();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     obj = created;
                 }
                 source.Hint(WireType.SignedVariant);
@@ -510,7 +510,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
             if (obj == null)
             {
                 var created = new net.fenreto.dradatec.proto.Proto_UpgradeUniqueItem();
-                ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                ProtoBuf.ProtoReader.NoteObject(created, source);
                 obj = created;
             }
             // Field 1 is the 64-bit one, so it is read with ReadInt64 while fields 2 and 3 use
@@ -522,7 +522,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             var created = new net.fenreto.dradatec.proto.Proto_UpgradeUniqueItem();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             obj = created;
         }
         return obj;
@@ -534,8 +534,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(net.fenreto.dradatec.proto.Proto_UpgradeUniqueItemResult obj, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(net.fenreto.dradatec.proto.Proto_UpgradeUniqueItemResult))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_UpgradeUniqueItemResult), (((object)obj).GetType()));
+        if (obj.GetType() != typeof(net.fenreto.dradatec.proto.Proto_UpgradeUniqueItemResult))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_UpgradeUniqueItemResult), (obj.GetType()));
         int resultCode = obj.resultCode;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(resultCode, dest);
@@ -548,7 +548,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     net.fenreto.dradatec.proto.NotifyInfo current = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)current, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                     GameProtocolSerializer.Write(current, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
@@ -563,7 +563,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteInt32(addExp, dest);
         }
         // Extension data is written last, after field 3.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -584,16 +584,16 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             var created = new net.fenreto.dradatec.proto.Proto_UpgradeUniqueItemResult();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
                             obj = created;
                         }
-                        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         continue;
                     }
                     if (obj == null)
                     {
                         var created = new net.fenreto.dradatec.proto.Proto_UpgradeUniqueItemResult();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
                     // Must match the writer's SignedVariant for addExp.
@@ -605,7 +605,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     var created = new net.fenreto.dradatec.proto.Proto_UpgradeUniqueItemResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     obj = created;
                 }
                 List<net.fenreto.dradatec.proto.NotifyInfo> list = obj.notifyList;
@@ -627,7 +627,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
             if (obj == null)
             {
                 var created = new net.fenreto.dradatec.proto.Proto_UpgradeUniqueItemResult();
-                ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                ProtoBuf.ProtoReader.NoteObject(created, source);
                 obj = created;
             }
             source.Hint(WireType.SignedVariant);
@@ -637,7 +637,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             var created = new net.fenreto.dradatec.proto.Proto_UpgradeUniqueItemResult();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             obj = created;
         }
         return obj;
@@ -683,7 +683,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException((ProtoBuf.ProtoWriter)dest, (object)value);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }

@@ -15,7 +15,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 		// Unknown fields captured while reading are written back last, after the known fields.
 		// This lets a message pass through this build without losing fields that a newer peer
 		// added.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -34,7 +34,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 			{
 				ProtoBuf.ProtoReader.NoteObject(obj = new net.fenreto.dradatec.proto.Proto_UserWithdraw(), reader);
 			}
-			reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		// An empty message still yields a new, registered instance, so callers never get null
 		// back.
@@ -68,12 +68,12 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 				// messages cannot be packed. StartSubItem and EndSubItem fix up the length prefix
 				// around the nested write.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-				ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
+				ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(val2, writer);
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static net.fenreto.dradatec.proto.Proto_UserWithdrawResult Read(net.fenreto.dradatec.proto.Proto_UserWithdrawResult obj, ProtoBuf.ProtoReader reader)
@@ -132,7 +132,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new net.fenreto.dradatec.proto.Proto_UserWithdrawResult(), reader);
 				}
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
@@ -161,7 +161,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
 		default:
-			ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)obj);
+			ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
 			break;
 		}
 	}
@@ -230,7 +230,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(marketTID, writer);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static net.fenreto.dradatec.proto.Purchase Read(net.fenreto.dradatec.proto.Purchase obj, ProtoBuf.ProtoReader reader)
@@ -303,7 +303,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new net.fenreto.dradatec.proto.Purchase(), reader);
 				}
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
@@ -334,7 +334,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 		int val2 = obj.winningStreak;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static net.fenreto.dradatec.proto.PvpBattleInfo Read(net.fenreto.dradatec.proto.PvpBattleInfo obj, ProtoBuf.ProtoReader reader)
@@ -384,7 +384,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new net.fenreto.dradatec.proto.PvpBattleInfo(), reader);
 				}
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
@@ -433,12 +433,12 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 			foreach (net.fenreto.dradatec.proto.Pet item2 in list2)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-				ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoWriter.StartSubItem((object)item2, writer);
+				ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoWriter.StartSubItem(item2, writer);
 				Write(item2, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(val2, writer);
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static net.fenreto.dradatec.proto.PvpInfo Read(net.fenreto.dradatec.proto.PvpInfo obj, ProtoBuf.ProtoReader reader)
@@ -553,7 +553,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new net.fenreto.dradatec.proto.PvpInfo(), reader);
 				}
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
@@ -591,7 +591,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 		long val4 = obj.rankTime;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.SignedVariant, writer);
 		ProtoBuf.ProtoWriter.WriteInt64(val4, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static net.fenreto.dradatec.proto.RankerInfo Read(net.fenreto.dradatec.proto.RankerInfo obj, ProtoBuf.ProtoReader reader)
@@ -663,7 +663,7 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new net.fenreto.dradatec.proto.RankerInfo(), reader);
 				}
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
@@ -779,6 +779,6 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteInt32(val15, writer);
 		// Extension data goes last here as well, so unknown fields survive a round trip after
 		// field 20.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 }

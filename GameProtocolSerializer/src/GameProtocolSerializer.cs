@@ -9,7 +9,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 	{
 		// Only the exact type is accepted. A subclass would lose its extra members because no
 		// subtype fields are written, so it throws instead.
-		if ((object)instance.GetType() != (object)typeof(global::net.fenreto.dradatec.proto.Achieve))
+		if (instance.GetType() != (object)typeof(global::net.fenreto.dradatec.proto.Achieve))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Achieve), instance.GetType());
 		}
@@ -97,7 +97,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 
 	private static void Write(global::net.fenreto.dradatec.proto.Base_Result instance, ProtoBuf.ProtoWriter dest)
 	{
-		if ((object)instance.GetType() != (object)typeof(global::net.fenreto.dradatec.proto.Base_Result))
+		if (instance.GetType() != (object)typeof(global::net.fenreto.dradatec.proto.Base_Result))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Base_Result), instance.GetType());
 		}
@@ -190,7 +190,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 
 	private static void Write(global::net.fenreto.dradatec.proto.BlackMarketInfo instance, ProtoBuf.ProtoWriter dest)
 	{
-		if ((object)instance.GetType() != (object)typeof(global::net.fenreto.dradatec.proto.BlackMarketInfo))
+		if (instance.GetType() != (object)typeof(global::net.fenreto.dradatec.proto.BlackMarketInfo))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.BlackMarketInfo), instance.GetType());
 		}
@@ -263,7 +263,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 
 	private static void Write(global::net.fenreto.dradatec.proto.BlackMarketItemListInfo instance, ProtoBuf.ProtoWriter dest)
 	{
-		if ((object)instance.GetType() != (object)typeof(global::net.fenreto.dradatec.proto.BlackMarketItemListInfo))
+		if (instance.GetType() != (object)typeof(global::net.fenreto.dradatec.proto.BlackMarketItemListInfo))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.BlackMarketItemListInfo), instance.GetType());
 		}
@@ -323,7 +323,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 
 	private static void Write(global::net.fenreto.dradatec.proto.BuddyInfo instance, ProtoBuf.ProtoWriter dest)
 	{
-		if ((object)instance.GetType() != (object)typeof(global::net.fenreto.dradatec.proto.BuddyInfo))
+		if (instance.GetType() != (object)typeof(global::net.fenreto.dradatec.proto.BuddyInfo))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.BuddyInfo), instance.GetType());
 		}
@@ -581,7 +581,7 @@ public sealed partial class GameProtocolSerializer : TypeModel
 
 	private static void Write(global::net.fenreto.dradatec.proto.Buff instance, ProtoBuf.ProtoWriter dest)
 	{
-		if ((object)instance.GetType() != (object)typeof(global::net.fenreto.dradatec.proto.Buff))
+		if (instance.GetType() != (object)typeof(global::net.fenreto.dradatec.proto.Buff))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::net.fenreto.dradatec.proto.Buff), instance.GetType());
 		}
