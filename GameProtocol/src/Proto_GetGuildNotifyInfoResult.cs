@@ -29,7 +29,7 @@ namespace net.fenreto.dradatec.proto
         /// Optional with DefaultValue 0, so a zero value is not written and an absent field reads
         /// back as 0; 0 and "not sent" cannot be told apart.
         /// </summary>
-        private long _memberUpdateTime = (long)0L;
+        private long _memberUpdateTime = 0L;
         [DefaultValue(default(long))]
         [ProtoMember(3, IsRequired = false, Name = @"memberUpdateTime", DataFormat = DataFormat.TwosComplement)]
         public long memberUpdateTime
@@ -41,7 +41,7 @@ namespace net.fenreto.dradatec.proto
         /// <summary>
         /// Same rule as memberUpdateTime: zero is omitted on the wire and read as 0.
         /// </summary>
-        private long _noticeUpdateTime = (long)0L;
+        private long _noticeUpdateTime = 0L;
         [DefaultValue(default(long))]
         [ProtoMember(4, IsRequired = false, Name = @"noticeUpdateTime", DataFormat = DataFormat.TwosComplement)]
         public long noticeUpdateTime

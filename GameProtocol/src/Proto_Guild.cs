@@ -55,7 +55,7 @@ namespace net.fenreto.dradatec.proto
         /// Reads as 0 when the field is absent, so 0 cannot be told apart from a join time that was
         /// never sent.
         /// </summary>
-        private long _joinTime = (long)0;
+        private long _joinTime = 0;
         private readonly List<long> _userUidList = new List<long>();
         [ProtoMember(1, IsRequired = true, Name = @"resultCode", DataFormat = DataFormat.TwosComplement)]
         public int resultCode
@@ -177,7 +177,7 @@ namespace net.fenreto.dradatec.proto
         /// FAILURE_DAILY_RE_JOIN_GUILD. 0 is both the default and the value seen when the field is
         /// absent.
         /// </summary>
-        private long _rejoinLeftSec = (long)0;
+        private long _rejoinLeftSec = 0;
         [ProtoMember(1, IsRequired = true, Name = @"resultCode", DataFormat = DataFormat.TwosComplement)]
         public int resultCode
         {
@@ -289,8 +289,8 @@ namespace net.fenreto.dradatec.proto
     {
         private int _resultCode;
         private readonly List<NotifyInfo> _notifyList = new List<NotifyInfo>();
-        private long _guildUid = (long)0;
-        private long _rejoinLeftSec = (long)0;
+        private long _guildUid = 0;
+        private long _rejoinLeftSec = 0;
         [ProtoMember(1, IsRequired = true, Name = @"resultCode", DataFormat = DataFormat.TwosComplement)]
         public int resultCode
         {
@@ -442,7 +442,7 @@ namespace net.fenreto.dradatec.proto
         /// 0 is also the value seen when the field is absent, so check resultCode before trusting
         /// buffIndex.
         /// </summary>
-        private int _buffIndex = (int)0;
+        private int _buffIndex = 0;
         [ProtoMember(1, IsRequired = true, Name = @"resultCode", DataFormat = DataFormat.TwosComplement)]
         public int resultCode
         {

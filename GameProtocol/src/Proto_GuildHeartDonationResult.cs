@@ -40,7 +40,7 @@ namespace net.fenreto.dradatec.proto
         /// <summary>
         /// Optional; a wait of 0 is omitted on the wire and reads back as 0, the same as not sent.
         /// </summary>
-        private long _guildHeartDonationLeftSec = (long)0L;
+        private long _guildHeartDonationLeftSec = 0L;
         [DefaultValue(default(long))]
         [ProtoMember(4, IsRequired = false, Name = @"guildHeartDonationLeftSec", DataFormat = DataFormat.TwosComplement)]
         public long guildHeartDonationLeftSec

@@ -21,7 +21,7 @@ namespace net.fenreto.dradatec.proto
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<NotifyInfo> _notifyList = new global::System.Collections.Generic.List<NotifyInfo>();
 		private string _guildName = "";
-		private long _rejoinLeftSec = (long)0;
+		private long _rejoinLeftSec = 0;
 		public Proto_JoinGuildImmadiatelyResult() {}
 		
 		/// <summary>

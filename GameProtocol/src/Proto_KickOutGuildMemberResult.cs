@@ -15,7 +15,7 @@ namespace net.fenreto.dradatec.proto
 		/// Zero when absent, since zero matches the declared default and is not written to the
 		/// wire.
 		/// </summary>
-		private long _userUid = (long)0;
+		private long _userUid = 0;
 		public Proto_KickOutGuildMemberResult() {}
 		
 		/// <summary>

@@ -14,7 +14,7 @@ namespace net.fenreto.dradatec.proto
 		private int _resultCode;
 		private ProtoBuf.IExtension extensionObject;
 		private readonly global::System.Collections.Generic.List<NotifyInfo> _notifyList = new global::System.Collections.Generic.List<NotifyInfo>();
-		private long _guildUid = (long)0;
+		private long _guildUid = 0;
 		/// <summary>
 		/// The optional fields keep their zero defaults when absent, so zero cannot be told apart
 		/// from "not sent".
@@ -24,7 +24,7 @@ namespace net.fenreto.dradatec.proto
 		/// Seconds, per its name, until rejoining is allowed; stays zero when the server leaves it
 		/// out.
 		/// </summary>
-		private long _rejoinLeftSec = (long)0;
+		private long _rejoinLeftSec = 0;
 		public Proto_RequestJoinGuildResult() {}
 		
 		/// <summary>

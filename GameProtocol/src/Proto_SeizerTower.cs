@@ -84,7 +84,7 @@ namespace net.fenreto.dradatec.proto
         /// left off the wire, and the reader cannot tell "sent as 0" from "not sent". It is echoed
         /// back as the required token of the Finish* requests.
         /// </summary>
-        private long _token = (long)0L;
+        private long _token = 0L;
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"token", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long token
@@ -109,7 +109,7 @@ namespace net.fenreto.dradatec.proto
         /// "absent" and "zero", so code that treats 0 as a real id or amount cannot tell the two
         /// cases apart.
         /// </summary>
-        private long _plunderUserId = (long)0L;
+        private long _plunderUserId = 0L;
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"plunderUserId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long plunderUserId
@@ -117,7 +117,7 @@ namespace net.fenreto.dradatec.proto
             get { return _plunderUserId; }
             set { _plunderUserId = value; }
         }
-        private int _plunderMarkGrade = (int)0;
+        private int _plunderMarkGrade = 0;
         [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"plunderMarkGrade", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int plunderMarkGrade
@@ -125,7 +125,7 @@ namespace net.fenreto.dradatec.proto
             get { return _plunderMarkGrade; }
             set { _plunderMarkGrade = value; }
         }
-        private int _plunderResourceId = (int)0;
+        private int _plunderResourceId = 0;
         [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"plunderResourceId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int plunderResourceId
@@ -133,7 +133,7 @@ namespace net.fenreto.dradatec.proto
             get { return _plunderResourceId; }
             set { _plunderResourceId = value; }
         }
-        private int _plunderMithril = (int)0;
+        private int _plunderMithril = 0;
         [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"plunderMithril", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int plunderMithril
@@ -141,7 +141,7 @@ namespace net.fenreto.dradatec.proto
             get { return _plunderMithril; }
             set { _plunderMithril = value; }
         }
-        private int _plunderTrophy = (int)0;
+        private int _plunderTrophy = 0;
         [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"plunderTrophy", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int plunderTrophy
@@ -183,7 +183,7 @@ namespace net.fenreto.dradatec.proto
         /// Sent as an int with ZigZag encoding. Its unit and time base are not defined in this
         /// class.
         /// </summary>
-        private int _plunderLocalTime = (int)0;
+        private int _plunderLocalTime = 0;
         [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name = @"plunderLocalTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int plunderLocalTime
@@ -421,7 +421,7 @@ namespace net.fenreto.dradatec.proto
         /// Sent as an int with ZigZag encoding. A negative value is still encoded compactly, and
         /// the type itself puts no bound on the range.
         /// </summary>
-        private int _resource = (int)0;
+        private int _resource = 0;
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"resource", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int resource
@@ -694,7 +694,7 @@ namespace net.fenreto.dradatec.proto
             get { return _notifyList; }
         }
 
-        private int _towerId = (int)0;
+        private int _towerId = 0;
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"towerId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int towerId

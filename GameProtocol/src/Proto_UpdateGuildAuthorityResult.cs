@@ -14,7 +14,7 @@ namespace net.fenreto.dradatec.proto
 		/// <summary>
 		/// Zero when absent, because the field equals its default and is omitted on the wire.
 		/// </summary>
-		private int _myAuthority = (int)0;
+		private int _myAuthority = 0;
 		public Proto_UpdateGuildAuthorityResult() {}
 		
 		/// <summary>

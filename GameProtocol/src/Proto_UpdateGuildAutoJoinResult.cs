@@ -15,7 +15,7 @@ namespace net.fenreto.dradatec.proto
 		/// A zero auto-join value is indistinguishable from an absent one, since both read back as
 		/// zero.
 		/// </summary>
-		private int _autoJoin = (int)0;
+		private int _autoJoin = 0;
 		public Proto_UpdateGuildAutoJoinResult() {}
 		
 		/// <summary>

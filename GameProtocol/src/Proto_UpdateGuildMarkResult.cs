@@ -14,7 +14,7 @@ namespace net.fenreto.dradatec.proto
 		/// <summary>
 		/// Zero when absent, since it equals the declared default and is not written.
 		/// </summary>
-		private int _guildMark = (int)0;
+		private int _guildMark = 0;
 		public Proto_UpdateGuildMarkResult() {}
 		
 		/// <summary>
