@@ -161,9 +161,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if(value == null)
 				{
-					net.fenreto.dradatec.proto.Proto_BuyItem proto_BuyItem2 = new net.fenreto.dradatec.proto.Proto_BuyItem();
-					ProtoReader.NoteObject(proto_BuyItem2, source);
-					value = proto_BuyItem2;
+					value = new net.fenreto.dradatec.proto.Proto_BuyItem();
+					ProtoReader.NoteObject(value, source);
 				}
 				// Unknown field numbers are stored on the object rather than skipped, so
 				// AppendExtensionData can emit them again.
@@ -173,9 +172,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		// An empty message still yields a new object with default fields, never null.
 		if(value == null)
 		{
-			net.fenreto.dradatec.proto.Proto_BuyItem proto_BuyItem3 = new net.fenreto.dradatec.proto.Proto_BuyItem();
-			ProtoReader.NoteObject(proto_BuyItem3, source);
-			value = proto_BuyItem3;
+			value = new net.fenreto.dradatec.proto.Proto_BuyItem();
+			ProtoReader.NoteObject(value, source);
 		}
 		return value;
 	}
@@ -246,9 +244,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if(value == null)
 				{
-					net.fenreto.dradatec.proto.Proto_BuyItemResult proto_BuyItemResult2 = new net.fenreto.dradatec.proto.Proto_BuyItemResult();
-					ProtoReader.NoteObject(proto_BuyItemResult2, source);
-					value = proto_BuyItemResult2;
+					value = new net.fenreto.dradatec.proto.Proto_BuyItemResult();
+					ProtoReader.NoteObject(value, source);
 				}
 				List<global::net.fenreto.dradatec.proto.NotifyInfo> list = value.notifyList;
 				if(list == null)
@@ -274,9 +271,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if(value == null)
 				{
-					net.fenreto.dradatec.proto.Proto_BuyItemResult proto_BuyItemResult3 = new net.fenreto.dradatec.proto.Proto_BuyItemResult();
-					ProtoReader.NoteObject(proto_BuyItemResult3, source);
-					value = proto_BuyItemResult3;
+					value = new net.fenreto.dradatec.proto.Proto_BuyItemResult();
+					ProtoReader.NoteObject(value, source);
 				}
 				source.Hint(global::ProtoBuf.WireType.SignedVariant);
 				int num2 = source.ReadInt32();
@@ -286,18 +282,16 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if(value == null)
 				{
-					net.fenreto.dradatec.proto.Proto_BuyItemResult proto_BuyItemResult4 = new net.fenreto.dradatec.proto.Proto_BuyItemResult();
-					ProtoReader.NoteObject(proto_BuyItemResult4, source);
-					value = proto_BuyItemResult4;
+					value = new net.fenreto.dradatec.proto.Proto_BuyItemResult();
+					ProtoReader.NoteObject(value, source);
 				}
 				source.AppendExtensionData(value);
 			}
 		}
 		if(value == null)
 		{
-			net.fenreto.dradatec.proto.Proto_BuyItemResult proto_BuyItemResult5 = new net.fenreto.dradatec.proto.Proto_BuyItemResult();
-			ProtoReader.NoteObject(proto_BuyItemResult5, source);
-			value = proto_BuyItemResult5;
+			value = new net.fenreto.dradatec.proto.Proto_BuyItemResult();
+			ProtoReader.NoteObject(value, source);
 		}
 		return value;
 	}
@@ -431,9 +425,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if(value == null)
 				{
-					net.fenreto.dradatec.proto.Proto_BuySeizerHirePet proto_BuySeizerHirePet2 = new net.fenreto.dradatec.proto.Proto_BuySeizerHirePet();
-					ProtoReader.NoteObject(proto_BuySeizerHirePet2, source);
-					value = proto_BuySeizerHirePet2;
+					value = new net.fenreto.dradatec.proto.Proto_BuySeizerHirePet();
+					ProtoReader.NoteObject(value, source);
 				}
 				source.Hint(global::ProtoBuf.WireType.SignedVariant);
 				int num2 = source.ReadInt32();
@@ -443,9 +436,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if(value == null)
 				{
-					net.fenreto.dradatec.proto.Proto_BuySeizerHirePet proto_BuySeizerHirePet3 = new net.fenreto.dradatec.proto.Proto_BuySeizerHirePet();
-					ProtoReader.NoteObject(proto_BuySeizerHirePet3, source);
-					value = proto_BuySeizerHirePet3;
+					value = new net.fenreto.dradatec.proto.Proto_BuySeizerHirePet();
+					ProtoReader.NoteObject(value, source);
 				}
 				source.Hint(global::ProtoBuf.WireType.SignedVariant);
 				int num2 = source.ReadInt32();
@@ -455,9 +447,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if(value == null)
 				{
-					net.fenreto.dradatec.proto.Proto_BuySeizerHirePet proto_BuySeizerHirePet4 = new net.fenreto.dradatec.proto.Proto_BuySeizerHirePet();
-					ProtoReader.NoteObject(proto_BuySeizerHirePet4, source);
-					value = proto_BuySeizerHirePet4;
+					value = new net.fenreto.dradatec.proto.Proto_BuySeizerHirePet();
+					ProtoReader.NoteObject(value, source);
 				}
 				source.Hint(global::ProtoBuf.WireType.SignedVariant);
 				int num2 = source.ReadInt32();
@@ -467,18 +458,16 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if(value == null)
 				{
-					net.fenreto.dradatec.proto.Proto_BuySeizerHirePet proto_BuySeizerHirePet5 = new net.fenreto.dradatec.proto.Proto_BuySeizerHirePet();
-					ProtoReader.NoteObject(proto_BuySeizerHirePet5, source);
-					value = proto_BuySeizerHirePet5;
+					value = new net.fenreto.dradatec.proto.Proto_BuySeizerHirePet();
+					ProtoReader.NoteObject(value, source);
 				}
 				source.AppendExtensionData(value);
 			}
 		}
 		if(value == null)
 		{
-			net.fenreto.dradatec.proto.Proto_BuySeizerHirePet proto_BuySeizerHirePet6 = new net.fenreto.dradatec.proto.Proto_BuySeizerHirePet();
-			ProtoReader.NoteObject(proto_BuySeizerHirePet6, source);
-			value = proto_BuySeizerHirePet6;
+			value = new net.fenreto.dradatec.proto.Proto_BuySeizerHirePet();
+			ProtoReader.NoteObject(value, source);
 		}
 		return value;
 	}
@@ -555,9 +544,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if(value == null)
 				{
-					net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult proto_BuySeizerHirePetResult2 = new net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult();
-					ProtoReader.NoteObject(proto_BuySeizerHirePetResult2, source);
-					value = proto_BuySeizerHirePetResult2;
+					value = new net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult();
+					ProtoReader.NoteObject(value, source);
 				}
 				List<global::net.fenreto.dradatec.proto.NotifyInfo> list = value.notifyList;
 				if(list == null)
@@ -578,9 +566,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if(value == null)
 				{
-					net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult proto_BuySeizerHirePetResult3 = new net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult();
-					ProtoReader.NoteObject(proto_BuySeizerHirePetResult3, source);
-					value = proto_BuySeizerHirePetResult3;
+					value = new net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult();
+					ProtoReader.NoteObject(value, source);
 				}
 				source.Hint(global::ProtoBuf.WireType.SignedVariant);
 				int num2 = source.ReadInt32();
@@ -590,9 +577,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if(value == null)
 				{
-					net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult proto_BuySeizerHirePetResult4 = new net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult();
-					ProtoReader.NoteObject(proto_BuySeizerHirePetResult4, source);
-					value = proto_BuySeizerHirePetResult4;
+					value = new net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult();
+					ProtoReader.NoteObject(value, source);
 				}
 				List<int> list2 = value.buyPetId;
 				if(list2 == null)
@@ -631,18 +617,16 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if(value == null)
 				{
-					net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult proto_BuySeizerHirePetResult5 = new net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult();
-					ProtoReader.NoteObject(proto_BuySeizerHirePetResult5, source);
-					value = proto_BuySeizerHirePetResult5;
+					value = new net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult();
+					ProtoReader.NoteObject(value, source);
 				}
 				source.AppendExtensionData(value);
 			}
 		}
 		if(value == null)
 		{
-			net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult proto_BuySeizerHirePetResult6 = new net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult();
-			ProtoReader.NoteObject(proto_BuySeizerHirePetResult6, source);
-			value = proto_BuySeizerHirePetResult6;
+			value = new net.fenreto.dradatec.proto.Proto_BuySeizerHirePetResult();
+			ProtoReader.NoteObject(value, source);
 		}
 		return value;
 	}

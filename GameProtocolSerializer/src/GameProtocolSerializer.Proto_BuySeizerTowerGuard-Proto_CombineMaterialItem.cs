@@ -39,9 +39,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 				{
 					if (instance == null)
 					{
-						global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuard proto_BuySeizerTowerGuard2 = new global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuard();
-						global::ProtoBuf.ProtoReader.NoteObject(proto_BuySeizerTowerGuard2, source);
-						instance = proto_BuySeizerTowerGuard2;
+						instance = new global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuard();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					// The writer uses zigzag, so 1 arrives as 2 and -1 as 1. The hint must come
 					// before ReadInt32 so those raw varints are decoded back.
@@ -54,9 +53,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			{
 				if (instance == null)
 				{
-					global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuard proto_BuySeizerTowerGuard3 = new global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuard();
-					global::ProtoBuf.ProtoReader.NoteObject(proto_BuySeizerTowerGuard3, source);
-					instance = proto_BuySeizerTowerGuard3;
+					instance = new global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuard();
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				source.Hint(global::ProtoBuf.WireType.SignedVariant);
 				towerId = source.ReadInt32();
@@ -67,9 +65,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 		// returned.
 		if (instance == null)
 		{
-			global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuard proto_BuySeizerTowerGuard4 = new global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuard();
-			global::ProtoBuf.ProtoReader.NoteObject(proto_BuySeizerTowerGuard4, source);
-			instance = proto_BuySeizerTowerGuard4;
+			instance = new global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuard();
+			global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -138,9 +135,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 				{
 					if (instance == null)
 					{
-						global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult proto_BuySeizerTowerGuardResult2 = new global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult();
-						global::ProtoBuf.ProtoReader.NoteObject(proto_BuySeizerTowerGuardResult2, source);
-						instance = proto_BuySeizerTowerGuardResult2;
+						instance = new global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					List<global::net.fenreto.dradatec.proto.NotifyInfo> list = instance.notifyList;
 					if (list == null)
@@ -169,9 +165,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			{
 				if (instance == null)
 				{
-					global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult proto_BuySeizerTowerGuardResult3 = new global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult();
-					global::ProtoBuf.ProtoReader.NoteObject(proto_BuySeizerTowerGuardResult3, source);
-					instance = proto_BuySeizerTowerGuardResult3;
+					instance = new global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult();
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				// The zigzag hint matches the SignedVariant header the writer puts on resultCode.
 				source.Hint(global::ProtoBuf.WireType.SignedVariant);
@@ -181,9 +176,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 		}
 		if (instance == null)
 		{
-			global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult proto_BuySeizerTowerGuardResult4 = new global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult();
-			global::ProtoBuf.ProtoReader.NoteObject(proto_BuySeizerTowerGuardResult4, source);
-			instance = proto_BuySeizerTowerGuardResult4;
+			instance = new global::net.fenreto.dradatec.proto.Proto_BuySeizerTowerGuardResult();
+			global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -320,9 +314,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			{
 				if (instance == null)
 				{
-					global::net.fenreto.dradatec.proto.Proto_ClientSave proto_ClientSave2 = new global::net.fenreto.dradatec.proto.Proto_ClientSave();
-					global::ProtoBuf.ProtoReader.NoteObject(proto_ClientSave2, source);
-					instance = proto_ClientSave2;
+					instance = new global::net.fenreto.dradatec.proto.Proto_ClientSave();
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				// The zigzag hint must precede ReadInt64 to match the SignedVariant header the
 				// writer uses.
@@ -333,9 +326,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 		}
 		if (instance == null)
 		{
-			global::net.fenreto.dradatec.proto.Proto_ClientSave proto_ClientSave3 = new global::net.fenreto.dradatec.proto.Proto_ClientSave();
-			global::ProtoBuf.ProtoReader.NoteObject(proto_ClientSave3, source);
-			instance = proto_ClientSave3;
+			instance = new global::net.fenreto.dradatec.proto.Proto_ClientSave();
+			global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -395,9 +387,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 				{
 					if (instance == null)
 					{
-						global::net.fenreto.dradatec.proto.Proto_ClientSaveResult proto_ClientSaveResult2 = new global::net.fenreto.dradatec.proto.Proto_ClientSaveResult();
-						global::ProtoBuf.ProtoReader.NoteObject(proto_ClientSaveResult2, source);
-						instance = proto_ClientSaveResult2;
+						instance = new global::net.fenreto.dradatec.proto.Proto_ClientSaveResult();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					List<global::net.fenreto.dradatec.proto.NotifyInfo> list = instance.notifyList;
 					if (list == null)
@@ -422,9 +413,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			{
 				if (instance == null)
 				{
-					global::net.fenreto.dradatec.proto.Proto_ClientSaveResult proto_ClientSaveResult3 = new global::net.fenreto.dradatec.proto.Proto_ClientSaveResult();
-					global::ProtoBuf.ProtoReader.NoteObject(proto_ClientSaveResult3, source);
-					instance = proto_ClientSaveResult3;
+					instance = new global::net.fenreto.dradatec.proto.Proto_ClientSaveResult();
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				source.Hint(global::ProtoBuf.WireType.SignedVariant);
 				num2 = source.ReadInt32();
@@ -433,9 +423,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 		}
 		if (instance == null)
 		{
-			global::net.fenreto.dradatec.proto.Proto_ClientSaveResult proto_ClientSaveResult4 = new global::net.fenreto.dradatec.proto.Proto_ClientSaveResult();
-			global::ProtoBuf.ProtoReader.NoteObject(proto_ClientSaveResult4, source);
-			instance = proto_ClientSaveResult4;
+			instance = new global::net.fenreto.dradatec.proto.Proto_ClientSaveResult();
+			global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -530,9 +519,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 				{
 					if (instance == null)
 					{
-						global::net.fenreto.dradatec.proto.Proto_CombineItem proto_CombineItem2 = new global::net.fenreto.dradatec.proto.Proto_CombineItem();
-						global::ProtoBuf.ProtoReader.NoteObject(proto_CombineItem2, source);
-						instance = proto_CombineItem2;
+						instance = new global::net.fenreto.dradatec.proto.Proto_CombineItem();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
 					itemUid = source.ReadInt64();
@@ -543,9 +531,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			{
 				if (instance == null)
 				{
-					global::net.fenreto.dradatec.proto.Proto_CombineItem proto_CombineItem3 = new global::net.fenreto.dradatec.proto.Proto_CombineItem();
-					global::ProtoBuf.ProtoReader.NoteObject(proto_CombineItem3, source);
-					instance = proto_CombineItem3;
+					instance = new global::net.fenreto.dradatec.proto.Proto_CombineItem();
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				source.Hint(global::ProtoBuf.WireType.SignedVariant);
 				itemUid = source.ReadInt64();
@@ -554,9 +541,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 		}
 		if (instance == null)
 		{
-			global::net.fenreto.dradatec.proto.Proto_CombineItem proto_CombineItem4 = new global::net.fenreto.dradatec.proto.Proto_CombineItem();
-			global::ProtoBuf.ProtoReader.NoteObject(proto_CombineItem4, source);
-			instance = proto_CombineItem4;
+			instance = new global::net.fenreto.dradatec.proto.Proto_CombineItem();
+			global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -615,9 +601,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 				{
 					if (instance == null)
 					{
-						global::net.fenreto.dradatec.proto.Proto_CombineItemResult proto_CombineItemResult2 = new global::net.fenreto.dradatec.proto.Proto_CombineItemResult();
-						global::ProtoBuf.ProtoReader.NoteObject(proto_CombineItemResult2, source);
-						instance = proto_CombineItemResult2;
+						instance = new global::net.fenreto.dradatec.proto.Proto_CombineItemResult();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					List<global::net.fenreto.dradatec.proto.NotifyInfo> list = instance.notifyList;
 					if (list == null)
@@ -642,9 +627,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			{
 				if (instance == null)
 				{
-					global::net.fenreto.dradatec.proto.Proto_CombineItemResult proto_CombineItemResult3 = new global::net.fenreto.dradatec.proto.Proto_CombineItemResult();
-					global::ProtoBuf.ProtoReader.NoteObject(proto_CombineItemResult3, source);
-					instance = proto_CombineItemResult3;
+					instance = new global::net.fenreto.dradatec.proto.Proto_CombineItemResult();
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				source.Hint(global::ProtoBuf.WireType.SignedVariant);
 				num2 = source.ReadInt32();
@@ -653,9 +637,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 		}
 		if (instance == null)
 		{
-			global::net.fenreto.dradatec.proto.Proto_CombineItemResult proto_CombineItemResult4 = new global::net.fenreto.dradatec.proto.Proto_CombineItemResult();
-			global::ProtoBuf.ProtoReader.NoteObject(proto_CombineItemResult4, source);
-			instance = proto_CombineItemResult4;
+			instance = new global::net.fenreto.dradatec.proto.Proto_CombineItemResult();
+			global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -809,9 +792,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 				{
 					if (instance == null)
 					{
-						global::net.fenreto.dradatec.proto.Proto_CombineMaterialItem proto_CombineMaterialItem2 = new global::net.fenreto.dradatec.proto.Proto_CombineMaterialItem();
-						global::ProtoBuf.ProtoReader.NoteObject(proto_CombineMaterialItem2, source);
-						instance = proto_CombineMaterialItem2;
+						instance = new global::net.fenreto.dradatec.proto.Proto_CombineMaterialItem();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
 					num2 = source.ReadInt32();
@@ -822,9 +804,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			{
 				if (instance == null)
 				{
-					global::net.fenreto.dradatec.proto.Proto_CombineMaterialItem proto_CombineMaterialItem3 = new global::net.fenreto.dradatec.proto.Proto_CombineMaterialItem();
-					global::ProtoBuf.ProtoReader.NoteObject(proto_CombineMaterialItem3, source);
-					instance = proto_CombineMaterialItem3;
+					instance = new global::net.fenreto.dradatec.proto.Proto_CombineMaterialItem();
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				source.Hint(global::ProtoBuf.WireType.SignedVariant);
 				num2 = source.ReadInt32();
@@ -833,9 +814,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 		}
 		if (instance == null)
 		{
-			global::net.fenreto.dradatec.proto.Proto_CombineMaterialItem proto_CombineMaterialItem4 = new global::net.fenreto.dradatec.proto.Proto_CombineMaterialItem();
-			global::ProtoBuf.ProtoReader.NoteObject(proto_CombineMaterialItem4, source);
-			instance = proto_CombineMaterialItem4;
+			instance = new global::net.fenreto.dradatec.proto.Proto_CombineMaterialItem();
+			global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}

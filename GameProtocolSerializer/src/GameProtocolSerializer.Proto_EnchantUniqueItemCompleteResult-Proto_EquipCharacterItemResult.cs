@@ -39,9 +39,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult result2 = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult();
-					ProtoBuf.ProtoReader.NoteObject(result2, source);
-					instance = result2;
+					instance = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				// Notifications are not packed. Each NotifyInfo is its own length-delimited field
 				// 2 entry, so one message can hold any number of them, including none.
@@ -70,9 +69,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult result3 = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult();
-					ProtoBuf.ProtoReader.NoteObject(result3, source);
-					instance = result3;
+					instance = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				source.Hint(ProtoBuf.WireType.SignedVariant);
 				int num = source.ReadInt32();
@@ -82,9 +80,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			default:
 				if (instance == null)
 				{
-					global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult result4 = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult();
-					ProtoBuf.ProtoReader.NoteObject(result4, source);
-					instance = result4;
+					instance = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				// Unknown field numbers are kept as extension data instead of being dropped, so
 				// they survive a read followed by a write.
@@ -96,9 +93,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		// default, for example resultCode 0.
 		if (instance == null)
 		{
-			global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult result5 = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult();
-			ProtoBuf.ProtoReader.NoteObject(result5, source);
-			instance = result5;
+			instance = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemCompleteResult();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -260,9 +256,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult result2 = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult();
-					ProtoBuf.ProtoReader.NoteObject(result2, source);
-					instance = result2;
+					instance = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				System.Collections.Generic.List<global::net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
 				if (notifyList == null)
@@ -285,9 +280,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult result3 = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult();
-					ProtoBuf.ProtoReader.NoteObject(result3, source);
-					instance = result3;
+					instance = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				source.Hint(ProtoBuf.WireType.SignedVariant);
 				long num3 = source.ReadInt64();
@@ -298,9 +292,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult result4 = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult();
-					ProtoBuf.ProtoReader.NoteObject(result4, source);
-					instance = result4;
+					instance = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				source.Hint(ProtoBuf.WireType.SignedVariant);
 				int num = source.ReadInt32();
@@ -311,9 +304,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult result5 = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult();
-					ProtoBuf.ProtoReader.NoteObject(result5, source);
-					instance = result5;
+					instance = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				// The boolean is a plain varint, so no zigzag hint is needed.
 				bool flag = source.ReadBoolean();
@@ -323,9 +315,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			default:
 				if (instance == null)
 				{
-					global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult result6 = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult();
-					ProtoBuf.ProtoReader.NoteObject(result6, source);
-					instance = result6;
+					instance = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -333,9 +324,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult result7 = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult();
-			ProtoBuf.ProtoReader.NoteObject(result7, source);
-			instance = result7;
+			instance = new global::net.fenreto.dradatec.proto.Proto_EnchantUniqueItemResult();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -485,9 +475,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem result2 = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem();
-					ProtoBuf.ProtoReader.NoteObject(result2, source);
-					instance = result2;
+					instance = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				source.Hint(ProtoBuf.WireType.SignedVariant);
 				int num2 = source.ReadInt32();
@@ -498,9 +487,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem result3 = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem();
-					ProtoBuf.ProtoReader.NoteObject(result3, source);
-					instance = result3;
+					instance = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				source.Hint(ProtoBuf.WireType.SignedVariant);
 				long num3 = source.ReadInt64();
@@ -511,9 +499,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem result4 = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem();
-					ProtoBuf.ProtoReader.NoteObject(result4, source);
-					instance = result4;
+					instance = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				bool flag = source.ReadBoolean();
 				instance.isEquip = flag;
@@ -522,9 +509,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			default:
 				if (instance == null)
 				{
-					global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem result5 = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem();
-					ProtoBuf.ProtoReader.NoteObject(result5, source);
-					instance = result5;
+					instance = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -532,9 +518,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem result6 = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem();
-			ProtoBuf.ProtoReader.NoteObject(result6, source);
-			instance = result6;
+			instance = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItem();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -596,9 +581,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult result2 = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult();
-					ProtoBuf.ProtoReader.NoteObject(result2, source);
-					instance = result2;
+					instance = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				System.Collections.Generic.List<global::net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
 				if (notifyList == null)
@@ -620,9 +604,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			default:
 				if (instance == null)
 				{
-					global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult result3 = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult();
-					ProtoBuf.ProtoReader.NoteObject(result3, source);
-					instance = result3;
+					instance = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -630,9 +613,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult result4 = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult();
-			ProtoBuf.ProtoReader.NoteObject(result4, source);
-			instance = result4;
+			instance = new global::net.fenreto.dradatec.proto.Proto_EquipCharacterItemResult();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}

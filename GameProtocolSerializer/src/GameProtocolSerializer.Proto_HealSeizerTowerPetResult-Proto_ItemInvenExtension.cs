@@ -84,9 +84,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                         {
                             // Each branch creates obj on demand in the same way, because the first
                             // field to arrive can be any of them.
-                            net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult val2 = new net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult();
-                            ProtoBuf.ProtoReader.NoteObject(val2, reader);
-                            obj = val2;
+                            obj = new net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         reader.Hint(ProtoBuf.WireType.SignedVariant);
                         int num = reader.ReadInt32();
@@ -97,9 +96,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult val3 = new net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult();
-                        ProtoBuf.ProtoReader.NoteObject(val3, reader);
-                        obj = val3;
+                        obj = new net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     // Decoded items are appended after any entries the list already holds; an
                     // existing list is not cleared first.
@@ -133,9 +131,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult val5 = new net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult();
-                    ProtoBuf.ProtoReader.NoteObject(val5, reader);
-                    obj = val5;
+                    obj = new net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 // Without this hint the zigzag value would be read as a plain varint, so a written
                 // 1 (wire value 2) would read back as 2.
@@ -148,9 +145,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         // returns null.
         if (obj == null)
         {
-            net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult val6 = new net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult();
-            ProtoBuf.ProtoReader.NoteObject(val6, reader);
-            obj = val6;
+            obj = new net.fenreto.dradatec.proto.Proto_HealSeizerTowerPetResult();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -272,9 +268,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        net.fenreto.dradatec.proto.Proto_InviteGuild val2 = new net.fenreto.dradatec.proto.Proto_InviteGuild();
-                        ProtoBuf.ProtoReader.NoteObject(val2, reader);
-                        obj = val2;
+                        obj = new net.fenreto.dradatec.proto.Proto_InviteGuild();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     // The boolean is written with plain Variant, so no SignedVariant hint is
                     // needed before reading it.
@@ -286,9 +281,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    net.fenreto.dradatec.proto.Proto_InviteGuild val3 = new net.fenreto.dradatec.proto.Proto_InviteGuild();
-                    ProtoBuf.ProtoReader.NoteObject(val3, reader);
-                    obj = val3;
+                    obj = new net.fenreto.dradatec.proto.Proto_InviteGuild();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 // This must match the SignedVariant used in Write, or the uid is read in its
                 // zigzag form, for example 2 instead of 1.
@@ -299,9 +293,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            net.fenreto.dradatec.proto.Proto_InviteGuild val4 = new net.fenreto.dradatec.proto.Proto_InviteGuild();
-            ProtoBuf.ProtoReader.NoteObject(val4, reader);
-            obj = val4;
+            obj = new net.fenreto.dradatec.proto.Proto_InviteGuild();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -368,9 +361,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                         {
                             if (obj == null)
                             {
-                                net.fenreto.dradatec.proto.Proto_InviteGuildResult val2 = new net.fenreto.dradatec.proto.Proto_InviteGuildResult();
-                                ProtoBuf.ProtoReader.NoteObject(val2, reader);
-                                obj = val2;
+                                obj = new net.fenreto.dradatec.proto.Proto_InviteGuildResult();
+                                ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
                             bool flag = reader.ReadBoolean();
                             obj.isInvite = flag;
@@ -380,9 +372,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (obj == null)
                         {
-                            net.fenreto.dradatec.proto.Proto_InviteGuildResult val3 = new net.fenreto.dradatec.proto.Proto_InviteGuildResult();
-                            ProtoBuf.ProtoReader.NoteObject(val3, reader);
-                            obj = val3;
+                            obj = new net.fenreto.dradatec.proto.Proto_InviteGuildResult();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         reader.Hint(ProtoBuf.WireType.SignedVariant);
                         long num = reader.ReadInt64();
@@ -393,9 +384,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        net.fenreto.dradatec.proto.Proto_InviteGuildResult val4 = new net.fenreto.dradatec.proto.Proto_InviteGuildResult();
-                        ProtoBuf.ProtoReader.NoteObject(val4, reader);
-                        obj = val4;
+                        obj = new net.fenreto.dradatec.proto.Proto_InviteGuildResult();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo> list = obj.notifyList;
                     if (list == null)
@@ -418,9 +408,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    net.fenreto.dradatec.proto.Proto_InviteGuildResult val6 = new net.fenreto.dradatec.proto.Proto_InviteGuildResult();
-                    ProtoBuf.ProtoReader.NoteObject(val6, reader);
-                    obj = val6;
+                    obj = new net.fenreto.dradatec.proto.Proto_InviteGuildResult();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 reader.Hint(ProtoBuf.WireType.SignedVariant);
                 int num2 = reader.ReadInt32();
@@ -429,9 +418,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            net.fenreto.dradatec.proto.Proto_InviteGuildResult val7 = new net.fenreto.dradatec.proto.Proto_InviteGuildResult();
-            ProtoBuf.ProtoReader.NoteObject(val7, reader);
-            obj = val7;
+            obj = new net.fenreto.dradatec.proto.Proto_InviteGuildResult();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -559,9 +547,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    net.fenreto.dradatec.proto.Proto_InviteKao val2 = new net.fenreto.dradatec.proto.Proto_InviteKao();
-                    ProtoBuf.ProtoReader.NoteObject(val2, reader);
-                    obj = val2;
+                    obj = new net.fenreto.dradatec.proto.Proto_InviteKao();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 reader.Hint(ProtoBuf.WireType.SignedVariant);
                 int num = reader.ReadInt32();
@@ -570,9 +557,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            net.fenreto.dradatec.proto.Proto_InviteKao val3 = new net.fenreto.dradatec.proto.Proto_InviteKao();
-            ProtoBuf.ProtoReader.NoteObject(val3, reader);
-            obj = val3;
+            obj = new net.fenreto.dradatec.proto.Proto_InviteKao();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -632,9 +618,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (obj == null)
                         {
-                            net.fenreto.dradatec.proto.Proto_InviteKaoResult val2 = new net.fenreto.dradatec.proto.Proto_InviteKaoResult();
-                            ProtoBuf.ProtoReader.NoteObject(val2, reader);
-                            obj = val2;
+                            obj = new net.fenreto.dradatec.proto.Proto_InviteKaoResult();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         reader.Hint(ProtoBuf.WireType.SignedVariant);
                         int num = reader.ReadInt32();
@@ -645,9 +630,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        net.fenreto.dradatec.proto.Proto_InviteKaoResult val3 = new net.fenreto.dradatec.proto.Proto_InviteKaoResult();
-                        ProtoBuf.ProtoReader.NoteObject(val3, reader);
-                        obj = val3;
+                        obj = new net.fenreto.dradatec.proto.Proto_InviteKaoResult();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo> list = obj.notifyList;
                     if (list == null)
@@ -670,9 +654,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    net.fenreto.dradatec.proto.Proto_InviteKaoResult val5 = new net.fenreto.dradatec.proto.Proto_InviteKaoResult();
-                    ProtoBuf.ProtoReader.NoteObject(val5, reader);
-                    obj = val5;
+                    obj = new net.fenreto.dradatec.proto.Proto_InviteKaoResult();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 reader.Hint(ProtoBuf.WireType.SignedVariant);
                 int num2 = reader.ReadInt32();
@@ -681,9 +664,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            net.fenreto.dradatec.proto.Proto_InviteKaoResult val6 = new net.fenreto.dradatec.proto.Proto_InviteKaoResult();
-            ProtoBuf.ProtoReader.NoteObject(val6, reader);
-            obj = val6;
+            obj = new net.fenreto.dradatec.proto.Proto_InviteKaoResult();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }

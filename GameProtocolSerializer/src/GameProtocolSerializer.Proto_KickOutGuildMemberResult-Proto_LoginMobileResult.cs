@@ -77,9 +77,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					Proto_KickOutGuildMemberResult proto_KickOutGuildMemberResult2 = new Proto_KickOutGuildMemberResult();
-					ProtoReader.NoteObject(proto_KickOutGuildMemberResult2, source);
-					obj = proto_KickOutGuildMemberResult2;
+					obj = new Proto_KickOutGuildMemberResult();
+					ProtoReader.NoteObject(obj, source);
 				}
 				List<NotifyInfo> list = obj.notifyList;
 				if (list == null)
@@ -104,9 +103,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			case 3:
 				if (obj == null)
 				{
-					Proto_KickOutGuildMemberResult proto_KickOutGuildMemberResult3 = new Proto_KickOutGuildMemberResult();
-					ProtoReader.NoteObject(proto_KickOutGuildMemberResult3, source);
-					obj = proto_KickOutGuildMemberResult3;
+					obj = new Proto_KickOutGuildMemberResult();
+					ProtoReader.NoteObject(obj, source);
 				}
 				source.Hint(WireType.SignedVariant);
 				obj.userUid = source.ReadInt64();
@@ -116,9 +114,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					Proto_KickOutGuildMemberResult proto_KickOutGuildMemberResult4 = new Proto_KickOutGuildMemberResult();
-					ProtoReader.NoteObject(proto_KickOutGuildMemberResult4, source);
-					obj = proto_KickOutGuildMemberResult4;
+					obj = new Proto_KickOutGuildMemberResult();
+					ProtoReader.NoteObject(obj, source);
 				}
 				source.AppendExtensionData(obj);
 				break;
@@ -126,9 +123,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			Proto_KickOutGuildMemberResult proto_KickOutGuildMemberResult5 = new Proto_KickOutGuildMemberResult();
-			ProtoReader.NoteObject(proto_KickOutGuildMemberResult5, source);
-			obj = proto_KickOutGuildMemberResult5;
+			obj = new Proto_KickOutGuildMemberResult();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -239,9 +235,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			Proto_LeaveGuild proto_LeaveGuild2 = new Proto_LeaveGuild();
-			ProtoReader.NoteObject(proto_LeaveGuild2, source);
-			obj = proto_LeaveGuild2;
+			obj = new Proto_LeaveGuild();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -294,9 +289,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					Proto_LeaveGuildResult proto_LeaveGuildResult2 = new Proto_LeaveGuildResult();
-					ProtoReader.NoteObject(proto_LeaveGuildResult2, source);
-					obj = proto_LeaveGuildResult2;
+					obj = new Proto_LeaveGuildResult();
+					ProtoReader.NoteObject(obj, source);
 				}
 				List<NotifyInfo> list = obj.notifyList;
 				if (list == null)
@@ -318,9 +312,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					Proto_LeaveGuildResult proto_LeaveGuildResult3 = new Proto_LeaveGuildResult();
-					ProtoReader.NoteObject(proto_LeaveGuildResult3, source);
-					obj = proto_LeaveGuildResult3;
+					obj = new Proto_LeaveGuildResult();
+					ProtoReader.NoteObject(obj, source);
 				}
 				source.AppendExtensionData(obj);
 				break;
@@ -328,9 +321,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			Proto_LeaveGuildResult proto_LeaveGuildResult4 = new Proto_LeaveGuildResult();
-			ProtoReader.NoteObject(proto_LeaveGuildResult4, source);
-			obj = proto_LeaveGuildResult4;
+			obj = new Proto_LeaveGuildResult();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -432,9 +424,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			case 2:
 				if (obj == null)
 				{
-					Proto_Login proto_Login2 = new Proto_Login();
-					ProtoReader.NoteObject(proto_Login2, source);
-					obj = proto_Login2;
+					obj = new Proto_Login();
+					ProtoReader.NoteObject(obj, source);
 				}
 				source.Hint(WireType.SignedVariant);
 				obj.version = source.ReadInt32();
@@ -442,9 +433,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			case 3:
 				if (obj == null)
 				{
-					Proto_Login proto_Login3 = new Proto_Login();
-					ProtoReader.NoteObject(proto_Login3, source);
-					obj = proto_Login3;
+					obj = new Proto_Login();
+					ProtoReader.NoteObject(obj, source);
 				}
 				source.Hint(WireType.SignedVariant);
 				obj.isWithDraw = source.ReadInt32();
@@ -452,9 +442,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					Proto_Login proto_Login4 = new Proto_Login();
-					ProtoReader.NoteObject(proto_Login4, source);
-					obj = proto_Login4;
+					obj = new Proto_Login();
+					ProtoReader.NoteObject(obj, source);
 				}
 				source.AppendExtensionData(obj);
 				break;
@@ -462,9 +451,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			Proto_Login proto_Login5 = new Proto_Login();
-			ProtoReader.NoteObject(proto_Login5, source);
-			obj = proto_Login5;
+			obj = new Proto_Login();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -524,9 +512,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					Proto_LoginMobile proto_LoginMobile2 = new Proto_LoginMobile();
-					ProtoReader.NoteObject(proto_LoginMobile2, source);
-					obj = proto_LoginMobile2;
+					obj = new Proto_LoginMobile();
+					ProtoReader.NoteObject(obj, source);
 				}
 				string text2 = source.ReadString();
 				if (text2 != null)
@@ -538,9 +525,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			case 3:
 				if (obj == null)
 				{
-					Proto_LoginMobile proto_LoginMobile3 = new Proto_LoginMobile();
-					ProtoReader.NoteObject(proto_LoginMobile3, source);
-					obj = proto_LoginMobile3;
+					obj = new Proto_LoginMobile();
+					ProtoReader.NoteObject(obj, source);
 				}
 				source.Hint(WireType.SignedVariant);
 				obj.version = source.ReadInt32();
@@ -548,9 +534,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			case 4:
 				if (obj == null)
 				{
-					Proto_LoginMobile proto_LoginMobile4 = new Proto_LoginMobile();
-					ProtoReader.NoteObject(proto_LoginMobile4, source);
-					obj = proto_LoginMobile4;
+					obj = new Proto_LoginMobile();
+					ProtoReader.NoteObject(obj, source);
 				}
 				source.Hint(WireType.SignedVariant);
 				obj.isWithDraw = source.ReadInt32();
@@ -558,9 +543,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					Proto_LoginMobile proto_LoginMobile5 = new Proto_LoginMobile();
-					ProtoReader.NoteObject(proto_LoginMobile5, source);
-					obj = proto_LoginMobile5;
+					obj = new Proto_LoginMobile();
+					ProtoReader.NoteObject(obj, source);
 				}
 				source.AppendExtensionData(obj);
 				break;
@@ -568,9 +552,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			Proto_LoginMobile proto_LoginMobile6 = new Proto_LoginMobile();
-			ProtoReader.NoteObject(proto_LoginMobile6, source);
-			obj = proto_LoginMobile6;
+			obj = new Proto_LoginMobile();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -656,9 +639,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					Proto_LoginMobileResult proto_LoginMobileResult2 = new Proto_LoginMobileResult();
-					ProtoReader.NoteObject(proto_LoginMobileResult2, source);
-					obj = proto_LoginMobileResult2;
+					obj = new Proto_LoginMobileResult();
+					ProtoReader.NoteObject(obj, source);
 				}
 				List<NotifyInfo> list = obj.notifyList;
 				if (list == null)
@@ -680,9 +662,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			case 3:
 				if (obj == null)
 				{
-					Proto_LoginMobileResult proto_LoginMobileResult3 = new Proto_LoginMobileResult();
-					ProtoReader.NoteObject(proto_LoginMobileResult3, source);
-					obj = proto_LoginMobileResult3;
+					obj = new Proto_LoginMobileResult();
+					ProtoReader.NoteObject(obj, source);
 				}
 				source.Hint(WireType.SignedVariant);
 				obj.userUID = source.ReadInt64();
@@ -691,9 +672,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					Proto_LoginMobileResult proto_LoginMobileResult4 = new Proto_LoginMobileResult();
-					ProtoReader.NoteObject(proto_LoginMobileResult4, source);
-					obj = proto_LoginMobileResult4;
+					obj = new Proto_LoginMobileResult();
+					ProtoReader.NoteObject(obj, source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -705,9 +685,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			case 5:
 				if (obj == null)
 				{
-					Proto_LoginMobileResult proto_LoginMobileResult5 = new Proto_LoginMobileResult();
-					ProtoReader.NoteObject(proto_LoginMobileResult5, source);
-					obj = proto_LoginMobileResult5;
+					obj = new Proto_LoginMobileResult();
+					ProtoReader.NoteObject(obj, source);
 				}
 				source.Hint(WireType.SignedVariant);
 				obj.authority = source.ReadInt32();
@@ -715,9 +694,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			case 6:
 				if (obj == null)
 				{
-					Proto_LoginMobileResult proto_LoginMobileResult6 = new Proto_LoginMobileResult();
-					ProtoReader.NoteObject(proto_LoginMobileResult6, source);
-					obj = proto_LoginMobileResult6;
+					obj = new Proto_LoginMobileResult();
+					ProtoReader.NoteObject(obj, source);
 				}
 				source.Hint(WireType.SignedVariant);
 				obj.remainWithDraw = source.ReadInt64();
@@ -726,9 +704,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					Proto_LoginMobileResult proto_LoginMobileResult7 = new Proto_LoginMobileResult();
-					ProtoReader.NoteObject(proto_LoginMobileResult7, source);
-					obj = proto_LoginMobileResult7;
+					obj = new Proto_LoginMobileResult();
+					ProtoReader.NoteObject(obj, source);
 				}
 				string text2 = source.ReadString();
 				if (text2 != null)
@@ -740,9 +717,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					Proto_LoginMobileResult proto_LoginMobileResult8 = new Proto_LoginMobileResult();
-					ProtoReader.NoteObject(proto_LoginMobileResult8, source);
-					obj = proto_LoginMobileResult8;
+					obj = new Proto_LoginMobileResult();
+					ProtoReader.NoteObject(obj, source);
 				}
 				source.AppendExtensionData(obj);
 				break;
@@ -750,9 +726,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			Proto_LoginMobileResult proto_LoginMobileResult9 = new Proto_LoginMobileResult();
-			ProtoReader.NoteObject(proto_LoginMobileResult9, source);
-			obj = proto_LoginMobileResult9;
+			obj = new Proto_LoginMobileResult();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}

@@ -90,9 +90,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
                         {
                             if (value == null)
                             {
-                                Proto_OpenLuckyChestResult proto_OpenLuckyChestResult5 = new Proto_OpenLuckyChestResult();
-                                ProtoBuf.ProtoReader.NoteObject(proto_OpenLuckyChestResult5, reader);
-                                value = proto_OpenLuckyChestResult5;
+                                value = new Proto_OpenLuckyChestResult();
+                                ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             // Hint switches the plain varint to zigzag decoding, matching the
                             // SignedVariant the writer uses. Without it, a written -1 (zigzag 1)
@@ -106,9 +105,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            Proto_OpenLuckyChestResult proto_OpenLuckyChestResult4 = new Proto_OpenLuckyChestResult();
-                            ProtoBuf.ProtoReader.NoteObject(proto_OpenLuckyChestResult4, reader);
-                            value = proto_OpenLuckyChestResult4;
+                            value = new Proto_OpenLuckyChestResult();
+                            ProtoBuf.ProtoReader.NoteObject(value, reader);
                         }
                         reader.Hint(ProtoBuf.WireType.SignedVariant);
                         // The Hint must match the SignedVariant written for field 3. itemCount in
@@ -121,9 +119,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
                 {
                     if (value == null)
                     {
-                        Proto_OpenLuckyChestResult proto_OpenLuckyChestResult3 = new Proto_OpenLuckyChestResult();
-                        ProtoBuf.ProtoReader.NoteObject(proto_OpenLuckyChestResult3, reader);
-                        value = proto_OpenLuckyChestResult3;
+                        value = new Proto_OpenLuckyChestResult();
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = value.notifyList;
                     if (notifyList == null)
@@ -152,9 +149,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    Proto_OpenLuckyChestResult proto_OpenLuckyChestResult2 = new Proto_OpenLuckyChestResult();
-                    ProtoBuf.ProtoReader.NoteObject(proto_OpenLuckyChestResult2, reader);
-                    value = proto_OpenLuckyChestResult2;
+                    value = new Proto_OpenLuckyChestResult();
+                    ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 reader.Hint(ProtoBuf.WireType.SignedVariant);
                 // resultCode is kept as a plain int here, not converted to the ResultCode enum.
@@ -166,9 +162,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
         // An empty message still produces a new instance, so this Read never returns null.
         if (value == null)
         {
-            Proto_OpenLuckyChestResult proto_OpenLuckyChestResult6 = new Proto_OpenLuckyChestResult();
-            ProtoBuf.ProtoReader.NoteObject(proto_OpenLuckyChestResult6, reader);
-            value = proto_OpenLuckyChestResult6;
+            value = new Proto_OpenLuckyChestResult();
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         return value;
     }
@@ -316,9 +311,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    Proto_PetAwaken proto_PetAwaken2 = new Proto_PetAwaken();
-                    ProtoBuf.ProtoReader.NoteObject(proto_PetAwaken2, reader);
-                    value = proto_PetAwaken2;
+                    value = new Proto_PetAwaken();
+                    ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 reader.AppendExtensionData(value);
             }
@@ -339,9 +333,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
         }
         if (value == null)
         {
-            Proto_PetAwaken proto_PetAwaken3 = new Proto_PetAwaken();
-            ProtoBuf.ProtoReader.NoteObject(proto_PetAwaken3, reader);
-            value = proto_PetAwaken3;
+            value = new Proto_PetAwaken();
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         return value;
     }
@@ -386,9 +379,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
                 {
                     if (value == null)
                     {
-                        Proto_PetAwakenResult proto_PetAwakenResult2 = new Proto_PetAwakenResult();
-                        ProtoBuf.ProtoReader.NoteObject(proto_PetAwakenResult2, reader);
-                        value = proto_PetAwakenResult2;
+                        value = new Proto_PetAwakenResult();
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     // Unknown field numbers, including 3 and 4 if they arrive, are kept as
                     // extension data rather than skipped.
@@ -398,9 +390,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
                 {
                     if (value == null)
                     {
-                        Proto_PetAwakenResult proto_PetAwakenResult3 = new Proto_PetAwakenResult();
-                        ProtoBuf.ProtoReader.NoteObject(proto_PetAwakenResult3, reader);
-                        value = proto_PetAwakenResult3;
+                        value = new Proto_PetAwakenResult();
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = value.notifyList;
                     if (notifyList == null)
@@ -435,9 +426,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
         }
         if (value == null)
         {
-            Proto_PetAwakenResult proto_PetAwakenResult4 = new Proto_PetAwakenResult();
-            ProtoBuf.ProtoReader.NoteObject(proto_PetAwakenResult4, reader);
-            value = proto_PetAwakenResult4;
+            value = new Proto_PetAwakenResult();
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         return value;
     }
@@ -604,9 +594,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            Proto_PetCombine proto_PetCombine4 = new Proto_PetCombine();
-                            ProtoBuf.ProtoReader.NoteObject(proto_PetCombine4, reader);
-                            value = proto_PetCombine4;
+                            value = new Proto_PetCombine();
+                            ProtoBuf.ProtoReader.NoteObject(value, reader);
                         }
                         reader.AppendExtensionData(value);
                     }
@@ -614,9 +603,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            Proto_PetCombine proto_PetCombine3 = new Proto_PetCombine();
-                            ProtoBuf.ProtoReader.NoteObject(proto_PetCombine3, reader);
-                            value = proto_PetCombine3;
+                            value = new Proto_PetCombine();
+                            ProtoBuf.ProtoReader.NoteObject(value, reader);
                         }
                         // There is no Hint because the writer uses plain Variant for the boolean.
                         bool isFixedEvolution = reader.ReadBoolean();
@@ -627,9 +615,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
                 {
                     if (value == null)
                     {
-                        Proto_PetCombine proto_PetCombine2 = new Proto_PetCombine();
-                        ProtoBuf.ProtoReader.NoteObject(proto_PetCombine2, reader);
-                        value = proto_PetCombine2;
+                        value = new Proto_PetCombine();
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     // The Hint must match the SignedVariant written for field 2. Without it,
                     // negative uids would decode as large positive numbers.
@@ -653,9 +640,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
         }
         if (value == null)
         {
-            Proto_PetCombine proto_PetCombine5 = new Proto_PetCombine();
-            ProtoBuf.ProtoReader.NoteObject(proto_PetCombine5, reader);
-            value = proto_PetCombine5;
+            value = new Proto_PetCombine();
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         return value;
     }
@@ -700,9 +686,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
                 {
                     if (value == null)
                     {
-                        Proto_PetCombineResult proto_PetCombineResult2 = new Proto_PetCombineResult();
-                        ProtoBuf.ProtoReader.NoteObject(proto_PetCombineResult2, reader);
-                        value = proto_PetCombineResult2;
+                        value = new Proto_PetCombineResult();
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     // Unknown fields, for example ones the other side adds later, are stored on
                     // value and written back out by Write.
@@ -712,9 +697,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
                 {
                     if (value == null)
                     {
-                        Proto_PetCombineResult proto_PetCombineResult3 = new Proto_PetCombineResult();
-                        ProtoBuf.ProtoReader.NoteObject(proto_PetCombineResult3, reader);
-                        value = proto_PetCombineResult3;
+                        value = new Proto_PetCombineResult();
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = value.notifyList;
                     if (notifyList == null)
@@ -748,9 +732,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
         }
         if (value == null)
         {
-            Proto_PetCombineResult proto_PetCombineResult4 = new Proto_PetCombineResult();
-            ProtoBuf.ProtoReader.NoteObject(proto_PetCombineResult4, reader);
-            value = proto_PetCombineResult4;
+            value = new Proto_PetCombineResult();
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         return value;
     }

@@ -127,9 +127,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					net.fenreto.dradatec.proto.Proto_PetUnequip proto_PetUnequip2 = new net.fenreto.dradatec.proto.Proto_PetUnequip();
-					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequip2, source);
-					message = proto_PetUnequip2;
+					message = new net.fenreto.dradatec.proto.Proto_PetUnequip();
+					ProtoBuf.ProtoReader.NoteObject(message, source);
 				}
 				source.Hint(ProtoBuf.WireType.SignedVariant);
 				long num6 = source.ReadInt64();
@@ -140,9 +139,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					net.fenreto.dradatec.proto.Proto_PetUnequip proto_PetUnequip3 = new net.fenreto.dradatec.proto.Proto_PetUnequip();
-					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequip3, source);
-					message = proto_PetUnequip3;
+					message = new net.fenreto.dradatec.proto.Proto_PetUnequip();
+					ProtoBuf.ProtoReader.NoteObject(message, source);
 				}
 				source.Hint(ProtoBuf.WireType.SignedVariant);
 				long num10 = source.ReadInt64();
@@ -153,9 +151,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					net.fenreto.dradatec.proto.Proto_PetUnequip proto_PetUnequip4 = new net.fenreto.dradatec.proto.Proto_PetUnequip();
-					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequip4, source);
-					message = proto_PetUnequip4;
+					message = new net.fenreto.dradatec.proto.Proto_PetUnequip();
+					ProtoBuf.ProtoReader.NoteObject(message, source);
 				}
 				source.Hint(ProtoBuf.WireType.SignedVariant);
 				int num11 = source.ReadInt32();
@@ -166,9 +163,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					net.fenreto.dradatec.proto.Proto_PetUnequip proto_PetUnequip5 = new net.fenreto.dradatec.proto.Proto_PetUnequip();
-					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequip5, source);
-					message = proto_PetUnequip5;
+					message = new net.fenreto.dradatec.proto.Proto_PetUnequip();
+					ProtoBuf.ProtoReader.NoteObject(message, source);
 				}
 				source.Hint(ProtoBuf.WireType.SignedVariant);
 				int num12 = source.ReadInt32();
@@ -179,9 +175,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					net.fenreto.dradatec.proto.Proto_PetUnequip proto_PetUnequip6 = new net.fenreto.dradatec.proto.Proto_PetUnequip();
-					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequip6, source);
-					message = proto_PetUnequip6;
+					message = new net.fenreto.dradatec.proto.Proto_PetUnequip();
+					ProtoBuf.ProtoReader.NoteObject(message, source);
 				}
 				source.Hint(ProtoBuf.WireType.SignedVariant);
 				int num13 = source.ReadInt32();
@@ -193,9 +188,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 			default:
 				if (message == null)
 				{
-					net.fenreto.dradatec.proto.Proto_PetUnequip proto_PetUnequip7 = new net.fenreto.dradatec.proto.Proto_PetUnequip();
-					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequip7, source);
-					message = proto_PetUnequip7;
+					message = new net.fenreto.dradatec.proto.Proto_PetUnequip();
+					ProtoBuf.ProtoReader.NoteObject(message, source);
 				}
 				source.AppendExtensionData(message);
 				break;
@@ -205,9 +199,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 		// never returns null.
 		if (message == null)
 		{
-			net.fenreto.dradatec.proto.Proto_PetUnequip proto_PetUnequip8 = new net.fenreto.dradatec.proto.Proto_PetUnequip();
-			ProtoBuf.ProtoReader.NoteObject(proto_PetUnequip8, source);
-			message = proto_PetUnequip8;
+			message = new net.fenreto.dradatec.proto.Proto_PetUnequip();
+			ProtoBuf.ProtoReader.NoteObject(message, source);
 		}
 		return message;
 	}
@@ -373,9 +366,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					net.fenreto.dradatec.proto.Proto_PetUnequipResult proto_PetUnequipResult2 = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
-					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequipResult2, source);
-					message = proto_PetUnequipResult2;
+					message = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
+					ProtoBuf.ProtoReader.NoteObject(message, source);
 				}
 				System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo> list = message.notifyList;
 				if (list == null)
@@ -403,9 +395,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					net.fenreto.dradatec.proto.Proto_PetUnequipResult proto_PetUnequipResult3 = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
-					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequipResult3, source);
-					message = proto_PetUnequipResult3;
+					message = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
+					ProtoBuf.ProtoReader.NoteObject(message, source);
 				}
 				source.Hint(ProtoBuf.WireType.SignedVariant);
 				long num6 = source.ReadInt64();
@@ -416,9 +407,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					net.fenreto.dradatec.proto.Proto_PetUnequipResult proto_PetUnequipResult4 = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
-					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequipResult4, source);
-					message = proto_PetUnequipResult4;
+					message = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
+					ProtoBuf.ProtoReader.NoteObject(message, source);
 				}
 				source.Hint(ProtoBuf.WireType.SignedVariant);
 				long num10 = source.ReadInt64();
@@ -429,9 +419,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					net.fenreto.dradatec.proto.Proto_PetUnequipResult proto_PetUnequipResult5 = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
-					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequipResult5, source);
-					message = proto_PetUnequipResult5;
+					message = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
+					ProtoBuf.ProtoReader.NoteObject(message, source);
 				}
 				source.Hint(ProtoBuf.WireType.SignedVariant);
 				long num11 = source.ReadInt64();
@@ -442,9 +431,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					net.fenreto.dradatec.proto.Proto_PetUnequipResult proto_PetUnequipResult6 = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
-					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequipResult6, source);
-					message = proto_PetUnequipResult6;
+					message = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
+					ProtoBuf.ProtoReader.NoteObject(message, source);
 				}
 				source.Hint(ProtoBuf.WireType.SignedVariant);
 				long num12 = source.ReadInt64();
@@ -455,9 +443,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					net.fenreto.dradatec.proto.Proto_PetUnequipResult proto_PetUnequipResult7 = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
-					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequipResult7, source);
-					message = proto_PetUnequipResult7;
+					message = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
+					ProtoBuf.ProtoReader.NoteObject(message, source);
 				}
 				source.Hint(ProtoBuf.WireType.SignedVariant);
 				long num13 = source.ReadInt64();
@@ -468,9 +455,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					net.fenreto.dradatec.proto.Proto_PetUnequipResult proto_PetUnequipResult8 = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
-					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequipResult8, source);
-					message = proto_PetUnequipResult8;
+					message = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
+					ProtoBuf.ProtoReader.NoteObject(message, source);
 				}
 				source.Hint(ProtoBuf.WireType.SignedVariant);
 				long num14 = source.ReadInt64();
@@ -482,9 +468,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 			default:
 				if (message == null)
 				{
-					net.fenreto.dradatec.proto.Proto_PetUnequipResult proto_PetUnequipResult9 = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
-					ProtoBuf.ProtoReader.NoteObject(proto_PetUnequipResult9, source);
-					message = proto_PetUnequipResult9;
+					message = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
+					ProtoBuf.ProtoReader.NoteObject(message, source);
 				}
 				source.AppendExtensionData(message);
 				break;
@@ -492,9 +477,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if (message == null)
 		{
-			net.fenreto.dradatec.proto.Proto_PetUnequipResult proto_PetUnequipResult10 = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
-			ProtoBuf.ProtoReader.NoteObject(proto_PetUnequipResult10, source);
-			message = proto_PetUnequipResult10;
+			message = new net.fenreto.dradatec.proto.Proto_PetUnequipResult();
+			ProtoBuf.ProtoReader.NoteObject(message, source);
 		}
 		return message;
 	}
@@ -624,9 +608,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 			default:
 				if (message == null)
 				{
-					net.fenreto.dradatec.proto.Proto_ProductFastSeizerTower proto_ProductFastSeizerTower2 = new net.fenreto.dradatec.proto.Proto_ProductFastSeizerTower();
-					ProtoBuf.ProtoReader.NoteObject(proto_ProductFastSeizerTower2, source);
-					message = proto_ProductFastSeizerTower2;
+					message = new net.fenreto.dradatec.proto.Proto_ProductFastSeizerTower();
+					ProtoBuf.ProtoReader.NoteObject(message, source);
 				}
 				source.AppendExtensionData(message);
 				break;
@@ -634,9 +617,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if (message == null)
 		{
-			net.fenreto.dradatec.proto.Proto_ProductFastSeizerTower proto_ProductFastSeizerTower3 = new net.fenreto.dradatec.proto.Proto_ProductFastSeizerTower();
-			ProtoBuf.ProtoReader.NoteObject(proto_ProductFastSeizerTower3, source);
-			message = proto_ProductFastSeizerTower3;
+			message = new net.fenreto.dradatec.proto.Proto_ProductFastSeizerTower();
+			ProtoBuf.ProtoReader.NoteObject(message, source);
 		}
 		return message;
 	}
@@ -696,9 +678,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult proto_ProductFastSeizerTowerResult2 = new net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult();
-					ProtoBuf.ProtoReader.NoteObject(proto_ProductFastSeizerTowerResult2, source);
-					message = proto_ProductFastSeizerTowerResult2;
+					message = new net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult();
+					ProtoBuf.ProtoReader.NoteObject(message, source);
 				}
 				System.Collections.Generic.List<net.fenreto.dradatec.proto.NotifyInfo> list = message.notifyList;
 				if (list == null)
@@ -723,9 +704,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult proto_ProductFastSeizerTowerResult3 = new net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult();
-					ProtoBuf.ProtoReader.NoteObject(proto_ProductFastSeizerTowerResult3, source);
-					message = proto_ProductFastSeizerTowerResult3;
+					message = new net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult();
+					ProtoBuf.ProtoReader.NoteObject(message, source);
 				}
 				source.Hint(ProtoBuf.WireType.SignedVariant);
 				int num5 = source.ReadInt32();
@@ -735,9 +715,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 			default:
 				if (message == null)
 				{
-					net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult proto_ProductFastSeizerTowerResult4 = new net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult();
-					ProtoBuf.ProtoReader.NoteObject(proto_ProductFastSeizerTowerResult4, source);
-					message = proto_ProductFastSeizerTowerResult4;
+					message = new net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult();
+					ProtoBuf.ProtoReader.NoteObject(message, source);
 				}
 				source.AppendExtensionData(message);
 				break;
@@ -745,9 +724,8 @@ public sealed partial class GameProtocolSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if (message == null)
 		{
-			net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult proto_ProductFastSeizerTowerResult5 = new net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult();
-			ProtoBuf.ProtoReader.NoteObject(proto_ProductFastSeizerTowerResult5, source);
-			message = proto_ProductFastSeizerTowerResult5;
+			message = new net.fenreto.dradatec.proto.Proto_ProductFastSeizerTowerResult();
+			ProtoBuf.ProtoReader.NoteObject(message, source);
 		}
 		return message;
 	}

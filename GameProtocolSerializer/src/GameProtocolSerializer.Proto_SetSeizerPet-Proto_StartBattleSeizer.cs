@@ -25,9 +25,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 				// instance gets that same instance filled in.
 				if (obj == null)
 				{
-					var proto_SetSeizerPet2 = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPet();
-					global::ProtoBuf.ProtoReader.NoteObject(proto_SetSeizerPet2, reader);
-					obj = proto_SetSeizerPet2;
+					obj = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPet();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				// The hint selects zigzag decoding. The sender must use SignedVariant for this
 				// field too, or the value is misread: zigzag 1 decodes as -1, not 1.
@@ -39,9 +38,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			case 2:
 				if (obj == null)
 				{
-					var proto_SetSeizerPet5 = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPet();
-					global::ProtoBuf.ProtoReader.NoteObject(proto_SetSeizerPet5, reader);
-					obj = proto_SetSeizerPet5;
+					obj = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPet();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				reader.Hint(global::ProtoBuf.WireType.SignedVariant);
 				num2 = reader.ReadInt32();
@@ -51,9 +49,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			case 3:
 				if (obj == null)
 				{
-					var proto_SetSeizerPet4 = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPet();
-					global::ProtoBuf.ProtoReader.NoteObject(proto_SetSeizerPet4, reader);
-					obj = proto_SetSeizerPet4;
+					obj = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPet();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				reader.Hint(global::ProtoBuf.WireType.SignedVariant);
 				// In the result message, petUid is field 6 and arrayIndex is field 5. Field
@@ -65,9 +62,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			case 4:
 				if (obj == null)
 				{
-					var proto_SetSeizerPet3 = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPet();
-					global::ProtoBuf.ProtoReader.NoteObject(proto_SetSeizerPet3, reader);
-					obj = proto_SetSeizerPet3;
+					obj = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPet();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				reader.Hint(global::ProtoBuf.WireType.SignedVariant);
 				obj.arrayIndex = reader.ReadInt32();
@@ -89,9 +85,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 		// Empty input still yields a new, registered object, so this method never returns null.
 		if (obj == null)
 		{
-			var proto_SetSeizerPet6 = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPet();
-			global::ProtoBuf.ProtoReader.NoteObject(proto_SetSeizerPet6, reader);
-			obj = proto_SetSeizerPet6;
+			obj = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPet();
+			global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -185,9 +180,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			case 1:
 				if (obj == null)
 				{
-					var proto_SetSeizerPetResult2 = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult();
-					global::ProtoBuf.ProtoReader.NoteObject(proto_SetSeizerPetResult2, reader);
-					obj = proto_SetSeizerPetResult2;
+					obj = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				reader.Hint(global::ProtoBuf.WireType.SignedVariant);
 				num2 = reader.ReadInt32();
@@ -197,9 +191,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			case 2:
 				if (obj == null)
 				{
-					var proto_SetSeizerPetResult3 = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult();
-					global::ProtoBuf.ProtoReader.NoteObject(proto_SetSeizerPetResult3, reader);
-					obj = proto_SetSeizerPetResult3;
+					obj = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				// When obj already holds a list, decoded entries are appended after its existing
 				// items rather than replacing them.
@@ -226,9 +219,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			case 3:
 				if (obj == null)
 				{
-					var proto_SetSeizerPetResult4 = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult();
-					global::ProtoBuf.ProtoReader.NoteObject(proto_SetSeizerPetResult4, reader);
-					obj = proto_SetSeizerPetResult4;
+					obj = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				reader.Hint(global::ProtoBuf.WireType.SignedVariant);
 				num3 = reader.ReadInt64();
@@ -238,9 +230,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			case 4:
 				if (obj == null)
 				{
-					var proto_SetSeizerPetResult5 = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult();
-					global::ProtoBuf.ProtoReader.NoteObject(proto_SetSeizerPetResult5, reader);
-					obj = proto_SetSeizerPetResult5;
+					obj = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				reader.Hint(global::ProtoBuf.WireType.SignedVariant);
 				num2 = reader.ReadInt32();
@@ -250,9 +241,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			case 5:
 				if (obj == null)
 				{
-					var proto_SetSeizerPetResult6 = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult();
-					global::ProtoBuf.ProtoReader.NoteObject(proto_SetSeizerPetResult6, reader);
-					obj = proto_SetSeizerPetResult6;
+					obj = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				reader.Hint(global::ProtoBuf.WireType.SignedVariant);
 				num2 = reader.ReadInt32();
@@ -262,9 +252,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			case 6:
 				if (obj == null)
 				{
-					var proto_SetSeizerPetResult7 = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult();
-					global::ProtoBuf.ProtoReader.NoteObject(proto_SetSeizerPetResult7, reader);
-					obj = proto_SetSeizerPetResult7;
+					obj = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				reader.Hint(global::ProtoBuf.WireType.SignedVariant);
 				num3 = reader.ReadInt64();
@@ -274,9 +263,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			case 7:
 				if (obj == null)
 				{
-					var proto_SetSeizerPetResult8 = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult();
-					global::ProtoBuf.ProtoReader.NoteObject(proto_SetSeizerPetResult8, reader);
-					obj = proto_SetSeizerPetResult8;
+					obj = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				reader.Hint(global::ProtoBuf.WireType.SignedVariant);
 				num3 = reader.ReadInt64();
@@ -296,9 +284,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 		}
 		if (obj == null)
 		{
-			var proto_SetSeizerPetResult9 = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult();
-			global::ProtoBuf.ProtoReader.NoteObject(proto_SetSeizerPetResult9, reader);
-			obj = proto_SetSeizerPetResult9;
+			obj = new global::net.fenreto.dradatec.proto.Proto_SetSeizerPetResult();
+			global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -587,9 +574,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			case 1:
 				if (obj == null)
 				{
-					var proto_SetTutorial2 = new global::net.fenreto.dradatec.proto.Proto_SetTutorial();
-					global::ProtoBuf.ProtoReader.NoteObject(proto_SetTutorial2, reader);
-					obj = proto_SetTutorial2;
+					obj = new global::net.fenreto.dradatec.proto.Proto_SetTutorial();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				List<int> list = obj.completeStep;
 				List<int> list2 = list;
@@ -635,9 +621,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			case 2:
 				if (obj == null)
 				{
-					var proto_SetTutorial3 = new global::net.fenreto.dradatec.proto.Proto_SetTutorial();
-					global::ProtoBuf.ProtoReader.NoteObject(proto_SetTutorial3, reader);
-					obj = proto_SetTutorial3;
+					obj = new global::net.fenreto.dradatec.proto.Proto_SetTutorial();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				// Any nonzero varint reads as true.
 				bool num2 = reader.ReadBoolean();
@@ -657,9 +642,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 		}
 		if (obj == null)
 		{
-			var proto_SetTutorial4 = new global::net.fenreto.dradatec.proto.Proto_SetTutorial();
-			global::ProtoBuf.ProtoReader.NoteObject(proto_SetTutorial4, reader);
-			obj = proto_SetTutorial4;
+			obj = new global::net.fenreto.dradatec.proto.Proto_SetTutorial();
+			global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -726,9 +710,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			case 1:
 				if (obj == null)
 				{
-					var proto_SetTutorialResult2 = new global::net.fenreto.dradatec.proto.Proto_SetTutorialResult();
-					global::ProtoBuf.ProtoReader.NoteObject(proto_SetTutorialResult2, reader);
-					obj = proto_SetTutorialResult2;
+					obj = new global::net.fenreto.dradatec.proto.Proto_SetTutorialResult();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				reader.Hint(global::ProtoBuf.WireType.SignedVariant);
 				num2 = reader.ReadInt32();
@@ -738,9 +721,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			case 2:
 				if (obj == null)
 				{
-					var proto_SetTutorialResult3 = new global::net.fenreto.dradatec.proto.Proto_SetTutorialResult();
-					global::ProtoBuf.ProtoReader.NoteObject(proto_SetTutorialResult3, reader);
-					obj = proto_SetTutorialResult3;
+					obj = new global::net.fenreto.dradatec.proto.Proto_SetTutorialResult();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				// When obj already holds a list, decoded entries are appended after its existing
 				// items.
@@ -766,9 +748,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			case 3:
 				if (obj == null)
 				{
-					var proto_SetTutorialResult4 = new global::net.fenreto.dradatec.proto.Proto_SetTutorialResult();
-					global::ProtoBuf.ProtoReader.NoteObject(proto_SetTutorialResult4, reader);
-					obj = proto_SetTutorialResult4;
+					obj = new global::net.fenreto.dradatec.proto.Proto_SetTutorialResult();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				reader.Hint(global::ProtoBuf.WireType.SignedVariant);
 				num3 = reader.ReadInt64();
@@ -778,9 +759,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 			case 4:
 				if (obj == null)
 				{
-					var proto_SetTutorialResult5 = new global::net.fenreto.dradatec.proto.Proto_SetTutorialResult();
-					global::ProtoBuf.ProtoReader.NoteObject(proto_SetTutorialResult5, reader);
-					obj = proto_SetTutorialResult5;
+					obj = new global::net.fenreto.dradatec.proto.Proto_SetTutorialResult();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				bool flag = reader.ReadBoolean();
 				obj.isCancel = flag;
@@ -799,9 +779,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 		}
 		if (obj == null)
 		{
-			var proto_SetTutorialResult6 = new global::net.fenreto.dradatec.proto.Proto_SetTutorialResult();
-			global::ProtoBuf.ProtoReader.NoteObject(proto_SetTutorialResult6, reader);
-			obj = proto_SetTutorialResult6;
+			obj = new global::net.fenreto.dradatec.proto.Proto_SetTutorialResult();
+			global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}

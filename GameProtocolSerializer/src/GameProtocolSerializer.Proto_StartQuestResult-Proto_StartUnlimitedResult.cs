@@ -66,9 +66,8 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           // with the reader before its fields are filled. A caller-supplied instance is filled in
           // place instead.
           if(obj == null) {
-            net.fenreto.dradatec.proto.Proto_StartRankBattleSeizer obj2 = new net.fenreto.dradatec.proto.Proto_StartRankBattleSeizer();
-            ProtoReader.NoteObject(obj2, source);
-            obj = obj2;
+            obj = new net.fenreto.dradatec.proto.Proto_StartRankBattleSeizer();
+            ProtoReader.NoteObject(obj, source);
           }
           // Hint makes a value that arrived tagged as a plain varint decode as zigzag, which
           // matches what Write sends.
@@ -78,9 +77,8 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           break;
         default:
           if(obj == null) {
-            net.fenreto.dradatec.proto.Proto_StartRankBattleSeizer obj3 = new net.fenreto.dradatec.proto.Proto_StartRankBattleSeizer();
-            ProtoReader.NoteObject(obj3, source);
-            obj = obj3;
+            obj = new net.fenreto.dradatec.proto.Proto_StartRankBattleSeizer();
+            ProtoReader.NoteObject(obj, source);
           }
           // An unrecognised field is stored as extension data instead of being skipped, so Write
           // can send it on again.
@@ -90,9 +88,8 @@ public sealed partial class GameProtocolSerializer : TypeModel {
     }
     // A zero-length message still yields a new, empty instance, so this Read never returns null.
     if(obj == null) {
-      net.fenreto.dradatec.proto.Proto_StartRankBattleSeizer obj4 = new net.fenreto.dradatec.proto.Proto_StartRankBattleSeizer();
-      ProtoReader.NoteObject(obj4, source);
-      obj = obj4;
+      obj = new net.fenreto.dradatec.proto.Proto_StartRankBattleSeizer();
+      ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
@@ -128,9 +125,8 @@ public sealed partial class GameProtocolSerializer : TypeModel {
       switch(num) {
         case 1:
           if(obj == null) {
-            net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult obj2 = new net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult();
-            ProtoReader.NoteObject(obj2, source);
-            obj = obj2;
+            obj = new net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult();
+            ProtoReader.NoteObject(obj, source);
           }
           source.Hint(WireType.SignedVariant);
           int num2 = source.ReadInt32();
@@ -138,9 +134,8 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           break;
         case 2:
           if(obj == null) {
-            net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult obj3 = new net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult();
-            ProtoReader.NoteObject(obj3, source);
-            obj = obj3;
+            obj = new net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult();
+            ProtoReader.NoteObject(obj, source);
           }
           List<net.fenreto.dradatec.proto.NotifyInfo> list0 = obj.notifyList;
           if(list0 == null)
@@ -161,9 +156,8 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           break;
         case 3:
           if(obj == null) {
-            net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult obj4 = new net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult();
-            ProtoReader.NoteObject(obj4, source);
-            obj = obj4;
+            obj = new net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult();
+            ProtoReader.NoteObject(obj, source);
           }
           source.Hint(WireType.SignedVariant);
           long num4 = source.ReadInt64();
@@ -171,18 +165,16 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           break;
         default:
           if(obj == null) {
-            net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult obj5 = new net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult();
-            ProtoReader.NoteObject(obj5, source);
-            obj = obj5;
+            obj = new net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult();
+            ProtoReader.NoteObject(obj, source);
           }
           source.AppendExtensionData(obj);
           break;
       }
     }
     if(obj == null) {
-      net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult obj6 = new net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult();
-      ProtoReader.NoteObject(obj6, source);
-      obj = obj6;
+      obj = new net.fenreto.dradatec.proto.Proto_StartRankBattleSeizerResult();
+      ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
@@ -275,9 +267,8 @@ public sealed partial class GameProtocolSerializer : TypeModel {
       switch(num) {
         case 1:
           if(obj == null) {
-            net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer obj2 = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer();
-            ProtoReader.NoteObject(obj2, source);
-            obj = obj2;
+            obj = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer();
+            ProtoReader.NoteObject(obj, source);
           }
           source.Hint(WireType.SignedVariant);
           long num2 = source.ReadInt64();
@@ -285,9 +276,8 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           break;
         case 2:
           if(obj == null) {
-            net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer obj3 = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer();
-            ProtoReader.NoteObject(obj3, source);
-            obj = obj3;
+            obj = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer();
+            ProtoReader.NoteObject(obj, source);
           }
           source.Hint(WireType.SignedVariant);
           int num3 = source.ReadInt32();
@@ -295,9 +285,8 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           break;
         case 3:
           if(obj == null) {
-            net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer obj4 = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer();
-            ProtoReader.NoteObject(obj4, source);
-            obj = obj4;
+            obj = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer();
+            ProtoReader.NoteObject(obj, source);
           }
           source.Hint(WireType.SignedVariant);
           long num4 = source.ReadInt64();
@@ -305,9 +294,8 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           break;
         case 4:
           if(obj == null) {
-            net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer obj5 = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer();
-            ProtoReader.NoteObject(obj5, source);
-            obj = obj5;
+            obj = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer();
+            ProtoReader.NoteObject(obj, source);
           }
           source.Hint(WireType.SignedVariant);
           int num5 = source.ReadInt32();
@@ -315,18 +303,16 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           break;
         default:
           if(obj == null) {
-            net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer obj6 = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer();
-            ProtoReader.NoteObject(obj6, source);
-            obj = obj6;
+            obj = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer();
+            ProtoReader.NoteObject(obj, source);
           }
           source.AppendExtensionData(obj);
           break;
       }
     }
     if(obj == null) {
-      net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer obj7 = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer();
-      ProtoReader.NoteObject(obj7, source);
-      obj = obj7;
+      obj = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizer();
+      ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
@@ -365,9 +351,8 @@ public sealed partial class GameProtocolSerializer : TypeModel {
       switch(num) {
         case 1:
           if(obj == null) {
-            net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult obj2 = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult();
-            ProtoReader.NoteObject(obj2, source);
-            obj = obj2;
+            obj = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult();
+            ProtoReader.NoteObject(obj, source);
           }
           source.Hint(WireType.SignedVariant);
           int num2 = source.ReadInt32();
@@ -375,9 +360,8 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           break;
         case 2:
           if(obj == null) {
-            net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult obj3 = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult();
-            ProtoReader.NoteObject(obj3, source);
-            obj = obj3;
+            obj = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult();
+            ProtoReader.NoteObject(obj, source);
           }
           List<net.fenreto.dradatec.proto.NotifyInfo> list0 = obj.notifyList;
           if(list0 == null)
@@ -393,9 +377,8 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           break;
         case 3:
           if(obj == null) {
-            net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult obj4 = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult();
-            ProtoReader.NoteObject(obj4, source);
-            obj = obj4;
+            obj = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult();
+            ProtoReader.NoteObject(obj, source);
           }
           source.Hint(WireType.SignedVariant);
           long num4 = source.ReadInt64();
@@ -403,9 +386,8 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           break;
         case 4:
           if(obj == null) {
-            net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult obj5 = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult();
-            ProtoReader.NoteObject(obj5, source);
-            obj = obj5;
+            obj = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult();
+            ProtoReader.NoteObject(obj, source);
           }
           // The existing partyPet is passed in, so a pet on the wire merges into it instead of
           // replacing it. A repeated field 4 merges into the same pet. The property is reassigned
@@ -420,18 +402,16 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           break;
         default:
           if(obj == null) {
-            net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult obj8 = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult();
-            ProtoReader.NoteObject(obj8, source);
-            obj = obj8;
+            obj = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult();
+            ProtoReader.NoteObject(obj, source);
           }
           source.AppendExtensionData(obj);
           break;
       }
     }
     if(obj == null) {
-      net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult obj9 = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult();
-      ProtoReader.NoteObject(obj9, source);
-      obj = obj9;
+      obj = new net.fenreto.dradatec.proto.Proto_StartUnderAttackSeizerResult();
+      ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
@@ -536,18 +516,16 @@ public sealed partial class GameProtocolSerializer : TypeModel {
       switch(num) {
         case 1:
           if(obj == null) {
-            net.fenreto.dradatec.proto.Proto_StartUnlimited obj2 = new net.fenreto.dradatec.proto.Proto_StartUnlimited();
-            ProtoReader.NoteObject(obj2, source);
-            obj = obj2;
+            obj = new net.fenreto.dradatec.proto.Proto_StartUnlimited();
+            ProtoReader.NoteObject(obj, source);
           }
           bool flag0 = source.ReadBoolean();
           obj.isUseGem = flag0;
           break;
         case 2:
           if(obj == null) {
-            net.fenreto.dradatec.proto.Proto_StartUnlimited obj3 = new net.fenreto.dradatec.proto.Proto_StartUnlimited();
-            ProtoReader.NoteObject(obj3, source);
-            obj = obj3;
+            obj = new net.fenreto.dradatec.proto.Proto_StartUnlimited();
+            ProtoReader.NoteObject(obj, source);
           }
           source.Hint(WireType.SignedVariant);
           int num2 = source.ReadInt32();
@@ -555,18 +533,16 @@ public sealed partial class GameProtocolSerializer : TypeModel {
           break;
         default:
           if(obj == null) {
-            net.fenreto.dradatec.proto.Proto_StartUnlimited obj4 = new net.fenreto.dradatec.proto.Proto_StartUnlimited();
-            ProtoReader.NoteObject(obj4, source);
-            obj = obj4;
+            obj = new net.fenreto.dradatec.proto.Proto_StartUnlimited();
+            ProtoReader.NoteObject(obj, source);
           }
           source.AppendExtensionData(obj);
           break;
       }
     }
     if(obj == null) {
-      net.fenreto.dradatec.proto.Proto_StartUnlimited obj5 = new net.fenreto.dradatec.proto.Proto_StartUnlimited();
-      ProtoReader.NoteObject(obj5, source);
-      obj = obj5;
+      obj = new net.fenreto.dradatec.proto.Proto_StartUnlimited();
+      ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
