@@ -92,11 +92,10 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     // passes an instance, fields are merged into it, and a scalar field seen twice
                     // keeps the last value.
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuest();
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuest();
                         // Registers the new instance with the reader for its object-reference
                         // bookkeeping before any of its fields are filled.
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        ProtoReader.NoteObject(obj, source);
                     }
                     // The hint must match the writer's SignedVariant. Without it a value of 1,
                     // which travels zigzag-encoded as 2, would be read back as 2.
@@ -105,27 +104,24 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     break;
                 case 2:
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuest();
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuest();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     source.Hint(WireType.SignedVariant);
                     obj.questIndex = source.ReadInt32();
                     break;
                 case 3:
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuest();
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuest();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     source.Hint(WireType.SignedVariant);
                     obj.characterUID = source.ReadInt64();
                     break;
                 case 4:
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuest();
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuest();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     // Booleans travel as a plain varint of 0 or 1, so no zigzag hint is given
                     // here.
@@ -133,63 +129,56 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     break;
                 case 5:
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuest();
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuest();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     source.Hint(WireType.SignedVariant);
                     obj.party = source.ReadInt64();
                     break;
                 case 6:
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuest();
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuest();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     source.Hint(WireType.SignedVariant);
                     obj.dummyUseSec = source.ReadInt32();
                     break;
                 case 7:
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuest();
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuest();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     source.Hint(WireType.SignedVariant);
                     obj.exp = source.ReadInt32();
                     break;
                 case 8:
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuest();
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuest();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     source.Hint(WireType.SignedVariant);
                     obj.gold = source.ReadInt32();
                     break;
                 case 9:
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuest();
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuest();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     source.Hint(WireType.SignedVariant);
                     obj.totalMobKillCount = source.ReadInt32();
                     break;
                 case 10:
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuest();
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuest();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     source.Hint(WireType.SignedVariant);
                     obj.totalBossMobKillCount = source.ReadInt32();
                     break;
                 case 11:
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuest();
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuest();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     obj.isIntrusionKill = source.ReadBoolean();
                     break;
@@ -197,9 +186,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
                 // is what lets the writer emit them again.
                 default:
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuest();
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuest();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -208,9 +196,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
         
         // A message with no fields at all still yields a fresh instance, never null.
         if(obj == null) {
-            var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuest();
-            ProtoReader.NoteObject(__typed, source);
-            obj = __typed;
+            obj = new net.fenreto.dradatec.proto.Proto_FinishQuest();
+            ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -234,9 +221,9 @@ public sealed partial class GameProtocolSerializer : TypeModel
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 // StartSubItem and EndSubItem bracket the nested message so that the length prefix
                 // the reader relies on to bound it is written.
-                var __token = ProtoWriter.StartSubItem(en.Current, dest);
+                var token = ProtoWriter.StartSubItem(en.Current, dest);
 		Write((en.Current), dest);
-                ProtoWriter.EndSubItem(__token, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
 // Unlike the request writer, this one skips fields that hold their default (false, 0 or null). The
@@ -273,17 +260,17 @@ net.fenreto.dradatec.proto.SimpleItem val5 = obj.rewardItem;
 if(val5 != null)
 {
 ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-var __token = ProtoWriter.StartSubItem(val5, dest);
+var token = ProtoWriter.StartSubItem(val5, dest);
 Write((val5), dest);
-ProtoWriter.EndSubItem(__token, dest);
+ProtoWriter.EndSubItem(token, dest);
 }
 net.fenreto.dradatec.proto.SimpleItem val6 = obj.intrusionReward;
 if(val6 != null)
 {
 ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-var __token = ProtoWriter.StartSubItem(val6, dest);
+var token = ProtoWriter.StartSubItem(val6, dest);
 Write((val6), dest);
-ProtoWriter.EndSubItem(__token, dest);
+ProtoWriter.EndSubItem(token, dest);
 }
 List<net.fenreto.dradatec.proto.SimpleItem> list0 = obj.firstClearReward;
 if(list0 != null)
@@ -292,9 +279,9 @@ List<net.fenreto.dradatec.proto.SimpleItem>.Enumerator en = list0.GetEnumerator(
 while(en.MoveNext())
 {
 ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-var __token = ProtoWriter.StartSubItem(en.Current, dest);
+var token = ProtoWriter.StartSubItem(en.Current, dest);
 Write((en.Current), dest);
-ProtoWriter.EndSubItem(__token, dest);
+ProtoWriter.EndSubItem(token, dest);
 }
 }
 long val7 = obj.characterUID;
@@ -309,9 +296,9 @@ List<net.fenreto.dradatec.proto.NotifyPetBookComplete>.Enumerator en = list1.Get
 while(en.MoveNext())
 {
 ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
-var __token = ProtoWriter.StartSubItem(en.Current, dest);
+var token = ProtoWriter.StartSubItem(en.Current, dest);
 Write((en.Current), dest);
-ProtoWriter.EndSubItem(__token, dest);
+ProtoWriter.EndSubItem(token, dest);
 }
 }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -326,44 +313,40 @@ ProtoWriter.EndSubItem(__token, dest);
             {
                 case 1:
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     source.Hint(WireType.SignedVariant);
                     obj.resultCode = source.ReadInt32();
                     break;
                 case 2:
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
+                        ProtoReader.NoteObject(obj, source);
                     }
 List<net.fenreto.dradatec.proto.NotifyInfo> list = obj.notifyList;
 if(list == null) list = new List<net.fenreto.dradatec.proto.NotifyInfo>();
 do {
 // Each element is read inside its own length-bounded region. EndSubItem fails if the nested read
 // did not stop exactly at that length.
-var __itemToken = ProtoReader.StartSubItem(source);
-net.fenreto.dradatec.proto.NotifyInfo __item = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source); // sub-message
-ProtoReader.EndSubItem(__itemToken, source);
-list.Add(__item);
+var itemToken = ProtoReader.StartSubItem(source);
+net.fenreto.dradatec.proto.NotifyInfo item = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source); // sub-message
+ProtoReader.EndSubItem(itemToken, source);
+list.Add(item);
 }
 while(source.TryReadFieldHeader(fieldNumber));
                     break;
                 case 3:
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     obj.isQuestClear = source.ReadBoolean();
                     break;
                 case 4:
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
+                        ProtoReader.NoteObject(obj, source);
                     }
 // The library's AppendBytes adds the incoming bytes to the end of the current array. If field 4
 // arrives twice, or the message is read into an instance that already holds questClearNo, the
@@ -373,106 +356,97 @@ if(field != null) obj.questClearNo = field;
                     break;
                 case 5:
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     source.Hint(WireType.SignedVariant);
                     obj.rewardExp = source.ReadInt32();
                     break;
                 case 6:
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     source.Hint(WireType.SignedVariant);
                     obj.rewardGold = source.ReadInt32();
                     break;
                 case 7:
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     source.Hint(WireType.SignedVariant);
                     obj.rewardFriendHeart = source.ReadInt32();
                     break;
                 case 8:
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
+                        ProtoReader.NoteObject(obj, source);
                     }
 // The current rewardItem is handed to the nested reader so that a second field-8 occurrence merges
 // into the same object instead of replacing it. The member is assigned only when the nested read
 // returns non-null.
 net.fenreto.dradatec.proto.SimpleItem subVal = obj.rewardItem;
-var __token = ProtoReader.StartSubItem(source);
-net.fenreto.dradatec.proto.SimpleItem __t = Read(subVal, source); // sub-message
-ProtoReader.EndSubItem(__token, source);
-if(__t != null) obj.rewardItem = subVal = __t;
+var token = ProtoReader.StartSubItem(source);
+net.fenreto.dradatec.proto.SimpleItem t = Read(subVal, source); // sub-message
+ProtoReader.EndSubItem(token, source);
+if(t != null) obj.rewardItem = subVal = t;
                     break;
                 case 9:
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
+                        ProtoReader.NoteObject(obj, source);
                     }
 // Same merge rule as field 8: a repeated field 9 updates the existing intrusionReward rather than
 // starting a new one.
 net.fenreto.dradatec.proto.SimpleItem subVal0 = obj.intrusionReward;
-var __token0 = ProtoReader.StartSubItem(source);
-net.fenreto.dradatec.proto.SimpleItem __t0 = Read(subVal0, source); // sub-message
-ProtoReader.EndSubItem(__token0, source);
-if(__t0 != null) obj.intrusionReward = subVal0 = __t0;
+var token0 = ProtoReader.StartSubItem(source);
+net.fenreto.dradatec.proto.SimpleItem result = Read(subVal0, source); // sub-message
+ProtoReader.EndSubItem(token0, source);
+if(result != null) obj.intrusionReward = subVal0 = result;
                     break;
                 case 10:
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
+                        ProtoReader.NoteObject(obj, source);
                     }
 List<net.fenreto.dradatec.proto.SimpleItem> list0 = obj.firstClearReward;
 if(list0 == null) list0 = new List<net.fenreto.dradatec.proto.SimpleItem>();
 do {
-var __itemToken = ProtoReader.StartSubItem(source);
-net.fenreto.dradatec.proto.SimpleItem __item = Read((net.fenreto.dradatec.proto.SimpleItem)null, source); // sub-message
-ProtoReader.EndSubItem(__itemToken, source);
-list0.Add(__item);
+var itemToken = ProtoReader.StartSubItem(source);
+net.fenreto.dradatec.proto.SimpleItem item = Read((net.fenreto.dradatec.proto.SimpleItem)null, source); // sub-message
+ProtoReader.EndSubItem(itemToken, source);
+list0.Add(item);
 }
 while(source.TryReadFieldHeader(fieldNumber));
                     break;
                 case 11:
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     source.Hint(WireType.SignedVariant);
                     obj.characterUID = source.ReadInt64();
                     break;
                 case 12:
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
+                        ProtoReader.NoteObject(obj, source);
                     }
 List<net.fenreto.dradatec.proto.NotifyPetBookComplete> list1 = obj.completePetBookList;
 if(list1 == null) list1 = new List<net.fenreto.dradatec.proto.NotifyPetBookComplete>();
 do {
-var __itemToken = ProtoReader.StartSubItem(source);
-net.fenreto.dradatec.proto.NotifyPetBookComplete __item = Read((net.fenreto.dradatec.proto.NotifyPetBookComplete)null, source); // sub-message
-ProtoReader.EndSubItem(__itemToken, source);
-list1.Add(__item);
+var itemToken = ProtoReader.StartSubItem(source);
+net.fenreto.dradatec.proto.NotifyPetBookComplete item = Read((net.fenreto.dradatec.proto.NotifyPetBookComplete)null, source); // sub-message
+ProtoReader.EndSubItem(itemToken, source);
+list1.Add(item);
 }
 while(source.TryReadFieldHeader(fieldNumber));
                     break;
                 default:
                     if(obj == null) {
-                        var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
-                        ProtoReader.NoteObject(__typed, source);
-                        obj = __typed;
+                        obj = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -480,9 +454,8 @@ while(source.TryReadFieldHeader(fieldNumber));
         }
         
         if(obj == null) {
-            var __typed = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
-            ProtoReader.NoteObject(__typed, source);
-            obj = __typed;
+            obj = new net.fenreto.dradatec.proto.Proto_FinishQuestResult();
+            ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }

@@ -91,10 +91,10 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetEventBuffResult(), source);
                         }
 
-                        var __notifyList = instance.notifyList;
-                        if (__notifyList == null)
+                        var notifyList = instance.notifyList;
+                        if (notifyList == null)
                         {
-                            __notifyList = (new scg::List<net.fenreto.dradatec.proto.NotifyInfo>());
+                            notifyList = (new scg::List<net.fenreto.dradatec.proto.NotifyInfo>());
                         }
 
                         // Consecutive entries of this field are read in one pass, because
@@ -104,13 +104,12 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                         int field = source.FieldNumber;
                         do
                         {
-                            var __notifyListItem = __notifyList;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each notice is read into a fresh object, bounded by the length of
                             // its own sub-item.
                             net.fenreto.dradatec.proto.NotifyInfo item = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            __notifyListItem.Add(item);
+                            notifyList.Add(item);
                         }
                         while (source.TryReadFieldHeader(field));
 
@@ -355,20 +354,19 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult(), source);
                         }
 
-                        var __notifyList = instance.notifyList;
-                        if (__notifyList == null)
+                        var notifyList = instance.notifyList;
+                        if (notifyList == null)
                         {
-                            __notifyList = (new scg::List<net.fenreto.dradatec.proto.NotifyInfo>());
+                            notifyList = (new scg::List<net.fenreto.dradatec.proto.NotifyInfo>());
                         }
 
                         int field = source.FieldNumber;
                         do
                         {
-                            var __notifyListItem = __notifyList;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             net.fenreto.dradatec.proto.NotifyInfo item = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            __notifyListItem.Add(item);
+                            notifyList.Add(item);
                         }
                         while (source.TryReadFieldHeader(field));
 
@@ -381,10 +379,10 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetEventDungeonInfoResult(), source);
                         }
 
-                        var __clearInfo = instance.clearInfo;
-                        if (__clearInfo == null)
+                        var clearInfo = instance.clearInfo;
+                        if (clearInfo == null)
                         {
-                            __clearInfo = (new scg::List<net.fenreto.dradatec.proto.EventDungeonClearInfoM>());
+                            clearInfo = (new scg::List<net.fenreto.dradatec.proto.EventDungeonClearInfoM>());
                         }
 
                         // Consecutive clear records are read in one pass; a run interrupted by
@@ -392,11 +390,10 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                         int field = source.FieldNumber;
                         do
                         {
-                            var __clearInfoItem = __clearInfo;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             net.fenreto.dradatec.proto.EventDungeonClearInfoM item = Read((net.fenreto.dradatec.proto.EventDungeonClearInfoM)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            __clearInfoItem.Add(item);
+                            clearInfo.Add(item);
                         }
                         while (source.TryReadFieldHeader(field));
 
@@ -552,20 +549,19 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetExistMailResult(), source);
                         }
 
-                        var __notifyList = instance.notifyList;
-                        if (__notifyList == null)
+                        var notifyList = instance.notifyList;
+                        if (notifyList == null)
                         {
-                            __notifyList = (new scg::List<net.fenreto.dradatec.proto.NotifyInfo>());
+                            notifyList = (new scg::List<net.fenreto.dradatec.proto.NotifyInfo>());
                         }
 
                         int field = source.FieldNumber;
                         do
                         {
-                            var __notifyListItem = __notifyList;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             net.fenreto.dradatec.proto.NotifyInfo item = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            __notifyListItem.Add(item);
+                            notifyList.Add(item);
                         }
                         while (source.TryReadFieldHeader(field));
 
@@ -816,20 +812,19 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetGameBuddyListResult(), source);
                         }
 
-                        var __notifyList = instance.notifyList;
-                        if (__notifyList == null)
+                        var notifyList = instance.notifyList;
+                        if (notifyList == null)
                         {
-                            __notifyList = (new scg::List<net.fenreto.dradatec.proto.NotifyInfo>());
+                            notifyList = (new scg::List<net.fenreto.dradatec.proto.NotifyInfo>());
                         }
 
                         int field = source.FieldNumber;
                         do
                         {
-                            var __notifyListItem = __notifyList;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             net.fenreto.dradatec.proto.NotifyInfo item = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            __notifyListItem.Add(item);
+                            notifyList.Add(item);
                         }
                         while (source.TryReadFieldHeader(field));
 
@@ -842,10 +837,10 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetGameBuddyListResult(), source);
                         }
 
-                        var __buddyList = instance.buddyList;
-                        if (__buddyList == null)
+                        var buddyList = instance.buddyList;
+                        if (buddyList == null)
                         {
-                            __buddyList = (new scg::List<net.fenreto.dradatec.proto.BuddyInfo>());
+                            buddyList = (new scg::List<net.fenreto.dradatec.proto.BuddyInfo>());
                         }
 
                         // The field number is captured so that only a following buddy entry
@@ -853,11 +848,10 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                         int field = source.FieldNumber;
                         do
                         {
-                            var __buddyListItem = __buddyList;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             net.fenreto.dradatec.proto.BuddyInfo item = Read((net.fenreto.dradatec.proto.BuddyInfo)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            __buddyListItem.Add(item);
+                            buddyList.Add(item);
                         }
                         while (source.TryReadFieldHeader(field));
 

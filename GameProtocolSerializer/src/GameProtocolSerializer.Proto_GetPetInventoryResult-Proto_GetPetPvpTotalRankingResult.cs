@@ -21,17 +21,17 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         // apart.
         if (obj.notifyList != null)
         {
-            var __t_notifyList = obj.notifyList;
-            foreach (var __x in __t_notifyList)
+            var notifyList = obj.notifyList;
+            foreach (var item in notifyList)
             {
                 // Each element gets its own header, as a repeated length-delimited field rather
                 // than a packed one.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                 // StartSubItem reserves the length prefix and EndSubItem fills it in. The pair
                 // must enclose exactly the nested Write and stay strictly nested.
-                global::ProtoBuf.SubItemToken __token = global::ProtoBuf.ProtoWriter.StartSubItem(__x, writer);
-                Write(__x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(__token, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         // Zero is omitted. The reader then sees no field and keeps whatever userUid the target
@@ -43,13 +43,13 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         }
         if (obj.petInventory != null)
         {
-            var __t_petInventory = obj.petInventory;
-            foreach (var __x in __t_petInventory)
+            var petInventory = obj.petInventory;
+            foreach (var item in petInventory)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken __token = global::ProtoBuf.ProtoWriter.StartSubItem(__x, writer);
-                Write(__x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(__token, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         // Unknown fields captured during Read are replayed after the known ones. A message passed
@@ -95,20 +95,20 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                         // Decoded items are appended to the list the instance already holds.
                         // Reading into a populated instance therefore adds notifications instead
                         // of replacing them.
-                        global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.NotifyInfo> __list = instance.notifyList;
-                        if (__list == null) __list = new global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.NotifyInfo>();
+                        global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.NotifyInfo> list = instance.notifyList;
+                        if (list == null) list = new global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.NotifyInfo>();
                         // Consecutive elements with this field number are consumed by the
                         // do/while. An element that reappears after some other field comes back
                         // through this case again.
-                        int __field = reader.FieldNumber;
-                        do { global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.NotifyInfo> __n = __list;
-                            global::ProtoBuf.SubItemToken __token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        int field = reader.FieldNumber;
+                        do {
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Each element is read into a fresh NotifyInfo and is never merged
                             // into an existing one.
-                            global::net.fenreto.dradatec.proto.NotifyInfo __x = Read((global::net.fenreto.dradatec.proto.NotifyInfo)null, reader);
-                            global::ProtoBuf.ProtoReader.EndSubItem(__token, reader);
-                            __n.Add(__x);
-                        } while (reader.TryReadFieldHeader(__field));
+                            global::net.fenreto.dradatec.proto.NotifyInfo item = Read((global::net.fenreto.dradatec.proto.NotifyInfo)null, reader);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                            list.Add(item);
+                        } while (reader.TryReadFieldHeader(field));
                         continue;
                     }
                 case 3:
@@ -131,15 +131,15 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                         }
                         // The rules for notifyList apply here too: items are appended to an
                         // existing petInventory, and each Pet is decoded fresh.
-                        global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.Pet> __list = instance.petInventory;
-                        if (__list == null) __list = new global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.Pet>();
-                        int __field = reader.FieldNumber;
-                        do { global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.Pet> __n = __list;
-                            global::ProtoBuf.SubItemToken __token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            global::net.fenreto.dradatec.proto.Pet __x = Read((global::net.fenreto.dradatec.proto.Pet)null, reader);
-                            global::ProtoBuf.ProtoReader.EndSubItem(__token, reader);
-                            __n.Add(__x);
-                        } while (reader.TryReadFieldHeader(__field));
+                        global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.Pet> list = instance.petInventory;
+                        if (list == null) list = new global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.Pet>();
+                        int field = reader.FieldNumber;
+                        do {
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            global::net.fenreto.dradatec.proto.Pet item = Read((global::net.fenreto.dradatec.proto.Pet)null, reader);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                            list.Add(item);
+                        } while (reader.TryReadFieldHeader(field));
                         continue;
                     }
                 // Unknown field numbers are kept as extension data instead of being skipped, so
@@ -194,21 +194,21 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     /// </summary>
     private static global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult.ResultCode Read(global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult.ResultCode value, global::ProtoBuf.ProtoReader reader)
     {
-        global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult.ResultCode __value = default;
+        global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult.ResultCode result = default;
         int num = reader.ReadInt32();
         switch (num)
         {
             case 0:
-                __value = global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult.ResultCode.SUCCESS;
+                result = global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult.ResultCode.SUCCESS;
                 break;
             case 1:
-                __value = global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult.ResultCode.FAILURE_UNKNOWN;
+                result = global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult.ResultCode.FAILURE_UNKNOWN;
                 break;
             default:
                 reader.ThrowEnumException(typeof(global::net.fenreto.dradatec.proto.Proto_GetPetInventoryResult.ResultCode), num);
                 break;
         }
-        return __value;
+        return result;
     }
 
     /// <summary>
@@ -264,13 +264,13 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         global::ProtoBuf.ProtoWriter.WriteInt32(obj.resultCode, writer);
         if (obj.notifyList != null)
         {
-            var __t_notifyList = obj.notifyList;
-            foreach (var __x in __t_notifyList)
+            var notifyList = obj.notifyList;
+            foreach (var item in notifyList)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken __token = global::ProtoBuf.ProtoWriter.StartSubItem(__x, writer);
-                Write(__x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(__token, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         if (obj.rank != default(int))
@@ -369,15 +369,15 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
                             instance = new global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
-                        global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.NotifyInfo> __list = instance.notifyList;
-                        if (__list == null) __list = new global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.NotifyInfo>();
-                        int __field = reader.FieldNumber;
-                        do { global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.NotifyInfo> __n = __list;
-                            global::ProtoBuf.SubItemToken __token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            global::net.fenreto.dradatec.proto.NotifyInfo __x = Read((global::net.fenreto.dradatec.proto.NotifyInfo)null, reader);
-                            global::ProtoBuf.ProtoReader.EndSubItem(__token, reader);
-                            __n.Add(__x);
-                        } while (reader.TryReadFieldHeader(__field));
+                        global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.NotifyInfo> list = instance.notifyList;
+                        if (list == null) list = new global::System.Collections.Generic.List<global::net.fenreto.dradatec.proto.NotifyInfo>();
+                        int field = reader.FieldNumber;
+                        do {
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            global::net.fenreto.dradatec.proto.NotifyInfo item = Read((global::net.fenreto.dradatec.proto.NotifyInfo)null, reader);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                            list.Add(item);
+                        } while (reader.TryReadFieldHeader(field));
                         continue;
                     }
                 case 3:
@@ -560,21 +560,21 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
     /// </summary>
     private static global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult.ResultCode Read(global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult.ResultCode value, global::ProtoBuf.ProtoReader reader)
     {
-        global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult.ResultCode __value = default;
+        global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult.ResultCode result = default;
         int num = reader.ReadInt32();
         switch (num)
         {
             case 0:
-                __value = global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult.ResultCode.SUCCESS;
+                result = global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult.ResultCode.SUCCESS;
                 break;
             case 1:
-                __value = global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult.ResultCode.FAILURE_UNKNOWN;
+                result = global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult.ResultCode.FAILURE_UNKNOWN;
                 break;
             default:
                 reader.ThrowEnumException(typeof(global::net.fenreto.dradatec.proto.Proto_GetPetPvpInfoResult.ResultCode), num);
                 break;
         }
-        return __value;
+        return result;
     }
 
     /// <summary>
@@ -640,26 +640,26 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
         global::ProtoBuf.ProtoWriter.WriteInt32(obj.resultCode, writer);
         if (obj.notifyList != null)
         {
-            var __t_notifyList = obj.notifyList;
-            foreach (var __x in __t_notifyList)
+            var notifyList = obj.notifyList;
+            foreach (var item in notifyList)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken __token = global::ProtoBuf.ProtoWriter.StartSubItem(__x, writer);
-                Write(__x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(__token, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         // A null rankerList is written exactly like an empty one, so the receiver sees no ranker
         // entries in either case.
         if (obj.rankerList != null)
         {
-            var __t_rankerList = obj.rankerList;
-            foreach (var __x in __t_rankerList)
+            var rankerList = obj.rankerList;
+            foreach (var item in rankerList)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken __token = global::ProtoBuf.ProtoWriter.StartSubItem(__x, writer);
-                Write(__x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(__token, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         // Extension data comes after rankerList, the same order used by the other messages.
