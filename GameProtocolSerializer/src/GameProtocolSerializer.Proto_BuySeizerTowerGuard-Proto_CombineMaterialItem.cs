@@ -15,8 +15,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 		// value.
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			// towerId is only a scratch int; the field 2 branch also passes buyCount through it.
-			int towerId;
+			int value;
 			if (num != 1)
 			{
 				if (num != 2)
@@ -45,8 +44,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 					// The writer uses zigzag, so 1 arrives as 2 and -1 as 1. The hint must come
 					// before ReadInt32 so those raw varints are decoded back.
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
-					towerId = source.ReadInt32();
-					instance.buyCount = towerId;
+					value = source.ReadInt32();
+					instance.buyCount = value;
 				}
 			}
 			else
@@ -57,8 +56,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				source.Hint(global::ProtoBuf.WireType.SignedVariant);
-				towerId = source.ReadInt32();
-				instance.towerId = towerId;
+				value = source.ReadInt32();
+				instance.towerId = value;
 			}
 		}
 		// A message with no fields never enters the loop, yet a non-null default instance is still
@@ -500,9 +499,7 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			// itemUid is only a scratch long; the field 2 branch stores materialItemUid through
-			// it.
-			long itemUid;
+			long value;
 			if (num != 1)
 			{
 				if (num != 2)
@@ -523,8 +520,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
-					itemUid = source.ReadInt64();
-					instance.materialItemUid = itemUid;
+					value = source.ReadInt64();
+					instance.materialItemUid = value;
 				}
 			}
 			else
@@ -535,8 +532,8 @@ public sealed partial class GameProtocolSerializer : global::ProtoBuf.Meta.TypeM
 					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				source.Hint(global::ProtoBuf.WireType.SignedVariant);
-				itemUid = source.ReadInt64();
-				instance.itemUid = itemUid;
+				value = source.ReadInt64();
+				instance.itemUid = value;
 			}
 		}
 		if (instance == null)
