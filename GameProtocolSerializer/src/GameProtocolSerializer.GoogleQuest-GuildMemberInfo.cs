@@ -10,9 +10,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.GoogleQuest instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.GoogleQuest)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.GoogleQuest), instance.GetType());
-        int val1 = instance.questId;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
+        ProtoWriter.WriteInt32(instance.questId, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -59,48 +58,42 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.GuildInfoForMember instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.GuildInfoForMember)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.GuildInfoForMember), instance.GetType());
-        long val1 = instance.guildUid;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val1, dest);
-        long val2 = instance.masterUserUid;
+        ProtoWriter.WriteInt64(instance.guildUid, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val2, dest);
-        string val3 = instance.masterKaoNick;
-        if (val3 != null)
+        ProtoWriter.WriteInt64(instance.masterUserUid, dest);
+        string masterKaoNick = instance.masterKaoNick;
+        if (masterKaoNick != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(val3, dest);
+            ProtoWriter.WriteString(masterKaoNick, dest);
         }
-        string val4 = instance.guildName;
-        if (val4 != null)
+        string guildName = instance.guildName;
+        if (guildName != null)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(val4, dest);
+            ProtoWriter.WriteString(guildName, dest);
         }
-        int val5 = instance.guildMark;
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val5, dest);
-        int val6 = instance.guildHeart;
+        ProtoWriter.WriteInt32(instance.guildMark, dest);
         ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val6, dest);
-        string val7 = instance.introduction;
-        if (val7 != null)
+        ProtoWriter.WriteInt32(instance.guildHeart, dest);
+        string introduction = instance.introduction;
+        if (introduction != null)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-            ProtoWriter.WriteString(val7, dest);
+            ProtoWriter.WriteString(introduction, dest);
         }
-        string val8 = instance.notice;
-        if (val8 != null)
+        string notice = instance.notice;
+        if (notice != null)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-            ProtoWriter.WriteString(val8, dest);
+            ProtoWriter.WriteString(notice, dest);
         }
-        int val9 = instance.memberCount;
         ProtoWriter.WriteFieldHeader(9, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val9, dest);
-        int val10 = instance.autoJoin;
+        ProtoWriter.WriteInt32(instance.memberCount, dest);
         ProtoWriter.WriteFieldHeader(10, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val10, dest);
+        ProtoWriter.WriteInt32(instance.autoJoin, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -169,36 +162,32 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.GuildInfoForUser instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.GuildInfoForUser)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.GuildInfoForUser), instance.GetType());
-        long val1 = instance.guildUid;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val1, dest);
-        string val2 = instance.guildName;
-        if (val2 != null)
+        ProtoWriter.WriteInt64(instance.guildUid, dest);
+        string guildName = instance.guildName;
+        if (guildName != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(val2, dest);
+            ProtoWriter.WriteString(guildName, dest);
         }
-        int val3 = instance.guildMark;
         ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val3, dest);
-        string val4 = instance.masterKaoNick;
-        if (val4 != null)
+        ProtoWriter.WriteInt32(instance.guildMark, dest);
+        string masterKaoNick = instance.masterKaoNick;
+        if (masterKaoNick != null)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(val4, dest);
+            ProtoWriter.WriteString(masterKaoNick, dest);
         }
-        int val5 = instance.memberCount;
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val5, dest);
-        string val6 = instance.introduction;
-        if (val6 != null)
+        ProtoWriter.WriteInt32(instance.memberCount, dest);
+        string introduction = instance.introduction;
+        if (introduction != null)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-            ProtoWriter.WriteString(val6, dest);
+            ProtoWriter.WriteString(introduction, dest);
         }
-        int val7 = instance.autoJoin;
         ProtoWriter.WriteFieldHeader(7, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val7, dest);
+        ProtoWriter.WriteInt32(instance.autoJoin, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -253,21 +242,18 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.GuildInviteInfoForMember instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.GuildInviteInfoForMember)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.GuildInviteInfoForMember), instance.GetType());
-        long val1 = instance.userUid;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val1, dest);
-        string val2 = instance.nickName;
-        if (val2 != null)
+        ProtoWriter.WriteInt64(instance.userUid, dest);
+        string nickName = instance.nickName;
+        if (nickName != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(val2, dest);
+            ProtoWriter.WriteString(nickName, dest);
         }
-        int val3 = instance.seizerMarkGrade;
         ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val3, dest);
-        long val4 = instance.lastLoginPassSec;
+        ProtoWriter.WriteInt32(instance.seizerMarkGrade, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val4, dest);
+        ProtoWriter.WriteInt64(instance.lastLoginPassSec, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -309,24 +295,20 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.GuildJoinInfoForUser instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.GuildJoinInfoForUser)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.GuildJoinInfoForUser), instance.GetType());
-        long val1 = instance.guildUid;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val1, dest);
-        int val2 = instance.guildMark;
+        ProtoWriter.WriteInt64(instance.guildUid, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val2, dest);
-        string val3 = instance.guildName;
-        if (val3 != null)
+        ProtoWriter.WriteInt32(instance.guildMark, dest);
+        string guildName = instance.guildName;
+        if (guildName != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(val3, dest);
+            ProtoWriter.WriteString(guildName, dest);
         }
-        int val4 = instance.memberCount;
         ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val4, dest);
-        int val5 = instance.requestType;
+        ProtoWriter.WriteInt32(instance.memberCount, dest);
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val5, dest);
+        ProtoWriter.WriteInt32(instance.requestType, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -373,24 +355,20 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.GuildJoinRequestInfo instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.GuildJoinRequestInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.GuildJoinRequestInfo), instance.GetType());
-        long val1 = instance.userUid;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val1, dest);
-        string val2 = instance.nickName;
-        if (val2 != null)
+        ProtoWriter.WriteInt64(instance.userUid, dest);
+        string nickName = instance.nickName;
+        if (nickName != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(val2, dest);
+            ProtoWriter.WriteString(nickName, dest);
         }
-        int val3 = instance.seizerMarkGrade;
         ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val3, dest);
-        long val4 = instance.lastLoginPassSec;
+        ProtoWriter.WriteInt32(instance.seizerMarkGrade, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val4, dest);
-        int val5 = instance.seizerTrophy;
+        ProtoWriter.WriteInt64(instance.lastLoginPassSec, dest);
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val5, dest);
+        ProtoWriter.WriteInt32(instance.seizerTrophy, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -437,29 +415,23 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.GuildMember instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.GuildMember)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.GuildMember), instance.GetType());
-        long val1 = instance.guildUid;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val1, dest);
-        long val2 = instance.userUid;
+        ProtoWriter.WriteInt64(instance.guildUid, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val2, dest);
-        int val3 = instance.authority;
+        ProtoWriter.WriteInt64(instance.userUid, dest);
         ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val3, dest);
-        int val4 = instance.heartDonation;
+        ProtoWriter.WriteInt32(instance.authority, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val4, dest);
-        int val5 = instance.heartUse;
+        ProtoWriter.WriteInt32(instance.heartDonation, dest);
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val5, dest);
-        long val6 = instance.joinTime;
+        ProtoWriter.WriteInt32(instance.heartUse, dest);
         ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val6, dest);
-        string val7 = instance.msg;
-        if (val7 != null)
+        ProtoWriter.WriteInt64(instance.joinTime, dest);
+        string msg = instance.msg;
+        if (msg != null)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-            ProtoWriter.WriteString(val7, dest);
+            ProtoWriter.WriteString(msg, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -517,63 +489,50 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.GuildMemberInfo instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.GuildMemberInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.GuildMemberInfo), instance.GetType());
-        long val1 = instance.guildUid;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val1, dest);
-        long val2 = instance.userUid;
+        ProtoWriter.WriteInt64(instance.guildUid, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val2, dest);
-        string val3 = instance.nickName;
-        if (val3 != null)
+        ProtoWriter.WriteInt64(instance.userUid, dest);
+        string nickName = instance.nickName;
+        if (nickName != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(val3, dest);
+            ProtoWriter.WriteString(nickName, dest);
         }
-        long val4 = instance.lastLoginPassSec;
         ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val4, dest);
-        int val6 = instance.authority;
+        ProtoWriter.WriteInt64(instance.lastLoginPassSec, dest);
         ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val6, dest);
-        int val7 = instance.heartDonation;
+        ProtoWriter.WriteInt32(instance.authority, dest);
         ProtoWriter.WriteFieldHeader(7, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val7, dest);
-        int val8 = instance.heartUse;
+        ProtoWriter.WriteInt32(instance.heartDonation, dest);
         ProtoWriter.WriteFieldHeader(8, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val8, dest);
-        long val9 = instance.joinTime;
+        ProtoWriter.WriteInt32(instance.heartUse, dest);
         ProtoWriter.WriteFieldHeader(9, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val9, dest);
-        string val10 = instance.msg;
-        if (val10 != null)
+        ProtoWriter.WriteInt64(instance.joinTime, dest);
+        string msg = instance.msg;
+        if (msg != null)
         {
             ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-            ProtoWriter.WriteString(val10, dest);
+            ProtoWriter.WriteString(msg, dest);
         }
-        int val11 = instance.leaderPetIndex;
         ProtoWriter.WriteFieldHeader(11, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val11, dest);
-        int val12 = instance.leaderPetLevel;
+        ProtoWriter.WriteInt32(instance.leaderPetIndex, dest);
         ProtoWriter.WriteFieldHeader(12, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val12, dest);
-        int val13 = instance.leaderPetEnchantLevel;
+        ProtoWriter.WriteInt32(instance.leaderPetLevel, dest);
         ProtoWriter.WriteFieldHeader(13, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val13, dest);
-        byte[] val14 = instance.leaderPetSkillLevel;
-        if (val14 != null)
+        ProtoWriter.WriteInt32(instance.leaderPetEnchantLevel, dest);
+        byte[] leaderPetSkillLevel = instance.leaderPetSkillLevel;
+        if (leaderPetSkillLevel != null)
         {
             ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
-            ProtoWriter.WriteBytes(val14, dest);
+            ProtoWriter.WriteBytes(leaderPetSkillLevel, dest);
         }
-        long val15 = instance.leaderPetLeftSec;
         ProtoWriter.WriteFieldHeader(15, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val15, dest);
-        int val16 = instance.seizerMarkGrade;
+        ProtoWriter.WriteInt64(instance.leaderPetLeftSec, dest);
         ProtoWriter.WriteFieldHeader(16, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val16, dest);
-        int val17 = instance.seizerTrophy;
+        ProtoWriter.WriteInt32(instance.seizerMarkGrade, dest);
         ProtoWriter.WriteFieldHeader(17, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val17, dest);
+        ProtoWriter.WriteInt32(instance.seizerTrophy, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 

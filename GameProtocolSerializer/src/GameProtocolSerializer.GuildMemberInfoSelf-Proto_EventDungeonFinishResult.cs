@@ -10,18 +10,14 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.GuildMemberInfoSelf instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.GuildMemberInfoSelf)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.GuildMemberInfoSelf), instance.GetType());
-        long val1 = instance.guildUid;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val1, dest);
-        int val2 = instance.authority;
+        ProtoWriter.WriteInt64(instance.guildUid, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val2, dest);
-        int val3 = instance.heartDonation;
+        ProtoWriter.WriteInt32(instance.authority, dest);
         ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val3, dest);
-        long val4 = instance.heartDonationLeftSec;
+        ProtoWriter.WriteInt32(instance.heartDonation, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val4, dest);
+        ProtoWriter.WriteInt64(instance.heartDonationLeftSec, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -102,27 +98,22 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.GuildSimpleInfo instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.GuildSimpleInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.GuildSimpleInfo), instance.GetType());
-        long val1 = instance.guildUid;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val1, dest);
-        long val2 = instance.masterUserUid;
+        ProtoWriter.WriteInt64(instance.guildUid, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val2, dest);
-        string val3 = instance.guildName;
-        if (val3 != null)
+        ProtoWriter.WriteInt64(instance.masterUserUid, dest);
+        string guildName = instance.guildName;
+        if (guildName != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(val3, dest);
+            ProtoWriter.WriteString(guildName, dest);
         }
-        int val4 = instance.guildMark;
         ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val4, dest);
-        int val5 = instance.memberCount;
+        ProtoWriter.WriteInt32(instance.guildMark, dest);
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val5, dest);
-        int val6 = instance.autoJoin;
+        ProtoWriter.WriteInt32(instance.memberCount, dest);
         ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val6, dest);
+        ProtoWriter.WriteInt32(instance.autoJoin, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -174,18 +165,14 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_EquipPetItem instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_EquipPetItem)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_EquipPetItem), instance.GetType());
-        long val1 = instance.UID;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(val1, dest);
-        int val2 = instance.equipSlot;
+        ProtoWriter.WriteInt64(instance.UID, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val2, dest);
-        long val3 = instance.itemUid;
+        ProtoWriter.WriteInt32(instance.equipSlot, dest);
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(val3, dest);
-        bool val4 = instance.isEquip;
+        ProtoWriter.WriteInt64(instance.itemUid, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(val4, dest);
+        ProtoWriter.WriteBoolean(instance.isEquip, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -224,18 +211,17 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_EquipPetItemResult instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_EquipPetItemResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_EquipPetItemResult), instance.GetType());
-        int val1 = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        List<net.fenreto.dradatec.proto.NotifyInfo> val2 = instance.notifyList;
-        if (val2 != null)
+        ProtoWriter.WriteInt32(instance.resultCode, dest);
+        List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
+        if (notifyList != null)
         {
-            foreach (net.fenreto.dradatec.proto.NotifyInfo item2 in val2)
+            foreach (net.fenreto.dradatec.proto.NotifyInfo item in notifyList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(item2, dest);
-                Write(item2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -254,14 +240,14 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_EquipPetItemResult(), source);
-                    List<net.fenreto.dradatec.proto.NotifyInfo> list2 = instance.notifyList;
+                    List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
                     int field2 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.NotifyInfo newProperty2 = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
-                        ProtoReader.EndSubItem(token2, source);
-                        list2.Add(newProperty2);
+                        ProtoReader.EndSubItem(token, source);
+                        notifyList.Add(newProperty2);
                     }
                     while (source.TryReadFieldHeader(field2));
                     continue;
@@ -369,36 +355,26 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_EventDungeonFinish instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_EventDungeonFinish)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_EventDungeonFinish), instance.GetType());
-        long val1 = instance.token;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val1, dest);
-        int val2 = instance.questIndex;
+        ProtoWriter.WriteInt64(instance.token, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val2, dest);
-        long val3 = instance.characterUID;
+        ProtoWriter.WriteInt32(instance.questIndex, dest);
         ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val3, dest);
-        bool val4 = instance.isQuestClear;
+        ProtoWriter.WriteInt64(instance.characterUID, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(val4, dest);
-        long val5 = instance.guild;
+        ProtoWriter.WriteBoolean(instance.isQuestClear, dest);
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val5, dest);
-        int val6 = instance.dummyUseSec;
+        ProtoWriter.WriteInt64(instance.guild, dest);
         ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val6, dest);
-        int val7 = instance.exp;
+        ProtoWriter.WriteInt32(instance.dummyUseSec, dest);
         ProtoWriter.WriteFieldHeader(7, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val7, dest);
-        int val8 = instance.gold;
+        ProtoWriter.WriteInt32(instance.exp, dest);
         ProtoWriter.WriteFieldHeader(8, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val8, dest);
-        int val9 = instance.totalMobKillCount;
+        ProtoWriter.WriteInt32(instance.gold, dest);
         ProtoWriter.WriteFieldHeader(9, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val9, dest);
-        int val10 = instance.totalBossMobKillCount;
+        ProtoWriter.WriteInt32(instance.totalMobKillCount, dest);
         ProtoWriter.WriteFieldHeader(10, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val10, dest);
+        ProtoWriter.WriteInt32(instance.totalBossMobKillCount, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -470,94 +446,93 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_EventDungeonFinishResult instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_EventDungeonFinishResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_EventDungeonFinishResult), instance.GetType());
-        int val1 = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        List<net.fenreto.dradatec.proto.NotifyInfo> val2 = instance.notifyList;
-        if (val2 != null)
+        ProtoWriter.WriteInt32(instance.resultCode, dest);
+        List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
+        if (notifyList != null)
         {
-            foreach (net.fenreto.dradatec.proto.NotifyInfo item2 in val2)
+            foreach (net.fenreto.dradatec.proto.NotifyInfo item in notifyList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(item2, dest);
-                Write(item2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        bool val3 = instance.isQuestClear;
-        if (val3)
+        bool isQuestClear = instance.isQuestClear;
+        if (isQuestClear)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(val3, dest);
+            ProtoWriter.WriteBoolean(isQuestClear, dest);
         }
-        net.fenreto.dradatec.proto.EventDungeonClearInfoM val4 = instance.clearInfo;
-        if (val4 != null)
+        net.fenreto.dradatec.proto.EventDungeonClearInfoM clearInfo = instance.clearInfo;
+        if (clearInfo != null)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            SubItemToken token4 = ProtoWriter.StartSubItem(val4, dest);
-            Write(val4, dest);
-            ProtoWriter.EndSubItem(token4, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(clearInfo, dest);
+            Write(clearInfo, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        int val5 = instance.rewardExp;
-        if (val5 != 0)
+        int rewardExp = instance.rewardExp;
+        if (rewardExp != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(val5, dest);
+            ProtoWriter.WriteInt32(rewardExp, dest);
         }
-        int val6 = instance.rewardGold;
-        if (val6 != 0)
+        int rewardGold = instance.rewardGold;
+        if (rewardGold != 0)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(val6, dest);
+            ProtoWriter.WriteInt32(rewardGold, dest);
         }
-        int val7 = instance.rewardFriendHeart;
-        if (val7 != 0)
+        int rewardFriendHeart = instance.rewardFriendHeart;
+        if (rewardFriendHeart != 0)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(val7, dest);
+            ProtoWriter.WriteInt32(rewardFriendHeart, dest);
         }
-        net.fenreto.dradatec.proto.SimpleItem val8 = instance.rewardItem1;
-        if (val8 != null)
+        net.fenreto.dradatec.proto.SimpleItem rewardItem1 = instance.rewardItem1;
+        if (rewardItem1 != null)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-            SubItemToken token8 = ProtoWriter.StartSubItem(val8, dest);
-            Write(val8, dest);
-            ProtoWriter.EndSubItem(token8, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(rewardItem1, dest);
+            Write(rewardItem1, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        net.fenreto.dradatec.proto.SimpleItem val9 = instance.rewardItem2;
-        if (val9 != null)
+        net.fenreto.dradatec.proto.SimpleItem rewardItem2 = instance.rewardItem2;
+        if (rewardItem2 != null)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-            SubItemToken token9 = ProtoWriter.StartSubItem(val9, dest);
-            Write(val9, dest);
-            ProtoWriter.EndSubItem(token9, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(rewardItem2, dest);
+            Write(rewardItem2, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        List<net.fenreto.dradatec.proto.SimpleItem> val10 = instance.firstClearReward;
-        if (val10 != null)
+        List<net.fenreto.dradatec.proto.SimpleItem> firstClearReward = instance.firstClearReward;
+        if (firstClearReward != null)
         {
-            foreach (net.fenreto.dradatec.proto.SimpleItem item10 in val10)
+            foreach (net.fenreto.dradatec.proto.SimpleItem item in firstClearReward)
             {
                 ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-                SubItemToken token10 = ProtoWriter.StartSubItem(item10, dest);
-                Write(item10, dest);
-                ProtoWriter.EndSubItem(token10, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        long val11 = instance.characterUID;
-        if (val11 != 0L)
+        long characterUID = instance.characterUID;
+        if (characterUID != 0L)
         {
             ProtoWriter.WriteFieldHeader(11, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt64(val11, dest);
+            ProtoWriter.WriteInt64(characterUID, dest);
         }
-        List<net.fenreto.dradatec.proto.NotifyPetBookComplete> val12 = instance.completePetBookList;
-        if (val12 != null)
+        List<net.fenreto.dradatec.proto.NotifyPetBookComplete> completePetBookList = instance.completePetBookList;
+        if (completePetBookList != null)
         {
-            foreach (net.fenreto.dradatec.proto.NotifyPetBookComplete item12 in val12)
+            foreach (net.fenreto.dradatec.proto.NotifyPetBookComplete item in completePetBookList)
             {
                 ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
-                SubItemToken token12 = ProtoWriter.StartSubItem(item12, dest);
-                Write(item12, dest);
-                ProtoWriter.EndSubItem(token12, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -577,14 +552,14 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_EventDungeonFinishResult(), source);
-                    List<net.fenreto.dradatec.proto.NotifyInfo> list2 = instance.notifyList;
+                    List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
                     int field2 = source.FieldNumber;
                     do
                     {
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.NotifyInfo newProperty2 = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
                         ProtoReader.EndSubItem(token2, source);
-                        list2.Add(newProperty2);
+                        notifyList.Add(newProperty2);
                     }
                     while (source.TryReadFieldHeader(field2));
                     continue;
@@ -594,9 +569,9 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 4:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_EventDungeonFinishResult(), source);
-                    net.fenreto.dradatec.proto.EventDungeonClearInfoM value4 = instance.clearInfo;
+                    net.fenreto.dradatec.proto.EventDungeonClearInfoM clearInfo = instance.clearInfo;
                     SubItemToken token4 = ProtoReader.StartSubItem(source);
-                    net.fenreto.dradatec.proto.EventDungeonClearInfoM newProperty4 = Read(value4, source);
+                    net.fenreto.dradatec.proto.EventDungeonClearInfoM newProperty4 = Read(clearInfo, source);
                     ProtoReader.EndSubItem(token4, source);
                     if (newProperty4 != null) instance.clearInfo = newProperty4;
                     continue;
@@ -617,30 +592,30 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 8:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_EventDungeonFinishResult(), source);
-                    net.fenreto.dradatec.proto.SimpleItem value8 = instance.rewardItem1;
+                    net.fenreto.dradatec.proto.SimpleItem rewardItem1 = instance.rewardItem1;
                     SubItemToken token8 = ProtoReader.StartSubItem(source);
-                    net.fenreto.dradatec.proto.SimpleItem newProperty8 = Read(value8, source);
+                    net.fenreto.dradatec.proto.SimpleItem newProperty8 = Read(rewardItem1, source);
                     ProtoReader.EndSubItem(token8, source);
                     if (newProperty8 != null) instance.rewardItem1 = newProperty8;
                     continue;
                 case 9:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_EventDungeonFinishResult(), source);
-                    net.fenreto.dradatec.proto.SimpleItem value9 = instance.rewardItem2;
+                    net.fenreto.dradatec.proto.SimpleItem rewardItem2 = instance.rewardItem2;
                     SubItemToken token9 = ProtoReader.StartSubItem(source);
-                    net.fenreto.dradatec.proto.SimpleItem newProperty9 = Read(value9, source);
+                    net.fenreto.dradatec.proto.SimpleItem newProperty9 = Read(rewardItem2, source);
                     ProtoReader.EndSubItem(token9, source);
                     if (newProperty9 != null) instance.rewardItem2 = newProperty9;
                     continue;
                 case 10:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_EventDungeonFinishResult(), source);
-                    List<net.fenreto.dradatec.proto.SimpleItem> list10 = instance.firstClearReward;
+                    List<net.fenreto.dradatec.proto.SimpleItem> firstClearReward = instance.firstClearReward;
                     int field10 = source.FieldNumber;
                     do
                     {
                         SubItemToken token10 = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.SimpleItem newProperty10 = Read((net.fenreto.dradatec.proto.SimpleItem)null, source);
                         ProtoReader.EndSubItem(token10, source);
-                        list10.Add(newProperty10);
+                        firstClearReward.Add(newProperty10);
                     }
                     while (source.TryReadFieldHeader(field10));
                     continue;
@@ -651,14 +626,14 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 12:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_EventDungeonFinishResult(), source);
-                    List<net.fenreto.dradatec.proto.NotifyPetBookComplete> list12 = instance.completePetBookList;
+                    List<net.fenreto.dradatec.proto.NotifyPetBookComplete> completePetBookList = instance.completePetBookList;
                     int field12 = source.FieldNumber;
                     do
                     {
                         SubItemToken token12 = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.NotifyPetBookComplete newProperty12 = Read((net.fenreto.dradatec.proto.NotifyPetBookComplete)null, source);
                         ProtoReader.EndSubItem(token12, source);
-                        list12.Add(newProperty12);
+                        completePetBookList.Add(newProperty12);
                     }
                     while (source.TryReadFieldHeader(field12));
                     continue;

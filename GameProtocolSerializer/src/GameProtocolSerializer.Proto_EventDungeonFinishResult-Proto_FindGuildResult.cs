@@ -72,12 +72,10 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_EventDungeonPetEquip instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_EventDungeonPetEquip)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_EventDungeonPetEquip), instance.GetType());
-        int val1 = instance.arrayIndex;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        long val2 = instance.petUid;
+        ProtoWriter.WriteInt32(instance.arrayIndex, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val2, dest);
+        ProtoWriter.WriteInt64(instance.petUid, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -110,31 +108,30 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_EventDungeonPetEquipResult instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_EventDungeonPetEquipResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_EventDungeonPetEquipResult), instance.GetType());
-        int val1 = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        List<net.fenreto.dradatec.proto.NotifyInfo> val2 = instance.notifyList;
-        if (val2 != null)
+        ProtoWriter.WriteInt32(instance.resultCode, dest);
+        List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
+        if (notifyList != null)
         {
-            foreach (net.fenreto.dradatec.proto.NotifyInfo item2 in val2)
+            foreach (net.fenreto.dradatec.proto.NotifyInfo item in notifyList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(item2, dest);
-                Write(item2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        int val3 = instance.arrayIndex;
-        if (val3 != 0)
+        int arrayIndex = instance.arrayIndex;
+        if (arrayIndex != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(val3, dest);
+            ProtoWriter.WriteInt32(arrayIndex, dest);
         }
-        long val4 = instance.petUid;
-        if (val4 != 0L)
+        long petUid = instance.petUid;
+        if (petUid != 0L)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt64(val4, dest);
+            ProtoWriter.WriteInt64(petUid, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -153,14 +150,14 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_EventDungeonPetEquipResult(), source);
-                    List<net.fenreto.dradatec.proto.NotifyInfo> list2 = instance.notifyList;
+                    List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
                     int field2 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.NotifyInfo newProperty2 = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
-                        ProtoReader.EndSubItem(token2, source);
-                        list2.Add(newProperty2);
+                        ProtoReader.EndSubItem(token, source);
+                        notifyList.Add(newProperty2);
                     }
                     while (source.TryReadFieldHeader(field2));
                     continue;
@@ -243,15 +240,12 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_EventDungeonStart instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_EventDungeonStart)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_EventDungeonStart), instance.GetType());
-        int val1 = instance.questIndex;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        long val2 = instance.guild;
+        ProtoWriter.WriteInt32(instance.questIndex, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val2, dest);
-        int val3 = instance.dummyUseSec;
+        ProtoWriter.WriteInt64(instance.guild, dest);
         ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val3, dest);
+        ProtoWriter.WriteInt32(instance.dummyUseSec, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -289,39 +283,38 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_EventDungeonStartResult instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_EventDungeonStartResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_EventDungeonStartResult), instance.GetType());
-        int val1 = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        List<net.fenreto.dradatec.proto.NotifyInfo> val2 = instance.notifyList;
-        if (val2 != null)
+        ProtoWriter.WriteInt32(instance.resultCode, dest);
+        List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
+        if (notifyList != null)
         {
-            foreach (net.fenreto.dradatec.proto.NotifyInfo item2 in val2)
+            foreach (net.fenreto.dradatec.proto.NotifyInfo item in notifyList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(item2, dest);
-                Write(item2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        long val3 = instance.token;
-        if (val3 != 0L)
+        long tokenValue = instance.token;
+        if (tokenValue != 0L)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt64(val3, dest);
+            ProtoWriter.WriteInt64(tokenValue, dest);
         }
-        int val4 = instance.questIndex;
-        if (val4 != 0)
+        int questIndex = instance.questIndex;
+        if (questIndex != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(val4, dest);
+            ProtoWriter.WriteInt32(questIndex, dest);
         }
-        net.fenreto.dradatec.proto.Pet val5 = instance.guildPet;
-        if (val5 != null)
+        net.fenreto.dradatec.proto.Pet guildPet = instance.guildPet;
+        if (guildPet != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            SubItemToken token5 = ProtoWriter.StartSubItem(val5, dest);
-            Write(val5, dest);
-            ProtoWriter.EndSubItem(token5, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(guildPet, dest);
+            Write(guildPet, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -340,14 +333,14 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_EventDungeonStartResult(), source);
-                    List<net.fenreto.dradatec.proto.NotifyInfo> list2 = instance.notifyList;
+                    List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
                     int field2 = source.FieldNumber;
                     do
                     {
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.NotifyInfo newProperty2 = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
                         ProtoReader.EndSubItem(token2, source);
-                        list2.Add(newProperty2);
+                        notifyList.Add(newProperty2);
                     }
                     while (source.TryReadFieldHeader(field2));
                     continue;
@@ -363,9 +356,9 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 5:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_EventDungeonStartResult(), source);
-                    net.fenreto.dradatec.proto.Pet value5 = instance.guildPet;
+                    net.fenreto.dradatec.proto.Pet guildPet = instance.guildPet;
                     SubItemToken token5 = ProtoReader.StartSubItem(source);
-                    net.fenreto.dradatec.proto.Pet newProperty5 = Read(value5, source);
+                    net.fenreto.dradatec.proto.Pet newProperty5 = Read(guildPet, source);
                     ProtoReader.EndSubItem(token5, source);
                     if (newProperty5 != null) instance.guildPet = newProperty5;
                     continue;
@@ -503,11 +496,11 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_FindGuild instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_FindGuild)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_FindGuild), instance.GetType());
-        string val1 = instance.guildName;
-        if (val1 != null)
+        string guildName = instance.guildName;
+        if (guildName != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(val1, dest);
+            ProtoWriter.WriteString(guildName, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -535,27 +528,26 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_FindGuildResult instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_FindGuildResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_FindGuildResult), instance.GetType());
-        int val1 = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        List<net.fenreto.dradatec.proto.NotifyInfo> val2 = instance.notifyList;
-        if (val2 != null)
+        ProtoWriter.WriteInt32(instance.resultCode, dest);
+        List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
+        if (notifyList != null)
         {
-            foreach (net.fenreto.dradatec.proto.NotifyInfo item2 in val2)
+            foreach (net.fenreto.dradatec.proto.NotifyInfo item in notifyList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(item2, dest);
-                Write(item2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        net.fenreto.dradatec.proto.GuildInfoForUser val3 = instance.guildInfo;
-        if (val3 != null)
+        net.fenreto.dradatec.proto.GuildInfoForUser guildInfo = instance.guildInfo;
+        if (guildInfo != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            SubItemToken token3 = ProtoWriter.StartSubItem(val3, dest);
-            Write(val3, dest);
-            ProtoWriter.EndSubItem(token3, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(guildInfo, dest);
+            Write(guildInfo, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -573,22 +565,22 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_FindGuildResult(), source);
-                    List<net.fenreto.dradatec.proto.NotifyInfo> list2 = instance.notifyList;
+                    List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
                     int field2 = source.FieldNumber;
                     do
                     {
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.NotifyInfo newProperty2 = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
                         ProtoReader.EndSubItem(token2, source);
-                        list2.Add(newProperty2);
+                        notifyList.Add(newProperty2);
                     }
                     while (source.TryReadFieldHeader(field2));
                     continue;
                 case 3:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_FindGuildResult(), source);
-                    net.fenreto.dradatec.proto.GuildInfoForUser value3 = instance.guildInfo;
+                    net.fenreto.dradatec.proto.GuildInfoForUser guildInfo = instance.guildInfo;
                     SubItemToken token3 = ProtoReader.StartSubItem(source);
-                    net.fenreto.dradatec.proto.GuildInfoForUser newProperty3 = Read(value3, source);
+                    net.fenreto.dradatec.proto.GuildInfoForUser newProperty3 = Read(guildInfo, source);
                     ProtoReader.EndSubItem(token3, source);
                     if (newProperty3 != null) instance.guildInfo = newProperty3;
                     continue;

@@ -42,18 +42,14 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_FindPlunderSeizer instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_FindPlunderSeizer)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_FindPlunderSeizer), instance.GetType());
-        long val1 = instance.characterUid;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(val1, dest);
-        long val2 = instance.revengeUserUid;
+        ProtoWriter.WriteInt64(instance.characterUid, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(val2, dest);
-        long val3 = instance.revengeLogIndex;
+        ProtoWriter.WriteInt64(instance.revengeUserUid, dest);
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(val3, dest);
-        bool val4 = instance.isStart;
+        ProtoWriter.WriteInt64(instance.revengeLogIndex, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(val4, dest);
+        ProtoWriter.WriteBoolean(instance.isStart, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -92,98 +88,97 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_FindPlunderSeizerResult instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_FindPlunderSeizerResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_FindPlunderSeizerResult), instance.GetType());
-        int val1 = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        List<net.fenreto.dradatec.proto.NotifyInfo> val2 = instance.notifyList;
-        if (val2 != null)
+        ProtoWriter.WriteInt32(instance.resultCode, dest);
+        List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
+        if (notifyList != null)
         {
-            foreach (net.fenreto.dradatec.proto.NotifyInfo item2 in val2)
+            foreach (net.fenreto.dradatec.proto.NotifyInfo item in notifyList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(item2, dest);
-                Write(item2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        long val3 = instance.token;
-        if (val3 != 0L)
+        long tokenValue = instance.token;
+        if (tokenValue != 0L)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt64(val3, dest);
+            ProtoWriter.WriteInt64(tokenValue, dest);
         }
-        string val4 = instance.nickName;
-        if (val4 != null && val4 != "")
+        string nickName = instance.nickName;
+        if (nickName != null && nickName != "")
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(val4, dest);
+            ProtoWriter.WriteString(nickName, dest);
         }
-        long val5 = instance.plunderUserId;
-        if (val5 != 0L)
+        long plunderUserId = instance.plunderUserId;
+        if (plunderUserId != 0L)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt64(val5, dest);
+            ProtoWriter.WriteInt64(plunderUserId, dest);
         }
-        int val6 = instance.plunderMarkGrade;
-        if (val6 != 0)
+        int plunderMarkGrade = instance.plunderMarkGrade;
+        if (plunderMarkGrade != 0)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(val6, dest);
+            ProtoWriter.WriteInt32(plunderMarkGrade, dest);
         }
-        int val7 = instance.plunderResourceId;
-        if (val7 != 0)
+        int plunderResourceId = instance.plunderResourceId;
+        if (plunderResourceId != 0)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(val7, dest);
+            ProtoWriter.WriteInt32(plunderResourceId, dest);
         }
-        int val8 = instance.plunderMithril;
-        if (val8 != 0)
+        int plunderMithril = instance.plunderMithril;
+        if (plunderMithril != 0)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(val8, dest);
+            ProtoWriter.WriteInt32(plunderMithril, dest);
         }
-        int val9 = instance.plunderTrophy;
-        if (val9 != 0)
+        int plunderTrophy = instance.plunderTrophy;
+        if (plunderTrophy != 0)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(val9, dest);
+            ProtoWriter.WriteInt32(plunderTrophy, dest);
         }
-        net.fenreto.dradatec.proto.SeizerTower val10 = instance.plunderTower;
-        if (val10 != null)
+        net.fenreto.dradatec.proto.SeizerTower plunderTower = instance.plunderTower;
+        if (plunderTower != null)
         {
             ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-            SubItemToken token10 = ProtoWriter.StartSubItem(val10, dest);
-            Write(val10, dest);
-            ProtoWriter.EndSubItem(token10, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(plunderTower, dest);
+            Write(plunderTower, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        List<net.fenreto.dradatec.proto.Pet> val11 = instance.plunderTowerPet;
-        if (val11 != null)
+        List<net.fenreto.dradatec.proto.Pet> plunderTowerPet = instance.plunderTowerPet;
+        if (plunderTowerPet != null)
         {
-            foreach (net.fenreto.dradatec.proto.Pet item11 in val11)
+            foreach (net.fenreto.dradatec.proto.Pet item in plunderTowerPet)
             {
                 ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-                SubItemToken token11 = ProtoWriter.StartSubItem(item11, dest);
-                Write(item11, dest);
-                ProtoWriter.EndSubItem(token11, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        string val12 = instance.plunderPlayerKey;
-        if (val12 != null && val12 != "")
+        string plunderPlayerKey = instance.plunderPlayerKey;
+        if (plunderPlayerKey != null && plunderPlayerKey != "")
         {
             ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
-            ProtoWriter.WriteString(val12, dest);
+            ProtoWriter.WriteString(plunderPlayerKey, dest);
         }
-        int val13 = instance.plunderLocalTime;
-        if (val13 != 0)
+        int plunderLocalTime = instance.plunderLocalTime;
+        if (plunderLocalTime != 0)
         {
             ProtoWriter.WriteFieldHeader(13, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(val13, dest);
+            ProtoWriter.WriteInt32(plunderLocalTime, dest);
         }
-        string val14 = instance.plunderLanguage;
-        if (val14 != null && val14 != "")
+        string plunderLanguage = instance.plunderLanguage;
+        if (plunderLanguage != null && plunderLanguage != "")
         {
             ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
-            ProtoWriter.WriteString(val14, dest);
+            ProtoWriter.WriteString(plunderLanguage, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -202,14 +197,14 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_FindPlunderSeizerResult(), source);
-                    List<net.fenreto.dradatec.proto.NotifyInfo> list2 = instance.notifyList;
+                    List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
                     int field2 = source.FieldNumber;
                     do
                     {
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.NotifyInfo newProperty2 = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
                         ProtoReader.EndSubItem(token2, source);
-                        list2.Add(newProperty2);
+                        notifyList.Add(newProperty2);
                     }
                     while (source.TryReadFieldHeader(field2));
                     continue;
@@ -249,22 +244,22 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 10:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_FindPlunderSeizerResult(), source);
-                    net.fenreto.dradatec.proto.SeizerTower value10 = instance.plunderTower;
+                    net.fenreto.dradatec.proto.SeizerTower plunderTower = instance.plunderTower;
                     SubItemToken token10 = ProtoReader.StartSubItem(source);
-                    net.fenreto.dradatec.proto.SeizerTower newProperty10 = Read(value10, source);
+                    net.fenreto.dradatec.proto.SeizerTower newProperty10 = Read(plunderTower, source);
                     ProtoReader.EndSubItem(token10, source);
                     if (newProperty10 != null) instance.plunderTower = newProperty10;
                     continue;
                 case 11:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_FindPlunderSeizerResult(), source);
-                    List<net.fenreto.dradatec.proto.Pet> list11 = instance.plunderTowerPet;
+                    List<net.fenreto.dradatec.proto.Pet> plunderTowerPet = instance.plunderTowerPet;
                     int field11 = source.FieldNumber;
                     do
                     {
                         SubItemToken token11 = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.Pet newProperty11 = Read((net.fenreto.dradatec.proto.Pet)null, source);
                         ProtoReader.EndSubItem(token11, source);
-                        list11.Add(newProperty11);
+                        plunderTowerPet.Add(newProperty11);
                     }
                     while (source.TryReadFieldHeader(field11));
                     continue;
@@ -375,12 +370,10 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_FindRankBattleSeizer instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_FindRankBattleSeizer)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_FindRankBattleSeizer), instance.GetType());
-        int val1 = instance.towerId;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        long val2 = instance.characterUid;
+        ProtoWriter.WriteInt32(instance.towerId, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(val2, dest);
+        ProtoWriter.WriteInt64(instance.characterUid, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -411,60 +404,58 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_FindRankBattleSeizerResult instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_FindRankBattleSeizerResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_FindRankBattleSeizerResult), instance.GetType());
-        int val1 = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        List<net.fenreto.dradatec.proto.NotifyInfo> val2 = instance.notifyList;
-        if (val2 != null)
+        ProtoWriter.WriteInt32(instance.resultCode, dest);
+        List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
+        if (notifyList != null)
         {
-            foreach (net.fenreto.dradatec.proto.NotifyInfo item2 in val2)
+            foreach (net.fenreto.dradatec.proto.NotifyInfo item in notifyList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(item2, dest);
-                Write(item2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        long val3 = instance.token;
-        if (val3 != 0L)
+        long tokenValue = instance.token;
+        if (tokenValue != 0L)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(val3, dest);
+            ProtoWriter.WriteInt64(tokenValue, dest);
         }
-        string val4 = instance.battleNickName;
-        if (val4 != null && val4 != "")
+        string battleNickName = instance.battleNickName;
+        if (battleNickName != null && battleNickName != "")
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(val4, dest);
+            ProtoWriter.WriteString(battleNickName, dest);
         }
-        long val5 = instance.battleUserId;
-        if (val5 != 0L)
+        long battleUserId = instance.battleUserId;
+        if (battleUserId != 0L)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(val5, dest);
+            ProtoWriter.WriteInt64(battleUserId, dest);
         }
-        net.fenreto.dradatec.proto.CharacterInfo val6 = instance.battleChar;
-        if (val6 != null)
+        net.fenreto.dradatec.proto.CharacterInfo battleChar = instance.battleChar;
+        if (battleChar != null)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-            SubItemToken token6 = ProtoWriter.StartSubItem(val6, dest);
-            Write(val6, dest);
-            ProtoWriter.EndSubItem(token6, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(battleChar, dest);
+            Write(battleChar, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        List<net.fenreto.dradatec.proto.Pet> val7 = instance.battlePartyPet;
-        if (val7 != null)
+        List<net.fenreto.dradatec.proto.Pet> battlePartyPet = instance.battlePartyPet;
+        if (battlePartyPet != null)
         {
-            foreach (net.fenreto.dradatec.proto.Pet item7 in val7)
+            foreach (net.fenreto.dradatec.proto.Pet item in battlePartyPet)
             {
                 ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-                SubItemToken token7 = ProtoWriter.StartSubItem(item7, dest);
-                Write(item7, dest);
-                ProtoWriter.EndSubItem(token7, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        long val8 = instance.battlePosition;
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(val8, dest);
+        ProtoWriter.WriteInt64(instance.battlePosition, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -481,14 +472,14 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_FindRankBattleSeizerResult(), source);
-                    List<net.fenreto.dradatec.proto.NotifyInfo> list2 = instance.notifyList;
+                    List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
                     int field2 = source.FieldNumber;
                     do
                     {
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.NotifyInfo newProperty2 = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
                         ProtoReader.EndSubItem(token2, source);
-                        list2.Add(newProperty2);
+                        notifyList.Add(newProperty2);
                     }
                     while (source.TryReadFieldHeader(field2));
                     continue;
@@ -506,22 +497,22 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 6:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_FindRankBattleSeizerResult(), source);
-                    net.fenreto.dradatec.proto.CharacterInfo value6 = instance.battleChar;
+                    net.fenreto.dradatec.proto.CharacterInfo battleChar = instance.battleChar;
                     SubItemToken token6 = ProtoReader.StartSubItem(source);
-                    net.fenreto.dradatec.proto.CharacterInfo newProperty6 = Read(value6, source);
+                    net.fenreto.dradatec.proto.CharacterInfo newProperty6 = Read(battleChar, source);
                     ProtoReader.EndSubItem(token6, source);
                     if (newProperty6 != null) instance.battleChar = newProperty6;
                     continue;
                 case 7:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_FindRankBattleSeizerResult(), source);
-                    List<net.fenreto.dradatec.proto.Pet> list7 = instance.battlePartyPet;
+                    List<net.fenreto.dradatec.proto.Pet> battlePartyPet = instance.battlePartyPet;
                     int field7 = source.FieldNumber;
                     do
                     {
                         SubItemToken token7 = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.Pet newProperty7 = Read((net.fenreto.dradatec.proto.Pet)null, source);
                         ProtoReader.EndSubItem(token7, source);
-                        list7.Add(newProperty7);
+                        battlePartyPet.Add(newProperty7);
                     }
                     while (source.TryReadFieldHeader(field7));
                     continue;

@@ -43,21 +43,16 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_FinishBattleSeizer instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_FinishBattleSeizer)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_FinishBattleSeizer), instance.GetType());
-        long val1 = instance.token;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val1, dest);
-        bool val2 = instance.isMonsterReward;
+        ProtoWriter.WriteInt64(instance.token, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(val2, dest);
-        bool val3 = instance.isBossReward;
+        ProtoWriter.WriteBoolean(instance.isMonsterReward, dest);
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(val3, dest);
-        long val4 = instance.party;
+        ProtoWriter.WriteBoolean(instance.isBossReward, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val4, dest);
-        int val5 = instance.dummyUseSec;
+        ProtoWriter.WriteInt64(instance.party, dest);
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val5, dest);
+        ProtoWriter.WriteInt32(instance.dummyUseSec, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -103,18 +98,17 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_FinishBattleSeizerResult instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_FinishBattleSeizerResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_FinishBattleSeizerResult), instance.GetType());
-        int val1 = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        List<net.fenreto.dradatec.proto.NotifyInfo> val2 = instance.notifyList;
-        if (val2 != null)
+        ProtoWriter.WriteInt32(instance.resultCode, dest);
+        List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
+        if (notifyList != null)
         {
-            foreach (net.fenreto.dradatec.proto.NotifyInfo item2 in val2)
+            foreach (net.fenreto.dradatec.proto.NotifyInfo item in notifyList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(item2, dest);
-                Write(item2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -134,14 +128,14 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_FinishBattleSeizerResult(), source);
-                    List<net.fenreto.dradatec.proto.NotifyInfo> list2 = instance.notifyList;
+                    List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
                     int field2 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.NotifyInfo newProperty2 = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
-                        ProtoReader.EndSubItem(token2, source);
-                        list2.Add(newProperty2);
+                        ProtoReader.EndSubItem(token, source);
+                        notifyList.Add(newProperty2);
                     }
                     while (source.TryReadFieldHeader(field2));
                     continue;
@@ -209,15 +203,12 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_FinishPetPvp instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_FinishPetPvp)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_FinishPetPvp), instance.GetType());
-        int val1 = instance.point;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        long val2 = instance.token;
+        ProtoWriter.WriteInt32(instance.point, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val2, dest);
-        bool val3 = instance.isWin;
+        ProtoWriter.WriteInt64(instance.token, dest);
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(val3, dest);
+        ProtoWriter.WriteBoolean(instance.isWin, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -254,72 +245,71 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_FinishPetPvpResult instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_FinishPetPvpResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_FinishPetPvpResult), instance.GetType());
-        int val1 = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        List<net.fenreto.dradatec.proto.NotifyInfo> val2 = instance.notifyList;
-        if (val2 != null)
+        ProtoWriter.WriteInt32(instance.resultCode, dest);
+        List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
+        if (notifyList != null)
         {
-            foreach (net.fenreto.dradatec.proto.NotifyInfo item2 in val2)
+            foreach (net.fenreto.dradatec.proto.NotifyInfo item in notifyList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(item2, dest);
-                Write(item2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        bool val3 = instance.win;
-        if (val3)
+        bool win = instance.win;
+        if (win)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(val3, dest);
+            ProtoWriter.WriteBoolean(win, dest);
         }
-        int val4 = instance.totalCount;
-        if (val4 != 0)
+        int totalCount = instance.totalCount;
+        if (totalCount != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(val4, dest);
+            ProtoWriter.WriteInt32(totalCount, dest);
         }
-        long val5 = instance.totalPoint;
-        if (val5 != 0L)
+        long totalPoint = instance.totalPoint;
+        if (totalPoint != 0L)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt64(val5, dest);
+            ProtoWriter.WriteInt64(totalPoint, dest);
         }
-        int val6 = instance.totalRanking;
-        if (val6 != 0)
+        int totalRanking = instance.totalRanking;
+        if (totalRanking != 0)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(val6, dest);
+            ProtoWriter.WriteInt32(totalRanking, dest);
         }
-        int val7 = instance.totalRatio;
-        if (val7 != 0)
+        int totalRatio = instance.totalRatio;
+        if (totalRatio != 0)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(val7, dest);
+            ProtoWriter.WriteInt32(totalRatio, dest);
         }
-        bool val8 = instance.isSeasonClear;
-        if (val8)
+        bool isSeasonClear = instance.isSeasonClear;
+        if (isSeasonClear)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(val8, dest);
+            ProtoWriter.WriteBoolean(isSeasonClear, dest);
         }
-        List<int> val9 = instance.joinRewardItemId;
-        if (val9 != null)
+        List<int> joinRewardItemId = instance.joinRewardItemId;
+        if (joinRewardItemId != null)
         {
-            foreach (int item9 in val9)
+            foreach (int item in joinRewardItemId)
             {
                 ProtoWriter.WriteFieldHeader(9, WireType.SignedVariant, dest);
-                ProtoWriter.WriteInt32(item9, dest);
+                ProtoWriter.WriteInt32(item, dest);
             }
         }
-        List<int> val10 = instance.joinRewardItemCount;
-        if (val10 != null)
+        List<int> joinRewardItemCount = instance.joinRewardItemCount;
+        if (joinRewardItemCount != null)
         {
-            foreach (int item10 in val10)
+            foreach (int item in joinRewardItemCount)
             {
                 ProtoWriter.WriteFieldHeader(10, WireType.SignedVariant, dest);
-                ProtoWriter.WriteInt32(item10, dest);
+                ProtoWriter.WriteInt32(item, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -368,18 +358,17 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_FinishRankBattleSeizerResult instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_FinishRankBattleSeizerResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_FinishRankBattleSeizerResult), instance.GetType());
-        int val1 = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        List<net.fenreto.dradatec.proto.NotifyInfo> val2 = instance.notifyList;
-        if (val2 != null)
+        ProtoWriter.WriteInt32(instance.resultCode, dest);
+        List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
+        if (notifyList != null)
         {
-            foreach (net.fenreto.dradatec.proto.NotifyInfo item2 in val2)
+            foreach (net.fenreto.dradatec.proto.NotifyInfo item in notifyList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(item2, dest);
-                Write(item2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -398,14 +387,14 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_FinishRankBattleSeizerResult(), source);
-                    List<net.fenreto.dradatec.proto.NotifyInfo> list2 = instance.notifyList;
+                    List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
                     int field2 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.NotifyInfo newProperty2 = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
-                        ProtoReader.EndSubItem(token2, source);
-                        list2.Add(newProperty2);
+                        ProtoReader.EndSubItem(token, source);
+                        notifyList.Add(newProperty2);
                     }
                     while (source.TryReadFieldHeader(field2));
                     continue;
@@ -463,18 +452,14 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_FinishUnderAttackSeizer instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_FinishUnderAttackSeizer)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_FinishUnderAttackSeizer), instance.GetType());
-        long val1 = instance.token;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val1, dest);
-        bool val2 = instance.isBossReward;
+        ProtoWriter.WriteInt64(instance.token, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(val2, dest);
-        long val3 = instance.party;
+        ProtoWriter.WriteBoolean(instance.isBossReward, dest);
         ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val3, dest);
-        int val4 = instance.dummyUseSec;
+        ProtoWriter.WriteInt64(instance.party, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val4, dest);
+        ProtoWriter.WriteInt32(instance.dummyUseSec, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -516,18 +501,17 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_FinishUnderAttackSeizerResult instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_FinishUnderAttackSeizerResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_FinishUnderAttackSeizerResult), instance.GetType());
-        int val1 = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        List<net.fenreto.dradatec.proto.NotifyInfo> val2 = instance.notifyList;
-        if (val2 != null)
+        ProtoWriter.WriteInt32(instance.resultCode, dest);
+        List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
+        if (notifyList != null)
         {
-            foreach (net.fenreto.dradatec.proto.NotifyInfo item2 in val2)
+            foreach (net.fenreto.dradatec.proto.NotifyInfo item in notifyList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(item2, dest);
-                Write(item2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -547,14 +531,14 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_FinishUnderAttackSeizerResult(), source);
-                    List<net.fenreto.dradatec.proto.NotifyInfo> list2 = instance.notifyList;
+                    List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
                     int field2 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.NotifyInfo newProperty2 = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
-                        ProtoReader.EndSubItem(token2, source);
-                        list2.Add(newProperty2);
+                        ProtoReader.EndSubItem(token, source);
+                        notifyList.Add(newProperty2);
                     }
                     while (source.TryReadFieldHeader(field2));
                     continue;

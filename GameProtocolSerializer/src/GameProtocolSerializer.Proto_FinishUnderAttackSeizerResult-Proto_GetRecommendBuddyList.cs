@@ -56,57 +56,49 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_FinishUnlimitedResult instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_FinishUnlimitedResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_FinishUnlimitedResult), instance.GetType());
-        int val1 = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        List<net.fenreto.dradatec.proto.NotifyInfo> val2 = instance.notifyList;
-        if (val2 != null)
+        ProtoWriter.WriteInt32(instance.resultCode, dest);
+        List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
+        if (notifyList != null)
         {
-            foreach (net.fenreto.dradatec.proto.NotifyInfo item2 in val2)
+            foreach (net.fenreto.dradatec.proto.NotifyInfo item in notifyList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(item2, dest);
-                Write(item2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        int val3 = instance.energy;
         ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val3, dest);
-        int val4 = instance.finishRound;
+        ProtoWriter.WriteInt32(instance.energy, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val4, dest);
-        int val5 = instance.point;
+        ProtoWriter.WriteInt32(instance.finishRound, dest);
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val5, dest);
-        int val6 = instance.rewardGold;
+        ProtoWriter.WriteInt32(instance.point, dest);
         ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val6, dest);
-        int val7 = instance.totalPoint;
+        ProtoWriter.WriteInt32(instance.rewardGold, dest);
         ProtoWriter.WriteFieldHeader(7, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val7, dest);
-        int val8 = instance.totalRanking;
+        ProtoWriter.WriteInt32(instance.totalPoint, dest);
         ProtoWriter.WriteFieldHeader(8, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val8, dest);
-        int val9 = instance.totalRatio;
+        ProtoWriter.WriteInt32(instance.totalRanking, dest);
         ProtoWriter.WriteFieldHeader(9, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val9, dest);
-        List<int> val10 = instance.joinRewardItemId;
-        if (val10 != null)
+        ProtoWriter.WriteInt32(instance.totalRatio, dest);
+        List<int> joinRewardItemId = instance.joinRewardItemId;
+        if (joinRewardItemId != null)
         {
-            foreach (int item10 in val10)
+            foreach (int item in joinRewardItemId)
             {
                 ProtoWriter.WriteFieldHeader(10, WireType.SignedVariant, dest);
-                ProtoWriter.WriteInt32(item10, dest);
+                ProtoWriter.WriteInt32(item, dest);
             }
         }
-        List<int> val11 = instance.joinRewardItemCount;
-        if (val11 != null)
+        List<int> joinRewardItemCount = instance.joinRewardItemCount;
+        if (joinRewardItemCount != null)
         {
-            foreach (int item11 in val11)
+            foreach (int item in joinRewardItemCount)
             {
                 ProtoWriter.WriteFieldHeader(11, WireType.SignedVariant, dest);
-                ProtoWriter.WriteInt32(item11, dest);
+                ProtoWriter.WriteInt32(item, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -126,14 +118,14 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetGuildSimpleInfoListResult(), source);
-                    List<net.fenreto.dradatec.proto.NotifyInfo> list2 = instance.notifyList;
+                    List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
                     int field2 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.NotifyInfo newProperty2 = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
-                        ProtoReader.EndSubItem(token2, source);
-                        list2.Add(newProperty2);
+                        ProtoReader.EndSubItem(token, source);
+                        notifyList.Add(newProperty2);
                     }
                     while (source.TryReadFieldHeader(field2));
                     continue;
@@ -143,9 +135,9 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     int field3 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token3 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.GuildSimpleInfo newProperty3 = Read((net.fenreto.dradatec.proto.GuildSimpleInfo)null, source);
-                        ProtoReader.EndSubItem(token3, source);
+                        ProtoReader.EndSubItem(token, source);
                         list3.Add(newProperty3);
                     }
                     while (source.TryReadFieldHeader(field3));
@@ -227,29 +219,28 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_GetMailListResult instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetMailListResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetMailListResult), instance.GetType());
-        int val1 = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        List<net.fenreto.dradatec.proto.NotifyInfo> val2 = instance.notifyList;
-        if (val2 != null)
+        ProtoWriter.WriteInt32(instance.resultCode, dest);
+        List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
+        if (notifyList != null)
         {
-            foreach (net.fenreto.dradatec.proto.NotifyInfo item2 in val2)
+            foreach (net.fenreto.dradatec.proto.NotifyInfo item in notifyList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(item2, dest);
-                Write(item2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        List<net.fenreto.dradatec.proto.MailInfo> val3 = instance.mailList;
-        if (val3 != null)
+        List<net.fenreto.dradatec.proto.MailInfo> mailList = instance.mailList;
+        if (mailList != null)
         {
-            foreach (net.fenreto.dradatec.proto.MailInfo item3 in val3)
+            foreach (net.fenreto.dradatec.proto.MailInfo item in mailList)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                SubItemToken token3 = ProtoWriter.StartSubItem(item3, dest);
-                Write(item3, dest);
-                ProtoWriter.EndSubItem(token3, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -269,27 +260,27 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetMailListResult(), source);
-                    List<net.fenreto.dradatec.proto.NotifyInfo> list2 = instance.notifyList;
+                    List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
                     int field2 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.NotifyInfo newProperty2 = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
-                        ProtoReader.EndSubItem(token2, source);
-                        list2.Add(newProperty2);
+                        ProtoReader.EndSubItem(token, source);
+                        notifyList.Add(newProperty2);
                     }
                     while (source.TryReadFieldHeader(field2));
                     continue;
                 case 3:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetMailListResult(), source);
-                    List<net.fenreto.dradatec.proto.MailInfo> list3 = instance.mailList;
+                    List<net.fenreto.dradatec.proto.MailInfo> mailList = instance.mailList;
                     int field3 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token3 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.MailInfo newProperty3 = Read((net.fenreto.dradatec.proto.MailInfo)null, source);
-                        ProtoReader.EndSubItem(token3, source);
-                        list3.Add(newProperty3);
+                        ProtoReader.EndSubItem(token, source);
+                        mailList.Add(newProperty3);
                     }
                     while (source.TryReadFieldHeader(field3));
                     continue;
@@ -463,22 +454,22 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetPvpBattleListResult(), source);
-                    List<net.fenreto.dradatec.proto.NotifyInfo> list2 = instance.notifyList;
+                    List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
                     int field2 = source.FieldNumber;
                     do
                     {
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.NotifyInfo newProperty2 = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
                         ProtoReader.EndSubItem(token2, source);
-                        list2.Add(newProperty2);
+                        notifyList.Add(newProperty2);
                     }
                     while (source.TryReadFieldHeader(field2));
                     continue;
                 case 3:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetPvpBattleListResult(), source);
-                    net.fenreto.dradatec.proto.PvpBattleInfo value3 = instance.battleInfo;
+                    net.fenreto.dradatec.proto.PvpBattleInfo battleInfo = instance.battleInfo;
                     SubItemToken token3 = ProtoReader.StartSubItem(source);
-                    net.fenreto.dradatec.proto.PvpBattleInfo newProperty3 = Read(value3, source);
+                    net.fenreto.dradatec.proto.PvpBattleInfo newProperty3 = Read(battleInfo, source);
                     ProtoReader.EndSubItem(token3, source);
                     if (newProperty3 != null) instance.battleInfo = newProperty3;
                     continue;

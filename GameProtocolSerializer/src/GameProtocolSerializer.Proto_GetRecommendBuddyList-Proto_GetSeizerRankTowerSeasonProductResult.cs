@@ -34,118 +34,118 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetSeizerInfoResult(), source);
-                    List<net.fenreto.dradatec.proto.NotifyInfo> list2 = instance.notifyList;
+                    List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
                     int field2 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.NotifyInfo newProperty2 = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
-                        ProtoReader.EndSubItem(token2, source);
-                        list2.Add(newProperty2);
+                        ProtoReader.EndSubItem(token, source);
+                        notifyList.Add(newProperty2);
                     }
                     while (source.TryReadFieldHeader(field2));
                     continue;
                 case 3:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetSeizerInfoResult(), source);
-                    List<net.fenreto.dradatec.proto.SeizerTower> list3 = instance.towerInfoList;
+                    List<net.fenreto.dradatec.proto.SeizerTower> towerInfoList = instance.towerInfoList;
                     int field3 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token3 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.SeizerTower newProperty3 = Read((net.fenreto.dradatec.proto.SeizerTower)null, source);
-                        ProtoReader.EndSubItem(token3, source);
-                        list3.Add(newProperty3);
+                        ProtoReader.EndSubItem(token, source);
+                        towerInfoList.Add(newProperty3);
                     }
                     while (source.TryReadFieldHeader(field3));
                     continue;
                 case 4:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetSeizerInfoResult(), source);
-                    List<net.fenreto.dradatec.proto.SeizerRankTower> list4 = instance.rankTowerInfoList;
+                    List<net.fenreto.dradatec.proto.SeizerRankTower> rankTowerInfoList = instance.rankTowerInfoList;
                     int field4 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token4 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.SeizerRankTower newProperty4 = Read((net.fenreto.dradatec.proto.SeizerRankTower)null, source);
-                        ProtoReader.EndSubItem(token4, source);
-                        list4.Add(newProperty4);
+                        ProtoReader.EndSubItem(token, source);
+                        rankTowerInfoList.Add(newProperty4);
                     }
                     while (source.TryReadFieldHeader(field4));
                     continue;
                 case 5:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetSeizerInfoResult(), source);
-                    List<net.fenreto.dradatec.proto.SeizerPartyPet> list5 = instance.seizerPartyPetList;
+                    List<net.fenreto.dradatec.proto.SeizerPartyPet> seizerPartyPetList = instance.seizerPartyPetList;
                     int field5 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token5 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.SeizerPartyPet newProperty5 = Read((net.fenreto.dradatec.proto.SeizerPartyPet)null, source);
-                        ProtoReader.EndSubItem(token5, source);
-                        list5.Add(newProperty5);
+                        ProtoReader.EndSubItem(token, source);
+                        seizerPartyPetList.Add(newProperty5);
                     }
                     while (source.TryReadFieldHeader(field5));
                     continue;
                 case 6:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetSeizerInfoResult(), source);
-                    List<net.fenreto.dradatec.proto.SeizerTowerPet> list6 = instance.seizerTowerPetList;
+                    List<net.fenreto.dradatec.proto.SeizerTowerPet> seizerTowerPetList = instance.seizerTowerPetList;
                     int field6 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token6 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.SeizerTowerPet newProperty6 = Read((net.fenreto.dradatec.proto.SeizerTowerPet)null, source);
-                        ProtoReader.EndSubItem(token6, source);
-                        list6.Add(newProperty6);
+                        ProtoReader.EndSubItem(token, source);
+                        seizerTowerPetList.Add(newProperty6);
                     }
                     while (source.TryReadFieldHeader(field6));
                     continue;
                 case 7:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetSeizerInfoResult(), source);
-                    List<net.fenreto.dradatec.proto.SeizerBattleLog> list7 = instance.battleLogList;
+                    List<net.fenreto.dradatec.proto.SeizerBattleLog> battleLogList = instance.battleLogList;
                     int field7 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token7 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.SeizerBattleLog newProperty7 = Read((net.fenreto.dradatec.proto.SeizerBattleLog)null, source);
-                        ProtoReader.EndSubItem(token7, source);
-                        list7.Add(newProperty7);
+                        ProtoReader.EndSubItem(token, source);
+                        battleLogList.Add(newProperty7);
                     }
                     while (source.TryReadFieldHeader(field7));
                     continue;
                 case 8:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetSeizerInfoResult(), source);
-                    List<net.fenreto.dradatec.proto.GuildSeizerTowerDonate> list8 = instance.towerDonate;
+                    List<net.fenreto.dradatec.proto.GuildSeizerTowerDonate> towerDonate = instance.towerDonate;
                     int field8 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token8 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.GuildSeizerTowerDonate newProperty8 = Read((net.fenreto.dradatec.proto.GuildSeizerTowerDonate)null, source);
-                        ProtoReader.EndSubItem(token8, source);
-                        list8.Add(newProperty8);
+                        ProtoReader.EndSubItem(token, source);
+                        towerDonate.Add(newProperty8);
                     }
                     while (source.TryReadFieldHeader(field8));
                     continue;
                 case 9:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetSeizerInfoResult(), source);
-                    List<net.fenreto.dradatec.proto.GuildSeizerTowerDonateMember> list9 = instance.myTowerDonateMember;
+                    List<net.fenreto.dradatec.proto.GuildSeizerTowerDonateMember> myTowerDonateMember = instance.myTowerDonateMember;
                     int field9 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token9 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.GuildSeizerTowerDonateMember newProperty9 = Read((net.fenreto.dradatec.proto.GuildSeizerTowerDonateMember)null, source);
-                        ProtoReader.EndSubItem(token9, source);
-                        list9.Add(newProperty9);
+                        ProtoReader.EndSubItem(token, source);
+                        myTowerDonateMember.Add(newProperty9);
                     }
                     while (source.TryReadFieldHeader(field9));
                     continue;
                 case 10:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetSeizerInfoResult(), source);
-                    List<net.fenreto.dradatec.proto.GuildSeizerTowerDonateMember> list10 = instance.otherTowerDonateMember;
+                    List<net.fenreto.dradatec.proto.GuildSeizerTowerDonateMember> otherTowerDonateMember = instance.otherTowerDonateMember;
                     int field10 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token10 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.GuildSeizerTowerDonateMember newProperty10 = Read((net.fenreto.dradatec.proto.GuildSeizerTowerDonateMember)null, source);
-                        ProtoReader.EndSubItem(token10, source);
-                        list10.Add(newProperty10);
+                        ProtoReader.EndSubItem(token, source);
+                        otherTowerDonateMember.Add(newProperty10);
                     }
                     while (source.TryReadFieldHeader(field10));
                     continue;
@@ -208,9 +208,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_GetSeizerPetInfo instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetSeizerPetInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetSeizerPetInfo), instance.GetType());
-        int val1 = instance.towerId;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
+        ProtoWriter.WriteInt32(instance.towerId, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -238,35 +237,34 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_GetSeizerPetInfoResult instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetSeizerPetInfoResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetSeizerPetInfoResult), instance.GetType());
-        int val1 = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        List<net.fenreto.dradatec.proto.NotifyInfo> val2 = instance.notifyList;
-        if (val2 != null)
+        ProtoWriter.WriteInt32(instance.resultCode, dest);
+        List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
+        if (notifyList != null)
         {
-            foreach (net.fenreto.dradatec.proto.NotifyInfo item2 in val2)
+            foreach (net.fenreto.dradatec.proto.NotifyInfo item in notifyList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(item2, dest);
-                Write(item2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        int val3 = instance.towerId;
-        if (val3 != 0)
+        int towerId = instance.towerId;
+        if (towerId != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(val3, dest);
+            ProtoWriter.WriteInt32(towerId, dest);
         }
-        List<net.fenreto.dradatec.proto.SeizerTowerPet> val4 = instance.towerPetList;
-        if (val4 != null)
+        List<net.fenreto.dradatec.proto.SeizerTowerPet> towerPetList = instance.towerPetList;
+        if (towerPetList != null)
         {
-            foreach (net.fenreto.dradatec.proto.SeizerTowerPet item4 in val4)
+            foreach (net.fenreto.dradatec.proto.SeizerTowerPet item in towerPetList)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                SubItemToken token4 = ProtoWriter.StartSubItem(item4, dest);
-                Write(item4, dest);
-                ProtoWriter.EndSubItem(token4, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -286,14 +284,14 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetSeizerPetInfoResult(), source);
-                    List<net.fenreto.dradatec.proto.NotifyInfo> list2 = instance.notifyList;
+                    List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
                     int field2 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.NotifyInfo newProperty2 = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
-                        ProtoReader.EndSubItem(token2, source);
-                        list2.Add(newProperty2);
+                        ProtoReader.EndSubItem(token, source);
+                        notifyList.Add(newProperty2);
                     }
                     while (source.TryReadFieldHeader(field2));
                     continue;
@@ -304,14 +302,14 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 4:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetSeizerPetInfoResult(), source);
-                    List<net.fenreto.dradatec.proto.SeizerTowerPet> list4 = instance.towerPetList;
+                    List<net.fenreto.dradatec.proto.SeizerTowerPet> towerPetList = instance.towerPetList;
                     int field4 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token4 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.SeizerTowerPet newProperty4 = Read((net.fenreto.dradatec.proto.SeizerTowerPet)null, source);
-                        ProtoReader.EndSubItem(token4, source);
-                        list4.Add(newProperty4);
+                        ProtoReader.EndSubItem(token, source);
+                        towerPetList.Add(newProperty4);
                     }
                     while (source.TryReadFieldHeader(field4));
                     continue;
@@ -364,9 +362,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_GetSeizerRankTowerProduct instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetSeizerRankTowerProduct)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetSeizerRankTowerProduct), instance.GetType());
-        int val1 = instance.towerId;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
+        ProtoWriter.WriteInt32(instance.towerId, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -393,18 +390,17 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_GetSeizerRankTowerProductResult instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetSeizerRankTowerProductResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetSeizerRankTowerProductResult), instance.GetType());
-        int val1 = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        List<net.fenreto.dradatec.proto.NotifyInfo> val2 = instance.notifyList;
-        if (val2 != null)
+        ProtoWriter.WriteInt32(instance.resultCode, dest);
+        List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
+        if (notifyList != null)
         {
-            foreach (net.fenreto.dradatec.proto.NotifyInfo item2 in val2)
+            foreach (net.fenreto.dradatec.proto.NotifyInfo item in notifyList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(item2, dest);
-                Write(item2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -423,14 +419,14 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetSeizerRankTowerProductResult(), source);
-                    List<net.fenreto.dradatec.proto.NotifyInfo> list2 = instance.notifyList;
+                    List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
                     int field2 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.NotifyInfo newProperty2 = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
-                        ProtoReader.EndSubItem(token2, source);
-                        list2.Add(newProperty2);
+                        ProtoReader.EndSubItem(token, source);
+                        notifyList.Add(newProperty2);
                     }
                     while (source.TryReadFieldHeader(field2));
                     continue;
@@ -513,9 +509,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_GetSeizerRankTowerSeasonProduct instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetSeizerRankTowerSeasonProduct)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetSeizerRankTowerSeasonProduct), instance.GetType());
-        int val1 = instance.towerId;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
+        ProtoWriter.WriteInt32(instance.towerId, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -542,18 +537,17 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_GetSeizerRankTowerSeasonProductResult instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetSeizerRankTowerSeasonProductResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetSeizerRankTowerSeasonProductResult), instance.GetType());
-        int val1 = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        List<net.fenreto.dradatec.proto.NotifyInfo> val2 = instance.notifyList;
-        if (val2 != null)
+        ProtoWriter.WriteInt32(instance.resultCode, dest);
+        List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
+        if (notifyList != null)
         {
-            foreach (net.fenreto.dradatec.proto.NotifyInfo item2 in val2)
+            foreach (net.fenreto.dradatec.proto.NotifyInfo item in notifyList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(item2, dest);
-                Write(item2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);

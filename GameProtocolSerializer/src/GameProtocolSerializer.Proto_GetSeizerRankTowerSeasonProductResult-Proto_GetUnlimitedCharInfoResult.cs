@@ -20,14 +20,14 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetSeizerRankTowerSeasonProductResult(), source);
-                    List<net.fenreto.dradatec.proto.NotifyInfo> list2 = instance.notifyList;
+                    List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
                     int field2 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.NotifyInfo newProperty2 = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
-                        ProtoReader.EndSubItem(token2, source);
-                        list2.Add(newProperty2);
+                        ProtoReader.EndSubItem(token, source);
+                        notifyList.Add(newProperty2);
                     }
                     while (source.TryReadFieldHeader(field2));
                     continue;
@@ -100,12 +100,10 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_GetSeizerRankTowerTotalRanking instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetSeizerRankTowerTotalRanking)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetSeizerRankTowerTotalRanking), instance.GetType());
-        int val1 = instance.towerId;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        int val2 = instance.startRank;
+        ProtoWriter.WriteInt32(instance.towerId, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val2, dest);
+        ProtoWriter.WriteInt32(instance.startRank, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -136,29 +134,28 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_GetSeizerRankTowerTotalRankingResult instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetSeizerRankTowerTotalRankingResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetSeizerRankTowerTotalRankingResult), instance.GetType());
-        int val1 = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        List<net.fenreto.dradatec.proto.NotifyInfo> val2 = instance.notifyList;
-        if (val2 != null)
+        ProtoWriter.WriteInt32(instance.resultCode, dest);
+        List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
+        if (notifyList != null)
         {
-            foreach (net.fenreto.dradatec.proto.NotifyInfo item2 in val2)
+            foreach (net.fenreto.dradatec.proto.NotifyInfo item in notifyList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(item2, dest);
-                Write(item2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        List<net.fenreto.dradatec.proto.SeizerRankTowerRankerInfo> val3 = instance.rankerList;
-        if (val3 != null)
+        List<net.fenreto.dradatec.proto.SeizerRankTowerRankerInfo> rankerList = instance.rankerList;
+        if (rankerList != null)
         {
-            foreach (net.fenreto.dradatec.proto.SeizerRankTowerRankerInfo item3 in val3)
+            foreach (net.fenreto.dradatec.proto.SeizerRankTowerRankerInfo item in rankerList)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                SubItemToken token3 = ProtoWriter.StartSubItem(item3, dest);
-                Write(item3, dest);
-                ProtoWriter.EndSubItem(token3, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -177,27 +174,27 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetSeizerRankTowerTotalRankingResult(), source);
-                    List<net.fenreto.dradatec.proto.NotifyInfo> list2 = instance.notifyList;
+                    List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
                     int field2 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.NotifyInfo newProperty2 = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
-                        ProtoReader.EndSubItem(token2, source);
-                        list2.Add(newProperty2);
+                        ProtoReader.EndSubItem(token, source);
+                        notifyList.Add(newProperty2);
                     }
                     while (source.TryReadFieldHeader(field2));
                     continue;
                 case 3:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetSeizerRankTowerTotalRankingResult(), source);
-                    List<net.fenreto.dradatec.proto.SeizerRankTowerRankerInfo> list3 = instance.rankerList;
+                    List<net.fenreto.dradatec.proto.SeizerRankTowerRankerInfo> rankerList = instance.rankerList;
                     int field3 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token3 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.SeizerRankTowerRankerInfo newProperty3 = Read((net.fenreto.dradatec.proto.SeizerRankTowerRankerInfo)null, source);
-                        ProtoReader.EndSubItem(token3, source);
-                        list3.Add(newProperty3);
+                        ProtoReader.EndSubItem(token, source);
+                        rankerList.Add(newProperty3);
                     }
                     while (source.TryReadFieldHeader(field3));
                     continue;
@@ -240,9 +237,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_GetSeizerTotalRanking instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetSeizerTotalRanking)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetSeizerTotalRanking), instance.GetType());
-        int val1 = instance.startRank;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
+        ProtoWriter.WriteInt32(instance.startRank, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -269,29 +265,28 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_GetSeizerTotalRankingResult instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetSeizerTotalRankingResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetSeizerTotalRankingResult), instance.GetType());
-        int val1 = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        List<net.fenreto.dradatec.proto.NotifyInfo> val2 = instance.notifyList;
-        if (val2 != null)
+        ProtoWriter.WriteInt32(instance.resultCode, dest);
+        List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
+        if (notifyList != null)
         {
-            foreach (net.fenreto.dradatec.proto.NotifyInfo item2 in val2)
+            foreach (net.fenreto.dradatec.proto.NotifyInfo item in notifyList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(item2, dest);
-                Write(item2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        List<net.fenreto.dradatec.proto.SeizerMarkRankerInfo> val3 = instance.rankerList;
-        if (val3 != null)
+        List<net.fenreto.dradatec.proto.SeizerMarkRankerInfo> rankerList = instance.rankerList;
+        if (rankerList != null)
         {
-            foreach (net.fenreto.dradatec.proto.SeizerMarkRankerInfo item3 in val3)
+            foreach (net.fenreto.dradatec.proto.SeizerMarkRankerInfo item in rankerList)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                SubItemToken token3 = ProtoWriter.StartSubItem(item3, dest);
-                Write(item3, dest);
-                ProtoWriter.EndSubItem(token3, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -310,27 +305,27 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetSeizerTotalRankingResult(), source);
-                    List<net.fenreto.dradatec.proto.NotifyInfo> list2 = instance.notifyList;
+                    List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
                     int field2 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.NotifyInfo newProperty2 = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
-                        ProtoReader.EndSubItem(token2, source);
-                        list2.Add(newProperty2);
+                        ProtoReader.EndSubItem(token, source);
+                        notifyList.Add(newProperty2);
                     }
                     while (source.TryReadFieldHeader(field2));
                     continue;
                 case 3:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetSeizerTotalRankingResult(), source);
-                    List<net.fenreto.dradatec.proto.SeizerMarkRankerInfo> list3 = instance.rankerList;
+                    List<net.fenreto.dradatec.proto.SeizerMarkRankerInfo> rankerList = instance.rankerList;
                     int field3 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token3 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.SeizerMarkRankerInfo newProperty3 = Read((net.fenreto.dradatec.proto.SeizerMarkRankerInfo)null, source);
-                        ProtoReader.EndSubItem(token3, source);
-                        list3.Add(newProperty3);
+                        ProtoReader.EndSubItem(token, source);
+                        rankerList.Add(newProperty3);
                     }
                     while (source.TryReadFieldHeader(field3));
                     continue;
@@ -383,22 +378,22 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_GetSeizerTowerProduct instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetSeizerTowerProduct)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetSeizerTowerProduct), instance.GetType());
-        List<int> val1 = instance.towerId;
-        if (val1 != null)
+        List<int> towerId = instance.towerId;
+        if (towerId != null)
         {
-            foreach (int item1 in val1)
+            foreach (int item in towerId)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(item1, dest);
+                ProtoWriter.WriteInt32(item, dest);
             }
         }
-        List<int> val2 = instance.towerResource;
-        if (val2 != null)
+        List<int> towerResource = instance.towerResource;
+        if (towerResource != null)
         {
-            foreach (int item2 in val2)
+            foreach (int item in towerResource)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(item2, dest);
+                ProtoWriter.WriteInt32(item, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -413,21 +408,21 @@ public sealed partial class GameProtocolSerializer : TypeModel
             {
                 case 1:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetSeizerTowerProduct(), source);
-                    List<int> list1 = instance.towerId;
+                    List<int> towerId = instance.towerId;
                     int field1 = source.FieldNumber;
                     do
                     {
-                        list1.Add(source.ReadInt32());
+                        towerId.Add(source.ReadInt32());
                     }
                     while (source.TryReadFieldHeader(field1));
                     continue;
                 case 2:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetSeizerTowerProduct(), source);
-                    List<int> list2 = instance.towerResource;
+                    List<int> towerResource = instance.towerResource;
                     int field2 = source.FieldNumber;
                     do
                     {
-                        list2.Add(source.ReadInt32());
+                        towerResource.Add(source.ReadInt32());
                     }
                     while (source.TryReadFieldHeader(field2));
                     continue;
@@ -443,18 +438,17 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_GetSeizerTowerProductResult instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetSeizerTowerProductResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetSeizerTowerProductResult), instance.GetType());
-        int val1 = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        List<net.fenreto.dradatec.proto.NotifyInfo> val2 = instance.notifyList;
-        if (val2 != null)
+        ProtoWriter.WriteInt32(instance.resultCode, dest);
+        List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
+        if (notifyList != null)
         {
-            foreach (net.fenreto.dradatec.proto.NotifyInfo item2 in val2)
+            foreach (net.fenreto.dradatec.proto.NotifyInfo item in notifyList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(item2, dest);
-                Write(item2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -473,14 +467,14 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetSeizerTowerProductResult(), source);
-                    List<net.fenreto.dradatec.proto.NotifyInfo> list2 = instance.notifyList;
+                    List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
                     int field2 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.NotifyInfo newProperty2 = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
-                        ProtoReader.EndSubItem(token2, source);
-                        list2.Add(newProperty2);
+                        ProtoReader.EndSubItem(token, source);
+                        notifyList.Add(newProperty2);
                     }
                     while (source.TryReadFieldHeader(field2));
                     continue;

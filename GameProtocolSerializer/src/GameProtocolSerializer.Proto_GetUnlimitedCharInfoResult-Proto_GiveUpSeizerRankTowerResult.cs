@@ -23,192 +23,191 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_GetUserInfoResult instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GetUserInfoResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GetUserInfoResult), instance.GetType());
-        int val1 = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        List<net.fenreto.dradatec.proto.NotifyInfo> val2 = instance.notifyList;
-        if (val2 != null)
+        ProtoWriter.WriteInt32(instance.resultCode, dest);
+        List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
+        if (notifyList != null)
         {
-            foreach (net.fenreto.dradatec.proto.NotifyInfo item2 in val2)
+            foreach (net.fenreto.dradatec.proto.NotifyInfo item in notifyList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(item2, dest);
-                Write(item2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        net.fenreto.dradatec.proto.UserInfoGame val3 = instance.userInfo2Game;
-        if (val3 != null)
+        net.fenreto.dradatec.proto.UserInfoGame userInfo2Game = instance.userInfo2Game;
+        if (userInfo2Game != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            SubItemToken token3 = ProtoWriter.StartSubItem(val3, dest);
-            Write(val3, dest);
-            ProtoWriter.EndSubItem(token3, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(userInfo2Game, dest);
+            Write(userInfo2Game, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        net.fenreto.dradatec.proto.UserInfoEtc val4 = instance.userInfo2Etc;
-        if (val4 != null)
+        net.fenreto.dradatec.proto.UserInfoEtc userInfo2Etc = instance.userInfo2Etc;
+        if (userInfo2Etc != null)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            SubItemToken token4 = ProtoWriter.StartSubItem(val4, dest);
-            Write(val4, dest);
-            ProtoWriter.EndSubItem(token4, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(userInfo2Etc, dest);
+            Write(userInfo2Etc, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        net.fenreto.dradatec.proto.UserInfoBuff val5 = instance.userInfo2Buff;
-        if (val5 != null)
+        net.fenreto.dradatec.proto.UserInfoBuff userInfo2Buff = instance.userInfo2Buff;
+        if (userInfo2Buff != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            SubItemToken token5 = ProtoWriter.StartSubItem(val5, dest);
-            Write(val5, dest);
-            ProtoWriter.EndSubItem(token5, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(userInfo2Buff, dest);
+            Write(userInfo2Buff, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        net.fenreto.dradatec.proto.UserInfoInven val6 = instance.userInfo2Inven;
-        if (val6 != null)
+        net.fenreto.dradatec.proto.UserInfoInven userInfo2Inven = instance.userInfo2Inven;
+        if (userInfo2Inven != null)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-            SubItemToken token6 = ProtoWriter.StartSubItem(val6, dest);
-            Write(val6, dest);
-            ProtoWriter.EndSubItem(token6, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(userInfo2Inven, dest);
+            Write(userInfo2Inven, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        net.fenreto.dradatec.proto.UserInfoSeizer val7 = instance.userInfo2Seizer;
-        if (val7 != null)
+        net.fenreto.dradatec.proto.UserInfoSeizer userInfo2Seizer = instance.userInfo2Seizer;
+        if (userInfo2Seizer != null)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-            SubItemToken token7 = ProtoWriter.StartSubItem(val7, dest);
-            Write(val7, dest);
-            ProtoWriter.EndSubItem(token7, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(userInfo2Seizer, dest);
+            Write(userInfo2Seizer, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        net.fenreto.dradatec.proto.UserInfoGuild val8 = instance.userInfo2Guild;
-        if (val8 != null)
+        net.fenreto.dradatec.proto.UserInfoGuild userInfo2Guild = instance.userInfo2Guild;
+        if (userInfo2Guild != null)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-            SubItemToken token8 = ProtoWriter.StartSubItem(val8, dest);
-            Write(val8, dest);
-            ProtoWriter.EndSubItem(token8, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(userInfo2Guild, dest);
+            Write(userInfo2Guild, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        net.fenreto.dradatec.proto.UserInfoPetBook val9 = instance.userInfoPetBook;
-        if (val9 != null)
+        net.fenreto.dradatec.proto.UserInfoPetBook userInfoPetBook = instance.userInfoPetBook;
+        if (userInfoPetBook != null)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-            SubItemToken token9 = ProtoWriter.StartSubItem(val9, dest);
-            Write(val9, dest);
-            ProtoWriter.EndSubItem(token9, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(userInfoPetBook, dest);
+            Write(userInfoPetBook, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        net.fenreto.dradatec.proto.UserInfoPetSetReward val10 = instance.userInfoPetSetReward;
-        if (val10 != null)
+        net.fenreto.dradatec.proto.UserInfoPetSetReward userInfoPetSetReward = instance.userInfoPetSetReward;
+        if (userInfoPetSetReward != null)
         {
             ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-            SubItemToken token10 = ProtoWriter.StartSubItem(val10, dest);
-            Write(val10, dest);
-            ProtoWriter.EndSubItem(token10, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(userInfoPetSetReward, dest);
+            Write(userInfoPetSetReward, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        net.fenreto.dradatec.proto.UserInfoPurchase val11 = instance.userInfoPurchase;
-        if (val11 != null)
+        net.fenreto.dradatec.proto.UserInfoPurchase userInfoPurchase = instance.userInfoPurchase;
+        if (userInfoPurchase != null)
         {
             ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-            SubItemToken token11 = ProtoWriter.StartSubItem(val11, dest);
-            Write(val11, dest);
-            ProtoWriter.EndSubItem(token11, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(userInfoPurchase, dest);
+            Write(userInfoPurchase, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        net.fenreto.dradatec.proto.UserInfoUnlimited val12 = instance.userInfoUnlimited;
-        if (val12 != null)
+        net.fenreto.dradatec.proto.UserInfoUnlimited userInfoUnlimited = instance.userInfoUnlimited;
+        if (userInfoUnlimited != null)
         {
             ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
-            SubItemToken token12 = ProtoWriter.StartSubItem(val12, dest);
-            Write(val12, dest);
-            ProtoWriter.EndSubItem(token12, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(userInfoUnlimited, dest);
+            Write(userInfoUnlimited, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        net.fenreto.dradatec.proto.UserInfoEventDungeon val13 = instance.userInfoEventDungeon;
-        if (val13 != null)
+        net.fenreto.dradatec.proto.UserInfoEventDungeon userInfoEventDungeon = instance.userInfoEventDungeon;
+        if (userInfoEventDungeon != null)
         {
             ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
-            SubItemToken token13 = ProtoWriter.StartSubItem(val13, dest);
-            Write(val13, dest);
-            ProtoWriter.EndSubItem(token13, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(userInfoEventDungeon, dest);
+            Write(userInfoEventDungeon, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        List<net.fenreto.dradatec.proto.CharacterInfo> val14 = instance.characters;
-        if (val14 != null)
+        List<net.fenreto.dradatec.proto.CharacterInfo> characters = instance.characters;
+        if (characters != null)
         {
-            foreach (net.fenreto.dradatec.proto.CharacterInfo item14 in val14)
+            foreach (net.fenreto.dradatec.proto.CharacterInfo item in characters)
             {
                 ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
-                SubItemToken token14 = ProtoWriter.StartSubItem(item14, dest);
-                Write(item14, dest);
-                ProtoWriter.EndSubItem(token14, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        List<net.fenreto.dradatec.proto.Pet> val15 = instance.petInventory;
-        if (val15 != null)
+        List<net.fenreto.dradatec.proto.Pet> petInventory = instance.petInventory;
+        if (petInventory != null)
         {
-            foreach (net.fenreto.dradatec.proto.Pet item15 in val15)
+            foreach (net.fenreto.dradatec.proto.Pet item in petInventory)
             {
                 ProtoWriter.WriteFieldHeader(15, WireType.String, dest);
-                SubItemToken token15 = ProtoWriter.StartSubItem(item15, dest);
-                Write(item15, dest);
-                ProtoWriter.EndSubItem(token15, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        List<net.fenreto.dradatec.proto.Item> val16 = instance.itemInven;
-        if (val16 != null)
+        List<net.fenreto.dradatec.proto.Item> itemInven = instance.itemInven;
+        if (itemInven != null)
         {
-            foreach (net.fenreto.dradatec.proto.Item item16 in val16)
+            foreach (net.fenreto.dradatec.proto.Item item in itemInven)
             {
                 ProtoWriter.WriteFieldHeader(16, WireType.String, dest);
-                SubItemToken token16 = ProtoWriter.StartSubItem(item16, dest);
-                Write(item16, dest);
-                ProtoWriter.EndSubItem(token16, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        List<net.fenreto.dradatec.proto.MaterialItem> val17 = instance.materialItemInven;
-        if (val17 != null)
+        List<net.fenreto.dradatec.proto.MaterialItem> materialItemInven = instance.materialItemInven;
+        if (materialItemInven != null)
         {
-            foreach (net.fenreto.dradatec.proto.MaterialItem item17 in val17)
+            foreach (net.fenreto.dradatec.proto.MaterialItem item in materialItemInven)
             {
                 ProtoWriter.WriteFieldHeader(17, WireType.String, dest);
-                SubItemToken token17 = ProtoWriter.StartSubItem(item17, dest);
-                Write(item17, dest);
-                ProtoWriter.EndSubItem(token17, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        List<net.fenreto.dradatec.proto.PetMaterialItem> val18 = instance.petMaterialItemInven;
-        if (val18 != null)
+        List<net.fenreto.dradatec.proto.PetMaterialItem> petMaterialItemInven = instance.petMaterialItemInven;
+        if (petMaterialItemInven != null)
         {
-            foreach (net.fenreto.dradatec.proto.PetMaterialItem item18 in val18)
+            foreach (net.fenreto.dradatec.proto.PetMaterialItem item in petMaterialItemInven)
             {
                 ProtoWriter.WriteFieldHeader(18, WireType.String, dest);
-                SubItemToken token18 = ProtoWriter.StartSubItem(item18, dest);
-                Write(item18, dest);
-                ProtoWriter.EndSubItem(token18, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        List<long> val19 = instance.petPvpPet;
-        if (val19 != null)
+        List<long> petPvpPet = instance.petPvpPet;
+        if (petPvpPet != null)
         {
-            foreach (long item19 in val19)
+            foreach (long item in petPvpPet)
             {
                 ProtoWriter.WriteFieldHeader(19, WireType.Fixed64, dest);
-                ProtoWriter.WriteInt64(item19, dest);
+                ProtoWriter.WriteInt64(item, dest);
             }
         }
-        List<net.fenreto.dradatec.proto.DummyUserUsePetInfo> val20 = instance.usePet;
-        if (val20 != null)
+        List<net.fenreto.dradatec.proto.DummyUserUsePetInfo> usePet = instance.usePet;
+        if (usePet != null)
         {
-            foreach (net.fenreto.dradatec.proto.DummyUserUsePetInfo item20 in val20)
+            foreach (net.fenreto.dradatec.proto.DummyUserUsePetInfo item in usePet)
             {
                 ProtoWriter.WriteFieldHeader(20, WireType.String, dest);
-                SubItemToken token20 = ProtoWriter.StartSubItem(item20, dest);
-                Write(item20, dest);
-                ProtoWriter.EndSubItem(token20, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        List<net.fenreto.dradatec.proto.Buff> val21 = instance.buffList;
-        if (val21 != null)
+        List<net.fenreto.dradatec.proto.Buff> buffList = instance.buffList;
+        if (buffList != null)
         {
-            foreach (net.fenreto.dradatec.proto.Buff item21 in val21)
+            foreach (net.fenreto.dradatec.proto.Buff item in buffList)
             {
                 ProtoWriter.WriteFieldHeader(21, WireType.String, dest);
-                SubItemToken token21 = ProtoWriter.StartSubItem(item21, dest);
-                Write(item21, dest);
-                ProtoWriter.EndSubItem(token21, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -227,203 +226,203 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetUserInfoResult(), source);
-                    List<net.fenreto.dradatec.proto.NotifyInfo> list2 = instance.notifyList;
+                    List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
                     int field2 = source.FieldNumber;
                     do
                     {
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.NotifyInfo newProperty2 = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
                         ProtoReader.EndSubItem(token2, source);
-                        list2.Add(newProperty2);
+                        notifyList.Add(newProperty2);
                     }
                     while (source.TryReadFieldHeader(field2));
                     continue;
                 case 3:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetUserInfoResult(), source);
-                    net.fenreto.dradatec.proto.UserInfoGame value3 = instance.userInfo2Game;
+                    net.fenreto.dradatec.proto.UserInfoGame userInfo2Game = instance.userInfo2Game;
                     SubItemToken token3 = ProtoReader.StartSubItem(source);
-                    net.fenreto.dradatec.proto.UserInfoGame newProperty3 = Read(value3, source);
+                    net.fenreto.dradatec.proto.UserInfoGame newProperty3 = Read(userInfo2Game, source);
                     ProtoReader.EndSubItem(token3, source);
                     if (newProperty3 != null) instance.userInfo2Game = newProperty3;
                     continue;
                 case 4:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetUserInfoResult(), source);
-                    net.fenreto.dradatec.proto.UserInfoEtc value4 = instance.userInfo2Etc;
+                    net.fenreto.dradatec.proto.UserInfoEtc userInfo2Etc = instance.userInfo2Etc;
                     SubItemToken token4 = ProtoReader.StartSubItem(source);
-                    net.fenreto.dradatec.proto.UserInfoEtc newProperty4 = Read(value4, source);
+                    net.fenreto.dradatec.proto.UserInfoEtc newProperty4 = Read(userInfo2Etc, source);
                     ProtoReader.EndSubItem(token4, source);
                     if (newProperty4 != null) instance.userInfo2Etc = newProperty4;
                     continue;
                 case 5:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetUserInfoResult(), source);
-                    net.fenreto.dradatec.proto.UserInfoBuff value5 = instance.userInfo2Buff;
+                    net.fenreto.dradatec.proto.UserInfoBuff userInfo2Buff = instance.userInfo2Buff;
                     SubItemToken token5 = ProtoReader.StartSubItem(source);
-                    net.fenreto.dradatec.proto.UserInfoBuff newProperty5 = Read(value5, source);
+                    net.fenreto.dradatec.proto.UserInfoBuff newProperty5 = Read(userInfo2Buff, source);
                     ProtoReader.EndSubItem(token5, source);
                     if (newProperty5 != null) instance.userInfo2Buff = newProperty5;
                     continue;
                 case 6:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetUserInfoResult(), source);
-                    net.fenreto.dradatec.proto.UserInfoInven value6 = instance.userInfo2Inven;
+                    net.fenreto.dradatec.proto.UserInfoInven userInfo2Inven = instance.userInfo2Inven;
                     SubItemToken token6 = ProtoReader.StartSubItem(source);
-                    net.fenreto.dradatec.proto.UserInfoInven newProperty6 = Read(value6, source);
+                    net.fenreto.dradatec.proto.UserInfoInven newProperty6 = Read(userInfo2Inven, source);
                     ProtoReader.EndSubItem(token6, source);
                     if (newProperty6 != null) instance.userInfo2Inven = newProperty6;
                     continue;
                 case 7:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetUserInfoResult(), source);
-                    net.fenreto.dradatec.proto.UserInfoSeizer value7 = instance.userInfo2Seizer;
+                    net.fenreto.dradatec.proto.UserInfoSeizer userInfo2Seizer = instance.userInfo2Seizer;
                     SubItemToken token7 = ProtoReader.StartSubItem(source);
-                    net.fenreto.dradatec.proto.UserInfoSeizer newProperty7 = Read(value7, source);
+                    net.fenreto.dradatec.proto.UserInfoSeizer newProperty7 = Read(userInfo2Seizer, source);
                     ProtoReader.EndSubItem(token7, source);
                     if (newProperty7 != null) instance.userInfo2Seizer = newProperty7;
                     continue;
                 case 8:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetUserInfoResult(), source);
-                    net.fenreto.dradatec.proto.UserInfoGuild value8 = instance.userInfo2Guild;
+                    net.fenreto.dradatec.proto.UserInfoGuild userInfo2Guild = instance.userInfo2Guild;
                     SubItemToken token8 = ProtoReader.StartSubItem(source);
-                    net.fenreto.dradatec.proto.UserInfoGuild newProperty8 = Read(value8, source);
+                    net.fenreto.dradatec.proto.UserInfoGuild newProperty8 = Read(userInfo2Guild, source);
                     ProtoReader.EndSubItem(token8, source);
                     if (newProperty8 != null) instance.userInfo2Guild = newProperty8;
                     continue;
                 case 9:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetUserInfoResult(), source);
-                    net.fenreto.dradatec.proto.UserInfoPetBook value9 = instance.userInfoPetBook;
+                    net.fenreto.dradatec.proto.UserInfoPetBook userInfoPetBook = instance.userInfoPetBook;
                     SubItemToken token9 = ProtoReader.StartSubItem(source);
-                    net.fenreto.dradatec.proto.UserInfoPetBook newProperty9 = Read(value9, source);
+                    net.fenreto.dradatec.proto.UserInfoPetBook newProperty9 = Read(userInfoPetBook, source);
                     ProtoReader.EndSubItem(token9, source);
                     if (newProperty9 != null) instance.userInfoPetBook = newProperty9;
                     continue;
                 case 10:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetUserInfoResult(), source);
-                    net.fenreto.dradatec.proto.UserInfoPetSetReward value10 = instance.userInfoPetSetReward;
+                    net.fenreto.dradatec.proto.UserInfoPetSetReward userInfoPetSetReward = instance.userInfoPetSetReward;
                     SubItemToken token10 = ProtoReader.StartSubItem(source);
-                    net.fenreto.dradatec.proto.UserInfoPetSetReward newProperty10 = Read(value10, source);
+                    net.fenreto.dradatec.proto.UserInfoPetSetReward newProperty10 = Read(userInfoPetSetReward, source);
                     ProtoReader.EndSubItem(token10, source);
                     if (newProperty10 != null) instance.userInfoPetSetReward = newProperty10;
                     continue;
                 case 11:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetUserInfoResult(), source);
-                    net.fenreto.dradatec.proto.UserInfoPurchase value11 = instance.userInfoPurchase;
+                    net.fenreto.dradatec.proto.UserInfoPurchase userInfoPurchase = instance.userInfoPurchase;
                     SubItemToken token11 = ProtoReader.StartSubItem(source);
-                    net.fenreto.dradatec.proto.UserInfoPurchase newProperty11 = Read(value11, source);
+                    net.fenreto.dradatec.proto.UserInfoPurchase newProperty11 = Read(userInfoPurchase, source);
                     ProtoReader.EndSubItem(token11, source);
                     if (newProperty11 != null) instance.userInfoPurchase = newProperty11;
                     continue;
                 case 12:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetUserInfoResult(), source);
-                    net.fenreto.dradatec.proto.UserInfoUnlimited value12 = instance.userInfoUnlimited;
+                    net.fenreto.dradatec.proto.UserInfoUnlimited userInfoUnlimited = instance.userInfoUnlimited;
                     SubItemToken token12 = ProtoReader.StartSubItem(source);
-                    net.fenreto.dradatec.proto.UserInfoUnlimited newProperty12 = Read(value12, source);
+                    net.fenreto.dradatec.proto.UserInfoUnlimited newProperty12 = Read(userInfoUnlimited, source);
                     ProtoReader.EndSubItem(token12, source);
                     if (newProperty12 != null) instance.userInfoUnlimited = newProperty12;
                     continue;
                 case 13:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetUserInfoResult(), source);
-                    net.fenreto.dradatec.proto.UserInfoEventDungeon value13 = instance.userInfoEventDungeon;
+                    net.fenreto.dradatec.proto.UserInfoEventDungeon userInfoEventDungeon = instance.userInfoEventDungeon;
                     SubItemToken token13 = ProtoReader.StartSubItem(source);
-                    net.fenreto.dradatec.proto.UserInfoEventDungeon newProperty13 = Read(value13, source);
+                    net.fenreto.dradatec.proto.UserInfoEventDungeon newProperty13 = Read(userInfoEventDungeon, source);
                     ProtoReader.EndSubItem(token13, source);
                     if (newProperty13 != null) instance.userInfoEventDungeon = newProperty13;
                     continue;
                 case 14:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetUserInfoResult(), source);
-                    List<net.fenreto.dradatec.proto.CharacterInfo> list14 = instance.characters;
+                    List<net.fenreto.dradatec.proto.CharacterInfo> characters = instance.characters;
                     int field14 = source.FieldNumber;
                     do
                     {
                         SubItemToken token14 = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.CharacterInfo newProperty14 = Read((net.fenreto.dradatec.proto.CharacterInfo)null, source);
                         ProtoReader.EndSubItem(token14, source);
-                        list14.Add(newProperty14);
+                        characters.Add(newProperty14);
                     }
                     while (source.TryReadFieldHeader(field14));
                     continue;
                 case 15:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetUserInfoResult(), source);
-                    List<net.fenreto.dradatec.proto.Pet> list15 = instance.petInventory;
+                    List<net.fenreto.dradatec.proto.Pet> petInventory = instance.petInventory;
                     int field15 = source.FieldNumber;
                     do
                     {
                         SubItemToken token15 = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.Pet newProperty15 = Read((net.fenreto.dradatec.proto.Pet)null, source);
                         ProtoReader.EndSubItem(token15, source);
-                        list15.Add(newProperty15);
+                        petInventory.Add(newProperty15);
                     }
                     while (source.TryReadFieldHeader(field15));
                     continue;
                 case 16:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetUserInfoResult(), source);
-                    List<net.fenreto.dradatec.proto.Item> list16 = instance.itemInven;
+                    List<net.fenreto.dradatec.proto.Item> itemInven = instance.itemInven;
                     int field16 = source.FieldNumber;
                     do
                     {
                         SubItemToken token16 = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.Item newProperty16 = Read((net.fenreto.dradatec.proto.Item)null, source);
                         ProtoReader.EndSubItem(token16, source);
-                        list16.Add(newProperty16);
+                        itemInven.Add(newProperty16);
                     }
                     while (source.TryReadFieldHeader(field16));
                     continue;
                 case 17:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetUserInfoResult(), source);
-                    List<net.fenreto.dradatec.proto.MaterialItem> list17 = instance.materialItemInven;
+                    List<net.fenreto.dradatec.proto.MaterialItem> materialItemInven = instance.materialItemInven;
                     int field17 = source.FieldNumber;
                     do
                     {
                         SubItemToken token17 = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.MaterialItem newProperty17 = Read((net.fenreto.dradatec.proto.MaterialItem)null, source);
                         ProtoReader.EndSubItem(token17, source);
-                        list17.Add(newProperty17);
+                        materialItemInven.Add(newProperty17);
                     }
                     while (source.TryReadFieldHeader(field17));
                     continue;
                 case 18:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetUserInfoResult(), source);
-                    List<net.fenreto.dradatec.proto.PetMaterialItem> list18 = instance.petMaterialItemInven;
+                    List<net.fenreto.dradatec.proto.PetMaterialItem> petMaterialItemInven = instance.petMaterialItemInven;
                     int field18 = source.FieldNumber;
                     do
                     {
                         SubItemToken token18 = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.PetMaterialItem newProperty18 = Read((net.fenreto.dradatec.proto.PetMaterialItem)null, source);
                         ProtoReader.EndSubItem(token18, source);
-                        list18.Add(newProperty18);
+                        petMaterialItemInven.Add(newProperty18);
                     }
                     while (source.TryReadFieldHeader(field18));
                     continue;
                 case 19:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetUserInfoResult(), source);
-                    List<long> list19 = instance.petPvpPet;
+                    List<long> petPvpPet = instance.petPvpPet;
                     int field19 = source.FieldNumber;
                     do
                     {
-                        list19.Add(source.ReadInt64());
+                        petPvpPet.Add(source.ReadInt64());
                     }
                     while (source.TryReadFieldHeader(field19));
                     continue;
                 case 20:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetUserInfoResult(), source);
-                    List<net.fenreto.dradatec.proto.DummyUserUsePetInfo> list20 = instance.usePet;
+                    List<net.fenreto.dradatec.proto.DummyUserUsePetInfo> usePet = instance.usePet;
                     int field20 = source.FieldNumber;
                     do
                     {
                         SubItemToken token20 = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.DummyUserUsePetInfo newProperty20 = Read((net.fenreto.dradatec.proto.DummyUserUsePetInfo)null, source);
                         ProtoReader.EndSubItem(token20, source);
-                        list20.Add(newProperty20);
+                        usePet.Add(newProperty20);
                     }
                     while (source.TryReadFieldHeader(field20));
                     continue;
                 case 21:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GetUserInfoResult(), source);
-                    List<net.fenreto.dradatec.proto.Buff> list21 = instance.buffList;
+                    List<net.fenreto.dradatec.proto.Buff> buffList = instance.buffList;
                     int field21 = source.FieldNumber;
                     do
                     {
                         SubItemToken token21 = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.Buff newProperty21 = Read((net.fenreto.dradatec.proto.Buff)null, source);
                         ProtoReader.EndSubItem(token21, source);
-                        list21.Add(newProperty21);
+                        buffList.Add(newProperty21);
                     }
                     while (source.TryReadFieldHeader(field21));
                     continue;
@@ -471,9 +470,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_GiveUpSeizerRankTower instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GiveUpSeizerRankTower)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GiveUpSeizerRankTower), instance.GetType());
-        int val1 = instance.towerId;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
+        ProtoWriter.WriteInt32(instance.towerId, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -500,18 +498,17 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_GiveUpSeizerRankTowerResult instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_GiveUpSeizerRankTowerResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_GiveUpSeizerRankTowerResult), instance.GetType());
-        int val1 = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        List<net.fenreto.dradatec.proto.NotifyInfo> val2 = instance.notifyList;
-        if (val2 != null)
+        ProtoWriter.WriteInt32(instance.resultCode, dest);
+        List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
+        if (notifyList != null)
         {
-            foreach (net.fenreto.dradatec.proto.NotifyInfo item2 in val2)
+            foreach (net.fenreto.dradatec.proto.NotifyInfo item in notifyList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(item2, dest);
-                Write(item2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -530,14 +527,14 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_GiveUpSeizerRankTowerResult(), source);
-                    List<net.fenreto.dradatec.proto.NotifyInfo> list2 = instance.notifyList;
+                    List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
                     int field2 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.NotifyInfo newProperty2 = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
-                        ProtoReader.EndSubItem(token2, source);
-                        list2.Add(newProperty2);
+                        ProtoReader.EndSubItem(token, source);
+                        notifyList.Add(newProperty2);
                     }
                     while (source.TryReadFieldHeader(field2));
                     continue;

@@ -10,11 +10,11 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_UpdateGuildMemberMsg instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_UpdateGuildMemberMsg)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_UpdateGuildMemberMsg), instance.GetType());
-        string val1 = instance.memberMsg;
-        if (val1 != null)
+        string memberMsg = instance.memberMsg;
+        if (memberMsg != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(val1, dest);
+            ProtoWriter.WriteString(memberMsg, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -42,18 +42,17 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_UpdateGuildMemberMsgResult instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_UpdateGuildMemberMsgResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_UpdateGuildMemberMsgResult), instance.GetType());
-        int val1 = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        List<net.fenreto.dradatec.proto.NotifyInfo> val2 = instance.notifyList;
-        if (val2 != null)
+        ProtoWriter.WriteInt32(instance.resultCode, dest);
+        List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
+        if (notifyList != null)
         {
-            foreach (net.fenreto.dradatec.proto.NotifyInfo item2 in val2)
+            foreach (net.fenreto.dradatec.proto.NotifyInfo item in notifyList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(item2, dest);
-                Write(item2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -72,14 +71,14 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.Proto_UpdateGuildMemberMsgResult(), source);
-                    List<net.fenreto.dradatec.proto.NotifyInfo> list2 = instance.notifyList;
+                    List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
                     int field2 = source.FieldNumber;
                     do
                     {
-                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         net.fenreto.dradatec.proto.NotifyInfo newProperty2 = Read((net.fenreto.dradatec.proto.NotifyInfo)null, source);
-                        ProtoReader.EndSubItem(token2, source);
-                        list2.Add(newProperty2);
+                        ProtoReader.EndSubItem(token, source);
+                        notifyList.Add(newProperty2);
                     }
                     while (source.TryReadFieldHeader(field2));
                     continue;
@@ -132,11 +131,11 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_UpdateGuildNotice instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_UpdateGuildNotice)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_UpdateGuildNotice), instance.GetType());
-        string val1 = instance.notice;
-        if (val1 != null)
+        string notice = instance.notice;
+        if (notice != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(val1, dest);
+            ProtoWriter.WriteString(notice, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -164,18 +163,17 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.Proto_UpdateGuildNoticeResult instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.Proto_UpdateGuildNoticeResult)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.Proto_UpdateGuildNoticeResult), instance.GetType());
-        int val1 = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        List<net.fenreto.dradatec.proto.NotifyInfo> val2 = instance.notifyList;
-        if (val2 != null)
+        ProtoWriter.WriteInt32(instance.resultCode, dest);
+        List<net.fenreto.dradatec.proto.NotifyInfo> notifyList = instance.notifyList;
+        if (notifyList != null)
         {
-            foreach (net.fenreto.dradatec.proto.NotifyInfo item2 in val2)
+            foreach (net.fenreto.dradatec.proto.NotifyInfo item in notifyList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(item2, dest);
-                Write(item2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -254,23 +252,23 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 14:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.SeizerBattleLog(), source);
-                    List<int> list14 = instance.fromPetId;
+                    List<int> fromPetId = instance.fromPetId;
                     int field14 = source.FieldNumber;
                     do
                     {
                         source.Hint(WireType.SignedVariant);
-                        list14.Add(source.ReadInt32());
+                        fromPetId.Add(source.ReadInt32());
                     }
                     while (source.TryReadFieldHeader(field14));
                     continue;
                 case 15:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.SeizerBattleLog(), source);
-                    List<int> list15 = instance.fromPetState;
+                    List<int> fromPetState = instance.fromPetState;
                     int field15 = source.FieldNumber;
                     do
                     {
                         source.Hint(WireType.SignedVariant);
-                        list15.Add(source.ReadInt32());
+                        fromPetState.Add(source.ReadInt32());
                     }
                     while (source.TryReadFieldHeader(field15));
                     continue;
@@ -281,23 +279,23 @@ public sealed partial class GameProtocolSerializer : TypeModel
                     continue;
                 case 17:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.SeizerBattleLog(), source);
-                    List<int> list17 = instance.toPetId;
+                    List<int> toPetId = instance.toPetId;
                     int field17 = source.FieldNumber;
                     do
                     {
                         source.Hint(WireType.SignedVariant);
-                        list17.Add(source.ReadInt32());
+                        toPetId.Add(source.ReadInt32());
                     }
                     while (source.TryReadFieldHeader(field17));
                     continue;
                 case 18:
                     if (instance == null) ProtoReader.NoteObject(instance = new net.fenreto.dradatec.proto.SeizerBattleLog(), source);
-                    List<int> list18 = instance.toPetState;
+                    List<int> toPetState = instance.toPetState;
                     int field18 = source.FieldNumber;
                     do
                     {
                         source.Hint(WireType.SignedVariant);
-                        list18.Add(source.ReadInt32());
+                        toPetState.Add(source.ReadInt32());
                     }
                     while (source.TryReadFieldHeader(field18));
                     continue;
@@ -380,24 +378,18 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.SeizerRankTower instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.SeizerRankTower)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.SeizerRankTower), instance.GetType());
-        int val1 = instance.towerId;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        int val2 = instance.defenceCount;
+        ProtoWriter.WriteInt32(instance.towerId, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val2, dest);
-        int val3 = instance.rankPoint;
+        ProtoWriter.WriteInt32(instance.defenceCount, dest);
         ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val3, dest);
-        int val4 = instance.seasonRankPoint;
+        ProtoWriter.WriteInt32(instance.rankPoint, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val4, dest);
-        int val5 = instance.seasonOldRankPoint;
+        ProtoWriter.WriteInt32(instance.seasonRankPoint, dest);
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val5, dest);
-        long val6 = instance.charUid;
+        ProtoWriter.WriteInt32(instance.seasonOldRankPoint, dest);
         ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val6, dest);
+        ProtoWriter.WriteInt64(instance.charUid, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -469,36 +461,26 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.SeizerTower instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.SeizerTower)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.SeizerTower), instance.GetType());
-        int val1 = instance.towerId;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        int val2 = instance.state;
+        ProtoWriter.WriteInt32(instance.towerId, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val2, dest);
-        int val3 = instance.level;
+        ProtoWriter.WriteInt32(instance.state, dest);
         ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val3, dest);
-        int val4 = instance.guardCount;
+        ProtoWriter.WriteInt32(instance.level, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val4, dest);
-        long val5 = instance.petStar;
+        ProtoWriter.WriteInt32(instance.guardCount, dest);
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val5, dest);
-        int val6 = instance.productResource;
+        ProtoWriter.WriteInt64(instance.petStar, dest);
         ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val6, dest);
-        long val7 = instance.productDate;
+        ProtoWriter.WriteInt32(instance.productResource, dest);
         ProtoWriter.WriteFieldHeader(7, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val7, dest);
-        long val8 = instance.productFastDateStart;
+        ProtoWriter.WriteInt64(instance.productDate, dest);
         ProtoWriter.WriteFieldHeader(8, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val8, dest);
-        long val9 = instance.productFastDateEnd;
+        ProtoWriter.WriteInt64(instance.productFastDateStart, dest);
         ProtoWriter.WriteFieldHeader(9, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val9, dest);
-        long val10 = instance.underAttackDate;
+        ProtoWriter.WriteInt64(instance.productFastDateEnd, dest);
         ProtoWriter.WriteFieldHeader(10, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val10, dest);
+        ProtoWriter.WriteInt64(instance.underAttackDate, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -571,21 +553,16 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.SeizerTowerPet instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.SeizerTowerPet)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.SeizerTowerPet), instance.GetType());
-        int val1 = instance.towerId;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        int val2 = instance.arrayIndex;
+        ProtoWriter.WriteInt32(instance.towerId, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val2, dest);
-        long val3 = instance.petUID;
+        ProtoWriter.WriteInt32(instance.arrayIndex, dest);
         ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val3, dest);
-        int val4 = instance.petIndex;
+        ProtoWriter.WriteInt64(instance.petUID, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val4, dest);
-        int val5 = instance.enchantLevel;
+        ProtoWriter.WriteInt32(instance.petIndex, dest);
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val5, dest);
+        ProtoWriter.WriteInt32(instance.enchantLevel, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

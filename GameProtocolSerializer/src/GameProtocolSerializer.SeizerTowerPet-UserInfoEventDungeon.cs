@@ -51,30 +51,26 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.SimpleBuddyInfo instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.SimpleBuddyInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.SimpleBuddyInfo), instance.GetType());
-        long val1 = instance.userUid;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val1, dest);
-        string val2 = instance.nickName;
-        if (val2 != null)
+        ProtoWriter.WriteInt64(instance.userUid, dest);
+        string nickName = instance.nickName;
+        if (nickName != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(val2, dest);
+            ProtoWriter.WriteString(nickName, dest);
         }
-        string val3 = instance.playerKey;
-        if (val3 != null)
+        string playerKey = instance.playerKey;
+        if (playerKey != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(val3, dest);
+            ProtoWriter.WriteString(playerKey, dest);
         }
-        long val4 = instance.lastLoginPassSec;
         ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val4, dest);
-        int val5 = instance.seizerMarkGrade;
+        ProtoWriter.WriteInt64(instance.lastLoginPassSec, dest);
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val5, dest);
-        int val6 = instance.seizerTrophy;
+        ProtoWriter.WriteInt32(instance.seizerMarkGrade, dest);
         ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val6, dest);
+        ProtoWriter.WriteInt32(instance.seizerTrophy, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -144,21 +140,16 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.SimplePetInfo instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.SimplePetInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.SimplePetInfo), instance.GetType());
-        int val1 = instance.arrayIndex;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        long val2 = instance.petUid;
+        ProtoWriter.WriteInt32(instance.arrayIndex, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val2, dest);
-        int val3 = instance.petIndex;
+        ProtoWriter.WriteInt64(instance.petUid, dest);
         ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val3, dest);
-        int val4 = instance.petLevel;
+        ProtoWriter.WriteInt32(instance.petIndex, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val4, dest);
-        int val5 = instance.enchantLevel;
+        ProtoWriter.WriteInt32(instance.petLevel, dest);
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val5, dest);
+        ProtoWriter.WriteInt32(instance.enchantLevel, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -206,21 +197,16 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.UnlimitedCharRank instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.UnlimitedCharRank)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.UnlimitedCharRank), instance.GetType());
-        int val1 = instance.charType;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        int val2 = instance.rank;
+        ProtoWriter.WriteInt32(instance.charType, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val2, dest);
-        int val3 = instance.rankRatio;
+        ProtoWriter.WriteInt32(instance.rank, dest);
         ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val3, dest);
-        int val4 = instance.point;
+        ProtoWriter.WriteInt32(instance.rankRatio, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val4, dest);
-        int val5 = instance.round;
+        ProtoWriter.WriteInt32(instance.point, dest);
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val5, dest);
+        ProtoWriter.WriteInt32(instance.round, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -268,27 +254,22 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.UnlimitedRankerInfo instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.UnlimitedRankerInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.UnlimitedRankerInfo), instance.GetType());
-        long val1 = instance.userId;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val1, dest);
-        string val2 = instance.nick;
-        if (val2 != null)
+        ProtoWriter.WriteInt64(instance.userId, dest);
+        string nick = instance.nick;
+        if (nick != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(val2, dest);
+            ProtoWriter.WriteString(nick, dest);
         }
-        int val3 = instance.rank;
         ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val3, dest);
-        int val4 = instance.point;
+        ProtoWriter.WriteInt32(instance.rank, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val4, dest);
-        int val5 = instance.level;
+        ProtoWriter.WriteInt32(instance.point, dest);
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val5, dest);
-        long val6 = instance.rankTime;
+        ProtoWriter.WriteInt32(instance.level, dest);
         ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val6, dest);
+        ProtoWriter.WriteInt64(instance.rankTime, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -340,30 +321,22 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.UserInfoBuff instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.UserInfoBuff)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.UserInfoBuff), instance.GetType());
-        int val1 = instance.expC;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        long val2 = instance.expCLeftTime;
+        ProtoWriter.WriteInt32(instance.expC, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val2, dest);
-        int val3 = instance.eventBuff;
+        ProtoWriter.WriteInt64(instance.expCLeftTime, dest);
         ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val3, dest);
-        long val4 = instance.eventBuffLeftTime;
+        ProtoWriter.WriteInt32(instance.eventBuff, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val4, dest);
-        long val5 = instance.eventBuffCooltime;
+        ProtoWriter.WriteInt64(instance.eventBuffLeftTime, dest);
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val5, dest);
-        int val6 = instance.guildBuff;
+        ProtoWriter.WriteInt64(instance.eventBuffCooltime, dest);
         ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val6, dest);
-        long val7 = instance.guildBuffLeftTime;
+        ProtoWriter.WriteInt32(instance.guildBuff, dest);
         ProtoWriter.WriteFieldHeader(7, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val7, dest);
-        long val8 = instance.guildBuffCooltime;
+        ProtoWriter.WriteInt64(instance.guildBuffLeftTime, dest);
         ProtoWriter.WriteFieldHeader(8, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val8, dest);
+        ProtoWriter.WriteInt64(instance.guildBuffCooltime, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -426,51 +399,36 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.UserInfoEtc instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.UserInfoEtc)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.UserInfoEtc), instance.GetType());
-        long val1 = instance.rewardOfDays;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val1, dest);
-        int val2 = instance.rewardOfDaysCount;
+        ProtoWriter.WriteInt64(instance.rewardOfDays, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val2, dest);
-        long val3 = instance.rewardOfEvent;
+        ProtoWriter.WriteInt32(instance.rewardOfDaysCount, dest);
         ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val3, dest);
-        int val4 = instance.rewardOfMercenary;
+        ProtoWriter.WriteInt64(instance.rewardOfEvent, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val4, dest);
-        int val5 = instance.seasonInviteCount;
+        ProtoWriter.WriteInt32(instance.rewardOfMercenary, dest);
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val5, dest);
-        int val6 = instance.dailyInviteCount;
+        ProtoWriter.WriteInt32(instance.seasonInviteCount, dest);
         ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val6, dest);
-        long val7 = instance.dailyInviteLastUpdateDate;
+        ProtoWriter.WriteInt32(instance.dailyInviteCount, dest);
         ProtoWriter.WriteFieldHeader(7, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val7, dest);
-        int val8 = instance.eventBit;
+        ProtoWriter.WriteInt64(instance.dailyInviteLastUpdateDate, dest);
         ProtoWriter.WriteFieldHeader(8, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val8, dest);
-        long val9 = instance.tutorialBit;
+        ProtoWriter.WriteInt32(instance.eventBit, dest);
         ProtoWriter.WriteFieldHeader(9, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val9, dest);
-        int val10 = instance.googleGiftCount;
+        ProtoWriter.WriteInt64(instance.tutorialBit, dest);
         ProtoWriter.WriteFieldHeader(10, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val10, dest);
-        long val11 = instance.googleGiftUpdateDate;
+        ProtoWriter.WriteInt32(instance.googleGiftCount, dest);
         ProtoWriter.WriteFieldHeader(11, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val11, dest);
-        long val12 = instance.lastLoginTime;
+        ProtoWriter.WriteInt64(instance.googleGiftUpdateDate, dest);
         ProtoWriter.WriteFieldHeader(12, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val12, dest);
-        long val13 = instance.clientSave;
+        ProtoWriter.WriteInt64(instance.lastLoginTime, dest);
         ProtoWriter.WriteFieldHeader(13, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val13, dest);
-        long val14 = instance.buddyUpdateTime;
+        ProtoWriter.WriteInt64(instance.clientSave, dest);
         ProtoWriter.WriteFieldHeader(14, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val14, dest);
-        int val15 = instance.blackMarketLeftSec;
+        ProtoWriter.WriteInt64(instance.buddyUpdateTime, dest);
         ProtoWriter.WriteFieldHeader(15, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val15, dest);
+        ProtoWriter.WriteInt32(instance.blackMarketLeftSec, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -568,21 +526,16 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.UserInfoEventDungeon instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.UserInfoEventDungeon)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.UserInfoEventDungeon), instance.GetType());
-        long val1 = instance.pet1;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val1, dest);
-        long val2 = instance.pet2;
+        ProtoWriter.WriteInt64(instance.pet1, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val2, dest);
-        long val3 = instance.pet3;
+        ProtoWriter.WriteInt64(instance.pet2, dest);
         ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val3, dest);
-        long val4 = instance.pet4;
+        ProtoWriter.WriteInt64(instance.pet3, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val4, dest);
-        long val5 = instance.headerPet;
+        ProtoWriter.WriteInt64(instance.pet4, dest);
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val5, dest);
+        ProtoWriter.WriteInt64(instance.headerPet, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

@@ -51,30 +51,24 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.UserInfoGame instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.UserInfoGame)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.UserInfoGame), instance.GetType());
-        byte[] val1 = instance.questClearNo;
-        if (val1 != null)
+        byte[] questClearNo = instance.questClearNo;
+        if (questClearNo != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteBytes(val1, dest);
+            ProtoWriter.WriteBytes(questClearNo, dest);
         }
-        long val2 = instance.questPet1;
         ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val2, dest);
-        long val3 = instance.questPet2;
+        ProtoWriter.WriteInt64(instance.questPet1, dest);
         ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val3, dest);
-        long val4 = instance.questPet3;
+        ProtoWriter.WriteInt64(instance.questPet2, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val4, dest);
-        long val5 = instance.leaderCharacterUID;
+        ProtoWriter.WriteInt64(instance.questPet3, dest);
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val5, dest);
-        long val6 = instance.questHeaderPetUID;
+        ProtoWriter.WriteInt64(instance.leaderCharacterUID, dest);
         ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val6, dest);
-        long val7 = instance.petPvpHeaderPetUID;
+        ProtoWriter.WriteInt64(instance.questHeaderPetUID, dest);
         ProtoWriter.WriteFieldHeader(7, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val7, dest);
+        ProtoWriter.WriteInt64(instance.petPvpHeaderPetUID, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -132,9 +126,8 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.UserInfoGuild instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.UserInfoGuild)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.UserInfoGuild), instance.GetType());
-        long val1 = instance.guildUid;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val1, dest);
+        ProtoWriter.WriteInt64(instance.guildUid, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -162,54 +155,40 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.UserInfoInven instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.UserInfoInven)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.UserInfoInven), instance.GetType());
-        int val1 = instance.gold;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        int val2 = instance.gem;
+        ProtoWriter.WriteInt32(instance.gold, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val2, dest);
-        long val3 = instance.cashGem;
+        ProtoWriter.WriteInt32(instance.gem, dest);
         ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val3, dest);
-        int val4 = instance.heart;
+        ProtoWriter.WriteInt64(instance.cashGem, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val4, dest);
-        int val5 = instance.luckPoint;
+        ProtoWriter.WriteInt32(instance.heart, dest);
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val5, dest);
-        int val6 = instance.activity;
+        ProtoWriter.WriteInt32(instance.luckPoint, dest);
         ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val6, dest);
-        long val7 = instance.activityLeftTime;
+        ProtoWriter.WriteInt32(instance.activity, dest);
         ProtoWriter.WriteFieldHeader(7, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val7, dest);
-        int val8 = instance.pvpEnergy;
+        ProtoWriter.WriteInt64(instance.activityLeftTime, dest);
         ProtoWriter.WriteFieldHeader(8, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val8, dest);
-        long val9 = instance.pvpEnergyLeftTime;
+        ProtoWriter.WriteInt32(instance.pvpEnergy, dest);
         ProtoWriter.WriteFieldHeader(9, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val9, dest);
-        int val10 = instance.petPvpEnergy;
+        ProtoWriter.WriteInt64(instance.pvpEnergyLeftTime, dest);
         ProtoWriter.WriteFieldHeader(10, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val10, dest);
-        long val11 = instance.petPvpEnergyLeftTime;
+        ProtoWriter.WriteInt32(instance.petPvpEnergy, dest);
         ProtoWriter.WriteFieldHeader(11, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val11, dest);
-        byte[] val13 = instance.lotteryGrade;
-        if (val13 != null)
+        ProtoWriter.WriteInt64(instance.petPvpEnergyLeftTime, dest);
+        byte[] lotteryGrade = instance.lotteryGrade;
+        if (lotteryGrade != null)
         {
             ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
-            ProtoWriter.WriteBytes(val13, dest);
+            ProtoWriter.WriteBytes(lotteryGrade, dest);
         }
-        int val14 = instance.petInvenSize;
         ProtoWriter.WriteFieldHeader(14, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val14, dest);
-        int val15 = instance.itemInvenSize;
+        ProtoWriter.WriteInt32(instance.petInvenSize, dest);
         ProtoWriter.WriteFieldHeader(15, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val15, dest);
-        int val16 = instance.blackMarketSlot;
+        ProtoWriter.WriteInt32(instance.itemInvenSize, dest);
         ProtoWriter.WriteFieldHeader(16, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val16, dest);
+        ProtoWriter.WriteInt32(instance.blackMarketSlot, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -307,14 +286,13 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.UserInfoPetBook instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.UserInfoPetBook)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.UserInfoPetBook), instance.GetType());
-        long val1 = instance.userUid;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val1, dest);
-        byte[] val2 = instance.collectInfo;
-        if (val2 != null)
+        ProtoWriter.WriteInt64(instance.userUid, dest);
+        byte[] collectInfo = instance.collectInfo;
+        if (collectInfo != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteBytes(val2, dest);
+            ProtoWriter.WriteBytes(collectInfo, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -348,11 +326,11 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.UserInfoPetSetReward instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.UserInfoPetSetReward)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.UserInfoPetSetReward), instance.GetType());
-        byte[] val2 = instance.collectInfo;
-        if (val2 != null)
+        byte[] collectInfo = instance.collectInfo;
+        if (collectInfo != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteBytes(val2, dest);
+            ProtoWriter.WriteBytes(collectInfo, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -381,33 +359,24 @@ public sealed partial class GameProtocolSerializer : TypeModel
     private static void Write(net.fenreto.dradatec.proto.UserInfoPurchase instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(net.fenreto.dradatec.proto.UserInfoPurchase)) TypeModel.ThrowUnexpectedSubtype(typeof(net.fenreto.dradatec.proto.UserInfoPurchase), instance.GetType());
-        int val1 = instance.flatRateIndex;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val1, dest);
-        long val2 = instance.flatRateLeftSec;
+        ProtoWriter.WriteInt32(instance.flatRateIndex, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val2, dest);
-        long val3 = instance.flatRateRewardLeftSec;
+        ProtoWriter.WriteInt64(instance.flatRateLeftSec, dest);
         ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val3, dest);
-        int val4 = instance.flatRateCount;
+        ProtoWriter.WriteInt64(instance.flatRateRewardLeftSec, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val4, dest);
-        int val5 = instance.totalPurchaseAmount;
+        ProtoWriter.WriteInt32(instance.flatRateCount, dest);
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val5, dest);
-        int val6 = instance.monthPurchaseAmount;
+        ProtoWriter.WriteInt32(instance.totalPurchaseAmount, dest);
         ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val6, dest);
-        long val7 = instance.lastPurchaseTime;
+        ProtoWriter.WriteInt32(instance.monthPurchaseAmount, dest);
         ProtoWriter.WriteFieldHeader(7, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val7, dest);
-        int val8 = instance.lastPakageId;
+        ProtoWriter.WriteInt64(instance.lastPurchaseTime, dest);
         ProtoWriter.WriteFieldHeader(8, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt32(val8, dest);
-        long val9 = instance.lastPakageUpdateTime;
+        ProtoWriter.WriteInt32(instance.lastPakageId, dest);
         ProtoWriter.WriteFieldHeader(9, WireType.SignedVariant, dest);
-        ProtoWriter.WriteInt64(val9, dest);
+        ProtoWriter.WriteInt64(instance.lastPakageUpdateTime, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 }
